@@ -234,6 +234,53 @@ namespace Melvevio
             xd.Save(gstrXmlFileName);
         }
 
+        //項目名から patern の番号を求める（setDefaultColor の注記の順）、ない名前は -1
+        private static readonly string[] PaternNames =
+        {
+            "流動資産", "固定資産", "その他資産", "流動負債", "固定負債", "有利子負債", "純資産",
+            "資本金等", "利益剰余金", "売上高", "粗利", "営業利益", "当期純利益"
+        };
+
+        private Prop PaternOf(string name)
+        {
+            int i = System.Array.IndexOf(PaternNames, name);
+            return i < 0 ? null : patern[i];
+        }
+
+        //項目の領域を背景色で塗る、ハッチが指定されていればハッチで塗る（frmColor.picPaint と同じ）
+        public void fillrect(Graphics g, string name, Rectangle rect)
+        {
+            var p = PaternOf(name);
+            if (p == null) return;
+            if (p.HStyle == null || p.HStyle == "Non" || p.HStyle == "")
+            {
+                using (var b = new SolidBrush(Color.FromArgb(p.BackColor)))
+                {
+                    g.FillRectangle(b, rect);
+                }
+            }
+            else
+            {
+                var w_hc = (System.Drawing.Drawing2D.HatchStyle)System.Enum.Parse(typeof(System.Drawing.Drawing2D.HatchStyle), p.HStyle);
+                using (var b = new System.Drawing.Drawing2D.HatchBrush(w_hc, Color.FromArgb(p.HColor), Color.FromArgb(p.BackColor)))
+                {
+                    g.FillRectangle(b, rect);
+                }
+            }
+        }
+
+        public Color CharColor(string name)
+        {
+            var p = PaternOf(name);
+            return p == null ? Color.Black : Color.FromArgb(p.CharColor);
+        }
+
+        public bool CharBold(string name)
+        {
+            var p = PaternOf(name);
+            return p != null && p.CharBold;
+        }
+
         /// <summary>
         /// Uses Assembly.Location, the directory of the loaded assembly file rather than the
         /// current working directory.

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 
-using RTFScrolledBottom;
 
 namespace Melvevio
 {

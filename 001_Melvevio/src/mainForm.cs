@@ -1921,12 +1921,6 @@ namespace Melvevio
             // 
             this.ImageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ImageList1.ImageStream")));
             this.ImageList1.TransparentColor = System.Drawing.Color.Transparent;
-            this.ImageList1.Images.SetKeyName(0, "NavBack.gif");
-            this.ImageList1.Images.SetKeyName(1, "NavForward.gif");
-            this.ImageList1.Images.SetKeyName(2, "NavBackOn.gif");
-            this.ImageList1.Images.SetKeyName(3, "NavForwardOn.gif");
-            this.ImageList1.Images.SetKeyName(4, "NavBackDisable.gif");
-            this.ImageList1.Images.SetKeyName(5, "NavForwardDisable.gif");
             // 
             // pnlAll
             // 
@@ -1954,25 +1948,16 @@ namespace Melvevio
             // 
             this.ImageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ImageList2.ImageStream")));
             this.ImageList2.TransparentColor = System.Drawing.Color.Transparent;
-            this.ImageList2.Images.SetKeyName(0, "Left.png");
-            this.ImageList2.Images.SetKeyName(1, "Right.png");
-            this.ImageList2.Images.SetKeyName(2, "LeftOn.png");
-            this.ImageList2.Images.SetKeyName(3, "RightOn.png");
-            this.ImageList2.Images.SetKeyName(4, "LeftOff.png");
-            this.ImageList2.Images.SetKeyName(5, "RightOff.png");
             // 
             // imageList3
             // 
             this.imageList3.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList3.ImageStream")));
             this.imageList3.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList3.Images.SetKeyName(0, "NavBack.png");
-            this.imageList3.Images.SetKeyName(1, "NavBackon.png");
             // 
             // imageList4
             // 
             this.imageList4.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList4.ImageStream")));
             this.imageList4.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList4.Images.SetKeyName(0, "me009.png");
             // 
             // mainForm
             // 

@@ -6,7 +6,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.ComponentModel;
 
-using RTFScrolledJyunsui;
 
 namespace Melvevio
 {
