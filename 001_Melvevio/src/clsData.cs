@@ -354,11 +354,7 @@ namespace Melvevio
             // returns false.
             if (tmp != "")
             {
-                XmlSerializer clsXml = new XmlSerializer(typeof(VVCACC3_003));
-                // FileMode.Create truncates an existing file before writing.
-                FileStream fs = new FileStream(tmp, FileMode.Create);
-                clsXml.Serialize(fs, mobjData);
-                fs.Close();
+                WriteXml(tmp);
                 MessageBox.Show("登録しました。", "確認", MessageBoxButtons.OK);
                 return true;
             }
@@ -366,6 +362,15 @@ namespace Melvevio
             {
                 return false;
             }
+        }
+        /// <summary>XML形式で保存先フルパスのファイルに書き込む（保存ダイアログの後）</summary>
+        public void WriteXml(string pstrFullPath)
+        {
+            XmlSerializer clsXml = new XmlSerializer(typeof(VVCACC3_003));
+            // FileMode.Create truncates an existing file before writing.
+            FileStream fs = new FileStream(pstrFullPath, FileMode.Create);
+            clsXml.Serialize(fs, mobjData);
+            fs.Close();
         }
         /// <summary>XML形式でファイルから読み込む</summary>
         public void ReadXml(string pstrFileName)

@@ -179,23 +179,11 @@ namespace Melvevio {
 
             if (Char.IsControl(lchr)) return;
 
-            bool lfBool = Char.IsDigit(lchr); //数値の時は受理
-
-            if (lchr == ',') {
-                lfBool = true;
-            }
-
             // Only net assets, retained earnings and the income-statement fields accept a minus
             // key.
-            if (sender.Equals(txtJunshisan) || sender.Equals(txtRiekiJyouyo)
+            e.Handled = !mfblnNumKey(lchr, sender.Equals(txtJunshisan) || sender.Equals(txtRiekiJyouyo)
                 || sender.Equals(txtUriage) || sender.Equals(txtArari)
-                || sender.Equals(txtEigyoRieki) || sender.Equals(txtJunrieki)) {
-                if (lchr == '-') {
-                    lfBool = true;
-                }
-            }
-
-            e.Handled = !lfBool;
+                || sender.Equals(txtEigyoRieki) || sender.Equals(txtJunrieki));
 
             // Typing in the total box clears both parts, so the total is taken as entered
             // directly. txtNum_Leave then does not overwrite it, and the save stores pattern 1.
@@ -203,6 +191,27 @@ namespace Melvevio {
                 txtR_Yurishi.Text = "";
                 txtK_Yurishi.Text = "";
             }
+        }
+
+        /// <summary>
+        /// The keys an amount box accepts: control keys, digits and commas, and a minus sign only
+        /// where pfMinus allows it. frmEntryDetail uses the same rule.
+        /// </summary>
+        internal static bool mfblnNumKey(char lchr, bool pfMinus) {
+
+            if (Char.IsControl(lchr)) return true;
+
+            bool lfBool = Char.IsDigit(lchr); //数値の時は受理
+
+            if (lchr == ',') {
+                lfBool = true;
+            }
+
+            if (pfMinus && lchr == '-') {
+                lfBool = true;
+            }
+
+            return lfBool;
         }
 
         private void txtNum_Leave(object sender, EventArgs e) {
@@ -235,65 +244,22 @@ namespace Melvevio {
         private void txtNum_Validating(object sender, System.ComponentModel.CancelEventArgs e) {
 
             string lstrText = ((TextBox)sender).Text;
-            string pstrPtn = "";
 
             if (lstrText != "") {
 
-                if (lstrText.IndexOf(",") == -1) {
-
-                    // Without commas the value must be digits with one optional minus sign at the
-                    // start or end. The limit is 9 digits, or 10 characters with the sign.
-                    pstrPtn = @"(^-?\d*$)|(^\d*-?$)";
-                    if (!Regex.IsMatch(lstrText, pstrPtn)) {
-                        MessageBox.Show("入力値が不正です。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        e.Cancel = true;
-                    }
-                    else {
-                        if ((lstrText.IndexOf("-") == -1 && lstrText.Length > 9) || (lstrText.IndexOf("-") != -1 && lstrText.Length > 10)) {
-                            MessageBox.Show("金額は９桁以内で入力してください。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            e.Cancel = true;
-                        }
-                    }
-
-                }
-                else {
-
-                    // With commas each group after the first must be exactly three digits. The
-                    // length limits allow 9 digits plus two commas. For example, "123,456,789" is
-                    // 11 characters, and 12 with a minus sign.
-                    pstrPtn = @"(^-?\d{1,3}(,\d{3})*$)|(^\d{1,3}(,\d{3})*-?$)";
-                    if (!Regex.IsMatch(lstrText, pstrPtn)) {
-                        MessageBox.Show("入力値が不正です。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        e.Cancel = true;
-                    }
-                    else {
-                        if ((lstrText.IndexOf("-") == -1 && lstrText.Length > 11) || (lstrText.IndexOf("-") != -1 && lstrText.Length > 12)) {
-                            MessageBox.Show("金額は９桁以内で入力してください。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            e.Cancel = true;
-                        }
-                    }
-
-                }
-
-                if (!e.Cancel) {
-
-                    // Assets, liabilities and interest-bearing debt must not be negative. KeyPress
-                    // already blocks '-' for these fields, but pasted text still reaches this
-                    // check.
-                    if (sender.Equals(txtRyudoShisan) || sender.Equals(txtKoteiShisan)
+                // Assets, liabilities and interest-bearing debt must not be negative. KeyPress
+                // already blocks '-' for these fields, but pasted text still reaches this
+                // check.
+                string lstrMsg = mfstrKingakuErr(lstrText, !(sender.Equals(txtRyudoShisan) || sender.Equals(txtKoteiShisan)
                         || sender.Equals(txtSonotaShisan) || sender.Equals(txtRyudouFusai)
                         || sender.Equals(txtKoteiFusai) || sender.Equals(txtR_Yurishi)
-                        || sender.Equals(txtK_Yurishi) || sender.Equals(txtYurishiTotal))
-                    {
-                        if (lstrText.IndexOf("-") != -1) {
-                            MessageBox.Show("マイナスの入力はできません。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            e.Cancel = true;
-                        }
-                    }
+                        || sender.Equals(txtK_Yurishi) || sender.Equals(txtYurishiTotal)));
 
+                if (lstrMsg != "") {
+                    MessageBox.Show(lstrMsg, "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    e.Cancel = true;
+                    return;
                 }
-
-                if (e.Cancel) return;
 
                 ((TextBox)sender).Text = mfintGetKingaku(lstrText).ToString("#,0");
 
@@ -322,6 +288,49 @@ namespace Melvevio {
         }
 
         /// <summary>
+        /// The refusal message for an amount as typed, or "" when it is accepted. pfMinus allows a
+        /// minus sign. frmEntryDetail checks its amounts with the same rule.
+        /// </summary>
+        internal static string mfstrKingakuErr(string pstrText, bool pfMinus) {
+
+            string pstrPtn = "";
+
+            if (pstrText.IndexOf(",") == -1) {
+
+                // Without commas the value must be digits with one optional minus sign at the
+                // start or end. The limit is 9 digits, or 10 characters with the sign.
+                pstrPtn = @"(^-?\d*$)|(^\d*-?$)";
+                if (!Regex.IsMatch(pstrText, pstrPtn)) {
+                    return "入力値が不正です。";
+                }
+                if ((pstrText.IndexOf("-") == -1 && pstrText.Length > 9) || (pstrText.IndexOf("-") != -1 && pstrText.Length > 10)) {
+                    return "金額は９桁以内で入力してください。";
+                }
+
+            }
+            else {
+
+                // With commas each group after the first must be exactly three digits. The
+                // length limits allow 9 digits plus two commas. For example, "123,456,789" is
+                // 11 characters, and 12 with a minus sign.
+                pstrPtn = @"(^-?\d{1,3}(,\d{3})*$)|(^\d{1,3}(,\d{3})*-?$)";
+                if (!Regex.IsMatch(pstrText, pstrPtn)) {
+                    return "入力値が不正です。";
+                }
+                if ((pstrText.IndexOf("-") == -1 && pstrText.Length > 11) || (pstrText.IndexOf("-") != -1 && pstrText.Length > 12)) {
+                    return "金額は９桁以内で入力してください。";
+                }
+
+            }
+
+            if (!pfMinus && pstrText.IndexOf("-") != -1) {
+                return "マイナスの入力はできません。";
+            }
+
+            return "";
+        }
+
+        /// <summary>
         /// Sums the amounts in the boxes and returns "" when every box is empty, so a blank total
         /// stays blank instead of showing 0. For example, "1,000", "" and "250" give "1,250". Text
         /// that does not parse adds 0.
@@ -345,20 +354,38 @@ namespace Melvevio {
         }
 
         /// <summary>
-        /// Removes the commas and returns 0 for text that int.TryParse rejects, including "".
+        /// Removes the commas and returns 0 for text that int.TryParse rejects, including "". A
+        /// minus sign is read at either end, as txtNum_Validating accepts it, e.g. "80-" gives -80.
         /// </summary>
-        private int mfintGetKingaku(string pstr) {
+        internal static int mfintGetKingaku(string pstr) {
 
             string lstr = pstr.Replace(",", "");
             int lint;
 
-            if (int.TryParse(lstr, out lint)) {
+            if (int.TryParse(lstr, System.Globalization.NumberStyles.Integer | System.Globalization.NumberStyles.AllowTrailingSign, null, out lint)) {
                 return lint;
             }
             else {
                 return 0;
             }
 
+        }
+
+        /// <summary>
+        /// Each interest-bearing part must not exceed its liability. Returns the refusal message,
+        /// or "" when both fit. frmEntryDetail refuses its subtotals with the same rule.
+        /// </summary>
+        internal static string mfstrYurishiErr(long plngR_Yurishi, long plngRyudouFusai, long plngK_Yurishi, long plngKoteiFusai) {
+
+            if (plngR_Yurishi > plngRyudouFusai) {
+                return "『流動負債のうち有利子負債』が　『流動負債』を超えています。";
+            }
+
+            if (plngK_Yurishi > plngKoteiFusai) {
+                return "『固定負債のうち有利子負債』が　『固定負債』を超えています。";
+            }
+
+            return "";
         }
 
         /// <summary>
@@ -380,13 +407,10 @@ namespace Melvevio {
                 return;
             }
 
-            if (mfintGetKingaku(txtR_Yurishi.Text) > mfintGetKingaku(txtRyudouFusai.Text)) {
-                MessageBox.Show("『流動負債のうち有利子負債』が　『流動負債』を超えています。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
-
-            if (mfintGetKingaku(txtK_Yurishi.Text) > mfintGetKingaku(txtKoteiFusai.Text)) {
-                MessageBox.Show("『固定負債のうち有利子負債』が　『固定負債』を超えています。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            string lstrMsg = mfstrYurishiErr(mfintGetKingaku(txtR_Yurishi.Text), mfintGetKingaku(txtRyudouFusai.Text),
+                mfintGetKingaku(txtK_Yurishi.Text), mfintGetKingaku(txtKoteiFusai.Text));
+            if (lstrMsg != "") {
+                MessageBox.Show(lstrMsg, "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -404,6 +428,45 @@ namespace Melvevio {
             if (mfintGetKingaku(txtUriage.Text) < 0) {
                 if (MessageBox.Show("売上高がマイナスです。このまま登録しますか", "入力エラー", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
             }
+
+            clsData lcls = mfclsGetDisp();
+
+            if (_strMode == "ADD") {
+
+                // Characters that cannot appear in a file name are removed. For example, name
+                // "A:B" with year "X" gives "AB_X.xml".
+                string lstrFileName = txtName.Text + "_" + txtNendo.Text + ".xml";
+                char[] lchrr = Path.GetInvalidFileNameChars();
+
+                for (int i = 0; i < lchrr.Length; i++) {
+                    lstrFileName = lstrFileName.Replace(lchrr[i].ToString(), string.Empty);
+                }
+
+                // After a successful add, the screen is cleared for the next entry. ClearDisp
+                // gives mclsData a fresh object.
+                if (lcls.WriteXml(lstrFileName, true)) {
+                    mclsData = null;
+                    ClearDisp();
+                    txtName.Focus();
+                }
+
+            }
+            else {
+
+                // An edit writes back under the file name of the loaded path.
+                if (lcls.WriteXml(Path.GetFileName(_strFilePath),false)) {
+                    this.Visible = false;
+                }
+
+            }
+
+        }
+
+        /// <summary>
+        /// The screen's figures as a record, in the unit and currency chosen, with the debt in the
+        /// pattern its radio buttons and boxes give.
+        /// </summary>
+        private clsData mfclsGetDisp() {
 
             clsData lcls = new clsData();
 
@@ -484,35 +547,7 @@ namespace Melvevio {
             lcls.営業利益 = mfintGetKingaku(txtEigyoRieki.Text);
             lcls.当期純利益 = mfintGetKingaku(txtJunrieki.Text);
 
-            if (_strMode == "ADD") {
-
-                // Characters that cannot appear in a file name are removed. For example, name
-                // "A:B" with year "X" gives "AB_X.xml".
-                string lstrFileName = txtName.Text + "_" + txtNendo.Text + ".xml";
-                char[] lchrr = Path.GetInvalidFileNameChars();
-
-                for (int i = 0; i < lchrr.Length; i++) {
-                    lstrFileName = lstrFileName.Replace(lchrr[i].ToString(), string.Empty);
-                }
-
-                // After a successful add, the screen is cleared for the next entry. ClearDisp
-                // gives mclsData a fresh object.
-                if (lcls.WriteXml(lstrFileName, true)) {
-                    mclsData = null;
-                    ClearDisp();
-                    txtName.Focus();
-                }
-
-            }
-            else {
-
-                // An edit writes back under the file name of the loaded path.
-                if (lcls.WriteXml(Path.GetFileName(_strFilePath),false)) {
-                    this.Visible = false;
-                }
-
-            }
-
+            return lcls;
         }
 
         private void btnMakeGraph_Click(object sender, EventArgs e) {
