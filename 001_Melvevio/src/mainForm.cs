@@ -145,7 +145,8 @@ namespace Melvevio
 			if (!mfblnLicenced())
 			{
 				// An unlicensed start closes the form from inside Load, before any user control is
-				// created.
+				// created. blnQuit lets FormClosing end it without asking again.
+				blnQuit = true;
 				this.Close();
 			}
 			else
@@ -1195,7 +1196,7 @@ namespace Melvevio
 		private void linkHelp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 
-			string strURL = "https://help-site.example";
+			string strURL = Melvevio.Properties.Settings.Default.HelpURL;
 
 			// Any failure of the probe request counts as offline, and help then opens
 			// Operation.html from the help folder beside the executable.
@@ -1221,7 +1222,7 @@ namespace Melvevio
 			if (!fncNetConect()) return;	//ネット接続できなかった場合は、Return。
 
 			System.Net.WebClient wc = new System.Net.WebClient();
-			Stream st = wc.OpenRead("http://www.vector.co.jp/soft/dl/winnt/business/se509959.html");
+			Stream st = wc.OpenRead(Melvevio.Properties.Settings.Default.DownloadURL);
 			Encoding enc = Encoding.GetEncoding("utf-8");
 			StreamReader sr = new StreamReader(st, enc);
 
@@ -1275,7 +1276,7 @@ namespace Melvevio
 		private bool fncNetConect()
 		{
 			bool blnRtn = false;
-			string strURL = "https://help-site.example";
+			string strURL = Melvevio.Properties.Settings.Default.HelpURL;
 
 			HttpWebRequest req = null;
 			HttpWebResponse res = null;

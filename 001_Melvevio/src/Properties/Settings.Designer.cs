@@ -119,6 +119,40 @@ namespace Melvevio.Properties
 			}
 		}
 
+		[UserScopedSetting]
+		[DebuggerNonUserCode]
+		[DefaultSettingValue("https://help-site.example")]
+		public string HelpURL
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return (string)this["HelpURL"];
+			}
+			[DebuggerNonUserCode]
+			set
+			{
+				this["HelpURL"] = value;
+			}
+		}
+
+		[UserScopedSetting]
+		[DebuggerNonUserCode]
+		[DefaultSettingValue("http://www.vector.co.jp/soft/dl/winnt/business/se509959.html")]
+		public string DownloadURL
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return (string)this["DownloadURL"];
+			}
+			[DebuggerNonUserCode]
+			set
+			{
+				this["DownloadURL"] = value;
+			}
+		}
+
 		private void SettingChangingEventHandler(object sender, System.Configuration.SettingChangingEventArgs e)
 		{
 		}
