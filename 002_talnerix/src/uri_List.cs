@@ -15,14 +15,15 @@ namespace talnerix
             string[] titles = (cls.pg_title ?? "").Split(',');
             System.Text.Encoding enc = System.Text.Encoding.GetEncoding("Shift_JIS");
             WebClient wc = new WebClient();
+            wc.Encoding = System.Text.Encoding.UTF8;    //書類（iXBRL）はUTF-8
             foreach (string url in cls.Urls.Split(','))
             {
-                //書類を取得（mielDataはExtractPath\ファイル名を読む）
-                string szFname = ExtractPath + @"\" + url.Substring(url.LastIndexOf('/') + 1);
-                wc.DownloadFile(url, szFname);
+                //書類を取得し、mielDataが読むExtractPath\ファイル名へShift_JISで保存
+                string text = wc.DownloadString(url);
+                File.WriteAllText(ExtractPath + @"\" + url.Substring(url.LastIndexOf('/') + 1), text, enc);
                 //表題（TDnet）、表題がなければ本文（EDINET）で判断
                 string title = Count < titles.Length ? titles[Count] : "";
-                string sz = title != "" ? title : File.ReadAllText(szFname, enc);
+                string sz = title != "" ? title : text;
                 bool isR = sz.IndexOf("連結") > -1;
                 if (sz.IndexOf("貸借対照表") > -1 || sz.IndexOf("財政状態計算書") > -1)
                 {

@@ -33,7 +33,8 @@ namespace talnerix.Tests
             server.Files[path] = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><feed xmlns=\"http://www.w3.org/2005/Atom\">"
                 + "<title>t</title><id>urn:feed</id><updated>2015-07-01T00:00:00Z</updated>" + string.Concat(entries) + "</feed>");
 
-        void Doc(string path, string text) => server.Files[path] = Sjis.GetBytes("<html><body>" + text + "</body></html>");
+        // Documents come as UTF-8, as the filings' iXBRL does.
+        void Doc(string path, string text) => server.Files[path] = Encoding.UTF8.GetBytes("<html><body>" + text + "</body></html>");
 
         static string Tag(string name, string val) => "<tr><td>x</td><td>" + (val.StartsWith("△") ? "△" : "")
             + "<ix:nonFraction name=\"jppfs_cor:" + name + "\" unitRef=\"JPY\">" + val.TrimStart('△') + "</ix:nonFraction></td></tr>";

@@ -46,7 +46,7 @@ namespace talnerix.Tests
                         s.Write(head, 0, head.Length);
                         s.Write(body, 0, body.Length);
                     }
-                    catch (IOException) { }
+                    catch (Exception) { }
             }
         }
 
