@@ -404,7 +404,7 @@ namespace Melvevio
 		/// "…". The limit is the measured width of a fixed eleven-character reference string in the
 		/// label's font, not the label's own size.
 		/// </summary>
-		private string mfstrEditKaishaName(string pstrIn, Font pfont)
+		internal static string mfstrEditKaishaName(string pstrIn, Font pfont)
 		{
 			// The bitmap only provides a Graphics object for measuring text; nothing is drawn on
 			// it.
