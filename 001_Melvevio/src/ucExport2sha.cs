@@ -189,7 +189,14 @@ namespace Melvevio
             {
                 return;
             }
+            ExportImageFile(pintDpi, pstrFMTFile);
+        }
 
+        /// <summary>
+        /// Writes the page to pstrFMTFile, in the format its extension names.
+        /// </summary>
+        public void ExportImageFile(int pintDpi, string pstrFMTFile)
+        {
             this.lblWait.Left = this.Width / 2 - this.lblWait.Width / 2;
             this.lblWait.Top = this.Height / 2 - this.lblWait.Height / 2;
             this.lblWait.BringToFront();
@@ -284,7 +291,7 @@ namespace Melvevio
             }
             // Graph bottom: 6.22 in minus six legend lines; for example, with a line height of 11
             // at 100%, 622 - 66 = 556.
-            int PointGraphPosY = (int)((622f * sngPercent) - (TateExRect * 6f * sngPercent));
+            int PointGraphPosY = (int)((622f * sngPercent) - (TateExRect * 6f));
 
             clsGetPosY ObjPosY;
             clsInch2Pixel objunit2Point = new clsInch2Pixel(grpGraph);

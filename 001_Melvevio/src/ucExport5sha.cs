@@ -167,7 +167,14 @@ namespace Melvevio
             {
                 return;
             }
+            ExportImageFile(pintDpi, pstrFMTFile);
+        }
 
+        /// <summary>
+        /// Writes the page to pstrFMTFile, in the format its extension names.
+        /// </summary>
+        public void ExportImageFile(int pintDpi, string pstrFMTFile)
+        {
             this.lblWait.Left = this.Width / 2 - this.lblWait.Width / 2;
             this.lblWait.Top = this.Height / 2 - this.lblWait.Height / 2;
             this.lblWait.BringToFront();
@@ -225,8 +232,8 @@ namespace Melvevio
         //*******************************************
         private Bitmap mfobjMakeGraph(int pintPage, int pintPercent, int pintDpi, GraphicsUnit pGraphicsUnit)
         {
-            // Unlike the two-company control, the columns below use sngPercent for their width but
-            // fixed positions such as 70, 170 and 38.
+            // As in the two-company control, positions below are hundredths of an inch at 100%,
+            // multiplied by sngPercent.
             float sngPercent = (float)pintPercent * 0.01f;
             Bitmap BmapTemp = new Bitmap(300, 300);
             BmapTemp.SetResolution(pintDpi, pintDpi);
@@ -255,7 +262,7 @@ namespace Melvevio
             }
             // Graph bottom: 6.22 in minus six legend lines, scaled by zoom; it sets the value
             // range of ObjPosY.
-            int PointGraphPosY = (int)((622f * sngPercent) - (TateExRect * 6f * sngPercent));
+            int PointGraphPosY = (int)((622f * sngPercent) - (TateExRect * 6f));
 
             clsGetPosY ObjPosY;
             clsInch2Pixel objunit2Point = new clsInch2Pixel(grpGraph);
@@ -299,14 +306,14 @@ namespace Melvevio
 
                     if (this._dispKaisha)
                     {
-                        fltFontSizeofKaisha = mfsngGetFontSizeOfKaisha(grpGraph, (int)(intWidth * 0.9), SetObjData.会社名, SetObjData.年度, out blnMultiLine);
+                        fltFontSizeofKaisha = mfsngGetFontSizeOfKaisha(grpGraph, (int)(213 * 0.9), SetObjData.会社名, SetObjData.年度, out blnMultiLine);
                         if (blnMultiLine)
                         {
-                            ObjDrawGraph.DrawTitle2((int)(70), (int)(intWidth * 0.9), fltFontSizeofKaisha, pintPercent, 64 + intWidth * L);
+                            ObjDrawGraph.DrawTitle2((int)(70 * sngPercent), (int)(intWidth * 0.9), fltFontSizeofKaisha, pintPercent, (int)(64 * sngPercent) + intWidth * L);
                         }
                         else
                         {
-                            ObjDrawGraph.DrawTitle((int)(70), (int)(intWidth * 0.9), fltFontSizeofKaisha, pintPercent, 64 + intWidth * L);
+                            ObjDrawGraph.DrawTitle((int)(70 * sngPercent), (int)(intWidth * 0.9), fltFontSizeofKaisha, pintPercent, (int)(64 * sngPercent) + intWidth * L);
                         }
                     }
 
@@ -314,10 +321,10 @@ namespace Melvevio
                     // scale.
                     if (L == 0)
                     {
-                        ObjDrawGraph.DrawAxis(new Point((int)(38), (int)(170)), new Size((int)(32), (int)(Constants.gintGraphH)), pintPercent, ObjPosY);
+                        ObjDrawGraph.DrawAxis(new Point((int)(38 * sngPercent), (int)(170 * sngPercent)), new Size((int)(32), (int)(Constants.gintGraphH)), pintPercent, ObjPosY);
                     }
 
-                    ObjDrawGraph.DrawGraph(new Point(64 + intWidth * L, (int)(170)), new Size(intGraphWidth, (int)(Constants.gintGraphH)), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, true, ObjPosY, this._Compare.GraphType, this._Cur.Num);
+                    ObjDrawGraph.DrawGraph(new Point((int)(64 * sngPercent) + intWidth * L, (int)(170 * sngPercent)), new Size(intGraphWidth, (int)(Constants.gintGraphH)), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, true, ObjPosY, this._Compare.GraphType, this._Cur.Num);
                 }
             }
             BmapTrim = new clsBmapTrim(BmapGraph, pintDpi);

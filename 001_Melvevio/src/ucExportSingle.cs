@@ -166,7 +166,13 @@ namespace Melvevio
 			string strFileName = new clsFileDialog("EXPORT").SavePath("" , System.IO.Path.GetFileNameWithoutExtension(m_strFilePath) , "bmp(*.bmp)|*.bmp|jpeg(*.jpg,*.jpeg)|*.jpg|png(*.png)|*.png" , true);
 			// An empty path means the dialog was cancelled, so nothing is shown or written.
 			if(strFileName.Equals(""))return;
-
+			ExportImageFile(pintDpi , strFileName);
+		}
+		/// <summary>
+		/// Writes the chart to strFileName, in the format its extension names.
+		/// </summary>
+		public void  ExportImageFile(int pintDpi , string strFileName)
+		{
 			lblWait.Left = this.Width/2 - lblWait.Width/2;
 			lblWait.Top = this.Height/2 - lblWait.Height/2;
 			lblWait.BringToFront();
@@ -291,7 +297,7 @@ namespace Melvevio
 
 			// The graph height is 622 less six text lines: at 100% and 45.8 per line, 622 - 274.8
 			// truncates to 347.
-			int intGraphH = (int)(622f * sngPercent - sngheight * 6 * sngPercent); 
+			int intGraphH = (int)(622f * sngPercent - sngheight * 6); 
 		
 			clsDrawGraphSingle clsDG;
 
@@ -300,7 +306,7 @@ namespace Melvevio
 			//会社名
 			if(_dispKaisha == true)
 			{
-				float    sngSize   = mfsngGetFontSizeOfKaisha(g , (int)(1100 * sngPercent) , clsDat.会社名 , clsDat.年度);
+				float    sngSize   = mfsngGetFontSizeOfKaisha(g , 1100 , clsDat.会社名 , clsDat.年度);
 				// With the BS/PL panels the title may run 1169 wide; without them it stops at 690,
 				// clear of the graph.
 				if(_bspl == true)
