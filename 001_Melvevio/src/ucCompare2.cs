@@ -179,6 +179,14 @@ namespace Melvevio
 			lblNen = new Label[]{lblNen1, lblNen2, lblNen3, lblNen4, lblNen5, lblNen6, lblNen7, lblNen8, lblNen9, lblNen10, lblNen11, lblNen12, lblNen13, lblNen14, lblNen15, lblNen16, lblNen17, lblNen18, lblNen19, lblNen20};
 			lblTani = new Label[]{lblTani1, lblTani2, lblTani3, lblTani4, lblTani5, lblTani6, lblTani7, lblTani8, lblTani9, lblTani10, lblTani11, lblTani12, lblTani13, lblTani14, lblTani15, lblTani16, lblTani17, lblTani18, lblTani19, lblTani20};
 
+			msubAddOutputUnit(cmbOutputUnit);
+		}
+
+		/// <summary>
+		/// The five output units, shared with ucCompare5.
+		/// </summary>
+		internal static void msubAddOutputUnit(ComboBox cmbOutputUnit)
+		{
 			cmbOutputUnit.Items.Add(new clsTsuka("千円", "JPY", 1000));
 			cmbOutputUnit.Items.Add(new clsTsuka("百万円", "JPY", 1000000));
 			cmbOutputUnit.Items.Add(new clsTsuka("億円", "JPY", 100000000));
@@ -279,66 +287,75 @@ namespace Melvevio
             string strOutputPath = new clsFileDialog("DATA").ReadPath("開くファイルを選択してください", "XMLファイル(*.XML)|*.XML");
 			if (strOutputPath != "")
 			{
-				clsData cDataInput = new clsData();
-                cDataInput.ReadXml(strOutputPath);
-
-				marrData[iDataNo] = cDataInput;
-
-				lblName[iDataNo].Text = mfstrEditKaishaName(cDataInput.会社名, lblName[iDataNo].Font);
-				lblNen[iDataNo].Text = cDataInput.年度;
-
-				// This is read once, before the switch, so only a file loaded while no output unit
-				// is chosen sets the default unit. Later files never override the user's choice.
-				bool blnUnitSetFlg = cmbOutputUnit.SelectedIndex == -1;
-
-				if (cDataInput.通貨 == "JPY")
-				{
-					switch (cDataInput.単位)
-					{
-						case 1000:
-							lblTani[iDataNo].Text = "千円";
-							// Setting SelectedIndex raises SelectedIndexChanged, which
-							// re-evaluates the rate fields before the explicit call below.
-							if (blnUnitSetFlg) cmbOutputUnit.SelectedIndex = 0;
-							break;
-						case 1000000:
-							lblTani[iDataNo].Text = "百万円";
-							if (blnUnitSetFlg) cmbOutputUnit.SelectedIndex = 1;
-							break;
-						case 100000000:
-							lblTani[iDataNo].Text = "億円";
-							if (blnUnitSetFlg) cmbOutputUnit.SelectedIndex = 2;
-							break;
-						// Any other JPY unit is shown and defaulted as millions of yen.
-						default:
-							lblTani[iDataNo].Text = "百万円";
-							if (blnUnitSetFlg) cmbOutputUnit.SelectedIndex = 1;
-							break;
-					}
-				}
-				else
-				{
-					switch (cDataInput.単位)
-					{
-						case 1000:
-							lblTani[iDataNo].Text = "$ in T.";
-							if (blnUnitSetFlg) cmbOutputUnit.SelectedIndex = 3;
-							break;
-						case 1000000:
-							lblTani[iDataNo].Text = "$ in M.";
-							if (blnUnitSetFlg) cmbOutputUnit.SelectedIndex = 4;
-							break;
-						// Any non-JPY file is treated as dollars; units other than 1000 and
-						// 1000000 fall back to thousands.
-						default:
-							lblTani[iDataNo].Text = "$ in T.";
-							if (blnUnitSetFlg) cmbOutputUnit.SelectedIndex = 3;
-							break;
-					}
-				}
+				msubReadData(strOutputPath, iDataNo, marrData, lblName, lblNen, lblTani, cmbOutputUnit);
 
 				// Recomputed after the slot is filled, so the new file's currency is counted.
 				msubSetRateVisible();
+			}
+		}
+
+		/// <summary>
+		/// Reads the file into slot iDataNo and shows it on that row, as the open button does
+		/// after its dialog; shared with ucCompare5.
+		/// </summary>
+		internal static void msubReadData(string strOutputPath, int iDataNo, clsData[] marrData, Label[] lblName, Label[] lblNen, Label[] lblTani, ComboBox cmbOutputUnit)
+		{
+			clsData cDataInput = new clsData();
+                cDataInput.ReadXml(strOutputPath);
+
+			marrData[iDataNo] = cDataInput;
+
+			lblName[iDataNo].Text = mfstrEditKaishaName(cDataInput.会社名, lblName[iDataNo].Font);
+			lblNen[iDataNo].Text = cDataInput.年度;
+
+			// This is read once, before the switch, so only a file loaded while no output unit
+			// is chosen sets the default unit. Later files never override the user's choice.
+			bool blnUnitSetFlg = cmbOutputUnit.SelectedIndex == -1;
+
+			if (cDataInput.通貨 == "JPY")
+			{
+				switch (cDataInput.単位)
+				{
+					case 1000:
+						lblTani[iDataNo].Text = "千円";
+						// Setting SelectedIndex raises SelectedIndexChanged, which
+						// re-evaluates the rate fields before the caller's explicit call.
+						if (blnUnitSetFlg) cmbOutputUnit.SelectedIndex = 0;
+						break;
+					case 1000000:
+						lblTani[iDataNo].Text = "百万円";
+						if (blnUnitSetFlg) cmbOutputUnit.SelectedIndex = 1;
+						break;
+					case 100000000:
+						lblTani[iDataNo].Text = "億円";
+						if (blnUnitSetFlg) cmbOutputUnit.SelectedIndex = 2;
+						break;
+					// Any other JPY unit is shown and defaulted as millions of yen.
+					default:
+						lblTani[iDataNo].Text = "百万円";
+						if (blnUnitSetFlg) cmbOutputUnit.SelectedIndex = 1;
+						break;
+				}
+			}
+			else
+			{
+				switch (cDataInput.単位)
+				{
+					case 1000:
+						lblTani[iDataNo].Text = "$ in T.";
+						if (blnUnitSetFlg) cmbOutputUnit.SelectedIndex = 3;
+						break;
+					case 1000000:
+						lblTani[iDataNo].Text = "$ in M.";
+						if (blnUnitSetFlg) cmbOutputUnit.SelectedIndex = 4;
+						break;
+					// Any non-JPY file is treated as dollars; units other than 1000 and
+					// 1000000 fall back to thousands.
+					default:
+						lblTani[iDataNo].Text = "$ in T.";
+						if (blnUnitSetFlg) cmbOutputUnit.SelectedIndex = 3;
+						break;
+				}
 			}
 		}
 
@@ -348,6 +365,14 @@ namespace Melvevio
 		}
 
 		private void btnOk_Click(object sender, EventArgs e)
+		{
+			msubDraw(this, _oyamain, 2, optSize, marrData, cmbOutputUnit, txtRate);
+		}
+
+		/// <summary>
+		/// 作図, shared with ucCompare5: pintGraphType is the mainForm.dispGraph mode (2 or 5).
+		/// </summary>
+		internal static void msubDraw(UserControl puc, mainForm pOya, int pintGraphType, RadioButton optSize, clsData[] marrData, ComboBox cmbOutputUnit, TextBox txtRate)
 		{
 			bool blnFlg = false;
 
@@ -392,10 +417,10 @@ namespace Melvevio
 				if (txtRate.Visible) sngRate = float.Parse(txtRate.Text); 
 
 				// The control is hidden before asking the main window to draw.
-				this.Visible = false;
+				puc.Visible = false;
 				// The 1/2 argument follows the comparison radio buttons: size gives 1, shape gives
 				// 2.
-				_oyamain.dispGraph(2, optSize.Checked ? 1 : 2, marrData, clsOutputUnit, sngRate);
+				pOya.dispGraph(pintGraphType, optSize.Checked ? 1 : 2, marrData, clsOutputUnit, sngRate);
 			}
 		}
 
@@ -404,7 +429,7 @@ namespace Melvevio
 		/// "…". The limit is the measured width of a fixed eleven-character reference string in the
 		/// label's font, not the label's own size.
 		/// </summary>
-		private string mfstrEditKaishaName(string pstrIn, Font pfont)
+		internal static string mfstrEditKaishaName(string pstrIn, Font pfont)
 		{
 			// The bitmap only provides a Graphics object for measuring text; nothing is drawn on
 			// it.
@@ -433,12 +458,17 @@ namespace Melvevio
 			}
 		}
 
+		private void msubSetRateVisible()
+		{
+			msubSetRateVisible(marrData, cmbOutputUnit, lblRateTitle1, lblRateTitle2, lblRateTitle3, txtRate);
+		}
+
 		/// <summary>
 		/// Shows the exchange-rate fields only when a conversion is needed. b ends as "" when no
 		/// slot is filled, as the shared currency code when all files agree, or as "MIX" when they
-		/// differ.
+		/// differ. Shared with ucCompare5.
 		/// </summary>
-		private void msubSetRateVisible()
+		internal static void msubSetRateVisible(clsData[] marrData, ComboBox cmbOutputUnit, Control lblRateTitle1, Control lblRateTitle2, Control lblRateTitle3, TextBox txtRate)
 		{
 			string b = "";
 			for (int i = 0; i < marrData.Length; i++)
