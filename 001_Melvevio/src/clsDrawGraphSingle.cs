@@ -956,8 +956,8 @@ namespace Melvevio
 								intLinesHeight = mfintLinesHeight(YResult);
 								
 								// If the equity label does not fit inside its box, it is drawn to
-								// the right of the column with a cleared white background
-								// (ForceClear) so it stays legible over lines.
+								// the right of the column in black on a cleared white background
+								// (ForceClear, ForceBlack) so it stays legible over lines.
 								if(Y利益剰余金最低 - Y純資産合計最低 > intLinesHeight)
 								{
 									mfrectDispKamoku("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y利益剰余金最低 - Y純資産合計最低), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1);
@@ -965,7 +965,7 @@ namespace Melvevio
 								else
 								{
 									// 枠外表示
-									mfrectDispKamoku("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左 + intWidth, Y純資産合計最低, PLsectionX - X負債の部左 - intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1, "", true);
+									mfrectDispKamoku("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左 + intWidth, Y純資産合計最低, PLsectionX - X負債の部左 - intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1, "", true, true);
 								}
 							}
 							mfrectDispKamoku("(利益剰余金)", _clsData.利益剰余金, _clsData.利益剰余金 * 100.0 / _clsData.総資本, POS.Center, POS.Under, new System.Drawing.Rectangle(X負債の部左, Y利益剰余金最低, intWidth, Y資産0percent - Y利益剰余金最低), psngFontSize, POS.Under, _clsData.単位, pintTanni, -1, "純資産");
@@ -983,10 +983,12 @@ namespace Melvevio
 								else
 								{
 									//枠外に表示
-									mfrectDispKamoku("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, POS.Left, POS.Upper, new System.Drawing.Rectangle(X負債の部左 + intWidth, Y有利子負債Btm - (int)(msngYoff + 1), PLsectionX - X負債の部左 - intWidth, Y資産0percent - Y有利子負債Btm), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1, "", true);
+									mfrectDispKamoku("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, POS.Left, POS.Upper, new System.Drawing.Rectangle(X負債の部左 + intWidth, Y有利子負債Btm - (int)(msngYoff + 1), PLsectionX - X負債の部左 - intWidth, Y資産0percent - Y有利子負債Btm), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1, "", true, true);
 								}
 							}
-							mfrectDispKamoku("利益剰余金", _clsData.利益剰余金, _clsData.利益剰余金 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左, Y資本金等最低, intWidth, 100), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1, "純資産");
+							// The retained-earnings label sits below the column, on the white page, so it is
+							// drawn in black.
+							mfrectDispKamoku("利益剰余金", _clsData.利益剰余金, _clsData.利益剰余金 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左, Y資本金等最低, intWidth, 100), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1, "純資産", false, true);
 							mfrectDispKamoku("資本金等", _clsData.資本金等, _clsData.資本金等 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左 + intWidth, Y資産0percent, intWidth, Y資本金等最低 - Y資産0percent), psngFontSize, POS.Under, _clsData.単位, pintTanni, -1);
 
 							break;
@@ -1002,7 +1004,7 @@ namespace Melvevio
 								}
 								else
 								{
-									mfrectDispKamoku("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, POS.Left, POS.Upper, new System.Drawing.Rectangle(X負債の部左 + intWidth, Y有利子負債Btm - (int)(msngYoff + 1), PLsectionX - X負債の部左 - intWidth, Y資産0percent - Y有利子負債Btm), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1, "", true);
+									mfrectDispKamoku("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, POS.Left, POS.Upper, new System.Drawing.Rectangle(X負債の部左 + intWidth, Y有利子負債Btm - (int)(msngYoff + 1), PLsectionX - X負債の部左 - intWidth, Y資産0percent - Y有利子負債Btm), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1, "", true, true);
 								}
 							}
 							mfrectDispKamoku("資本金等", _clsData.資本金等, _clsData.資本金等 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左, Y資産0percent, intWidth, Y資本金等最低 - Y資産0percent), psngFontSize, POS.Under, _clsData.単位, pintTanni, -1);

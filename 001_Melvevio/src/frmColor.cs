@@ -44,10 +44,10 @@ namespace Melvevio
 
             pic[3] = PictureBox4;
             pic[4] = PictureBox5;
-            pic[5] = PictureBox6;
+            pic[5] = PictureBox8;
 
-            pic[6] = PictureBox7;
-            pic[7] = PictureBox8;
+            pic[6] = PictureBox6;
+            pic[7] = PictureBox7;
             pic[8] = PictureBox9;
 
             pic[9] = PictureBox10;
