@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 namespace Melvevio
 {
+    // The register button's password check (btnRegist_Click) is a stand-in that always refuses.
     /// <summary>
     /// バージョン情報。DispTitle = false のときは起動時の認証画面(お試しモードの残り日数、認証パスワード)
     /// </summary>
