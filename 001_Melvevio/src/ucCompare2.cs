@@ -183,7 +183,7 @@ namespace Melvevio
 		}
 
 		/// <summary>
-		/// The five output units, shared with ucCompare5.
+		/// The five output units, shared with ucSingle and ucCompare5.
 		/// </summary>
 		internal static void msubAddOutputUnit(ComboBox cmbOutputUnit)
 		{
@@ -296,7 +296,7 @@ namespace Melvevio
 
 		/// <summary>
 		/// Reads the file into slot iDataNo and shows it on that row, as the open button does
-		/// after its dialog; shared with ucCompare5.
+		/// after its dialog; shared with ucSingle and ucCompare5.
 		/// </summary>
 		internal static void msubReadData(string strOutputPath, int iDataNo, clsData[] marrData, Label[] lblName, Label[] lblNen, Label[] lblTani, ComboBox cmbOutputUnit)
 		{
@@ -366,13 +366,15 @@ namespace Melvevio
 
 		private void btnOk_Click(object sender, EventArgs e)
 		{
-			msubDraw(this, _oyamain, 2, optSize, marrData, cmbOutputUnit, txtRate);
+			// The 1/2 argument follows the comparison radio buttons: size gives 1, shape gives 2.
+			msubDraw(this, _oyamain, 2, optSize.Checked ? 1 : 2, marrData, cmbOutputUnit, txtRate);
 		}
 
 		/// <summary>
-		/// 作図, shared with ucCompare5: pintGraphType is the mainForm.dispGraph mode (2 or 5).
+		/// 作図, shared with ucSingle and ucCompare5: pintGraphType and pintCompareType are the
+		/// mainForm.dispGraph mode (1, 2 or 5) and comparison (1 size, 2 shape).
 		/// </summary>
-		internal static void msubDraw(UserControl puc, mainForm pOya, int pintGraphType, RadioButton optSize, clsData[] marrData, ComboBox cmbOutputUnit, TextBox txtRate)
+		internal static void msubDraw(UserControl puc, mainForm pOya, int pintGraphType, int pintCompareType, clsData[] marrData, ComboBox cmbOutputUnit, TextBox txtRate)
 		{
 			bool blnFlg = false;
 
@@ -418,9 +420,7 @@ namespace Melvevio
 
 				// The control is hidden before asking the main window to draw.
 				puc.Visible = false;
-				// The 1/2 argument follows the comparison radio buttons: size gives 1, shape gives
-				// 2.
-				pOya.dispGraph(pintGraphType, optSize.Checked ? 1 : 2, marrData, clsOutputUnit, sngRate);
+				pOya.dispGraph(pintGraphType, pintCompareType, marrData, clsOutputUnit, sngRate);
 			}
 		}
 
@@ -466,7 +466,7 @@ namespace Melvevio
 		/// <summary>
 		/// Shows the exchange-rate fields only when a conversion is needed. b ends as "" when no
 		/// slot is filled, as the shared currency code when all files agree, or as "MIX" when they
-		/// differ. Shared with ucCompare5.
+		/// differ. Shared with ucSingle and ucCompare5.
 		/// </summary>
 		internal static void msubSetRateVisible(clsData[] marrData, ComboBox cmbOutputUnit, Control lblRateTitle1, Control lblRateTitle2, Control lblRateTitle3, TextBox txtRate)
 		{

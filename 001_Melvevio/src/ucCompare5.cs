@@ -238,7 +238,7 @@ namespace Melvevio
 
 		private void btnOk_Click(object sender, EventArgs e)
 		{
-			ucCompare2.msubDraw(this, _oyamain, 5, optSize, marrData, cmbOutputUnit, txtRate);
+			ucCompare2.msubDraw(this, _oyamain, 5, optSize.Checked ? 1 : 2, marrData, cmbOutputUnit, txtRate);
 		}
 
 		private void msubClearRow(int iDataNo)

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace Melvevio
@@ -41,11 +40,7 @@ namespace Melvevio
 		{
 			InitializeComponent();
 
-			cmbOutputUnit.Items.Add(new clsTsuka("千円", "JPY", 1000));
-			cmbOutputUnit.Items.Add(new clsTsuka("百万円", "JPY", 1000000));
-			cmbOutputUnit.Items.Add(new clsTsuka("億円", "JPY", 100000000));
-			cmbOutputUnit.Items.Add(new clsTsuka("$ in thousands", "USD", 1000));
-			cmbOutputUnit.Items.Add(new clsTsuka("$ in millions", "USD", 1000000));
+			ucCompare2.msubAddOutputUnit(cmbOutputUnit);
 		}
 
 		/// <summary>
@@ -84,29 +79,14 @@ namespace Melvevio
 
 		private void btnOpen_Click(object sender, EventArgs e)
 		{
-			clsData cDataInput = new clsData();
 			// An empty path means the dialog was cancelled, and the row is then left untouched.
-			string strOutputPath = cDataInput.GetReadPath();
+			string strOutputPath = new clsData().GetReadPath();
 			if (strOutputPath != "")
 			{
-				cDataInput.ReadXml(strOutputPath);
-
-				mclsData = cDataInput;
-
-				lblName1.Text = ucCompare2.mfstrEditKaishaName(cDataInput.会社名, lblName1.Font);
-				lblNen1.Text = cDataInput.年度;
-
-				// The unit as ucCompare2 shows and defaults it: other JPY units count as millions of
-				// yen, and any other currency as dollars, in thousands unless in millions.
-				int intUnit;
-				if (cDataInput.通貨 == "JPY")
-					intUnit = (cDataInput.単位 == 1000) ? 0 : (cDataInput.単位 == 100000000) ? 2 : 1;
-				else
-					intUnit = (cDataInput.単位 == 1000000) ? 4 : 3;
-				lblTani1.Text = new string[] { "千円", "百万円", "億円", "$ in T.", "$ in M." }[intUnit];
-
-				// Only a file opened while no output unit is chosen sets the default unit.
-				if (cmbOutputUnit.SelectedIndex == -1) cmbOutputUnit.SelectedIndex = intUnit;
+				// The row, its unit and the default output unit as ucCompare2 sets them.
+				clsData[] arrData = new clsData[1];
+				ucCompare2.msubReadData(strOutputPath, 0, arrData, new Label[] { lblName1 }, new Label[] { lblNen1 }, new Label[] { lblTani1 }, cmbOutputUnit);
+				mclsData = arrData[0];
 
 				msubSetRateVisible();
 			}
@@ -119,41 +99,16 @@ namespace Melvevio
 
 		private void btnOk_Click(object sender, EventArgs e)
 		{
-			if (mclsData == null)
+			// dispGraph converts the data it gets in place, so the chart gets its own copy read
+			// afresh from the file.
+			clsData[] arrGraph = new clsData[1];
+			if (mclsData != null)
 			{
-				MessageBox.Show("データを指定してください。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				arrGraph[0] = new clsData();
+				arrGraph[0].ReadXml(mclsData.Path);
 			}
-			else
-			{
-				if (txtRate.Visible)
-				{
-					if (txtRate.Text == "")
-					{
-						MessageBox.Show("換算レートを指定してください。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-						return;
-					}
 
-					// Accepts two or three integer digits with an optional one or two decimals.
-					if (!Regex.IsMatch(txtRate.Text, @"^\d{2,3}(\.\d{1,2})?$"))
-					{
-						MessageBox.Show("換算レートに誤りがあります。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-						return;
-					}
-				}
-
-				clsTsuka clsOutputUnit = (clsTsuka)cmbOutputUnit.SelectedItem;
-
-				float sngRate = 1;
-				if (txtRate.Visible) sngRate = float.Parse(txtRate.Text);
-
-				// dispGraph converts the data it gets in place, so the chart gets its own copy read
-				// afresh from the file.
-				clsData cDataGraph = new clsData();
-				cDataGraph.ReadXml(mclsData.Path);
-
-				this.Visible = false;
-				_oyamain.dispGraph(1, 1, new clsData[] { cDataGraph }, clsOutputUnit, sngRate);
-			}
+			ucCompare2.msubDraw(this, _oyamain, 1, 1, arrGraph, cmbOutputUnit, txtRate);
 		}
 
 		/// <summary>
@@ -162,16 +117,7 @@ namespace Melvevio
 		/// </summary>
 		private void msubSetRateVisible()
 		{
-			bool flg2 = cmbOutputUnit.SelectedIndex != -1
-				&& ((clsTsuka)cmbOutputUnit.SelectedItem).Cur != ((mclsData == null) ? "" : mclsData.通貨);
-
-			lblRateTitle1.Visible = flg2;
-			lblRateTitle2.Visible = flg2;
-			lblRateTitle3.Visible = flg2;
-			txtRate.Visible = flg2;
-
-			// Hidden means no conversion, so a stale rate is dropped and cannot be passed on later.
-			if (! flg2) txtRate.Text = "";
+			ucCompare2.msubSetRateVisible(new clsData[] { mclsData }, cmbOutputUnit, lblRateTitle1, lblRateTitle2, lblRateTitle3, txtRate);
 		}
 		#endregion
 
