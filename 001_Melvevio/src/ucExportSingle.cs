@@ -171,7 +171,7 @@ namespace Melvevio
 		/// <summary>
 		/// Writes the chart to strFileName, in the format its extension names.
 		/// </summary>
-		public void  ExportImageFile(int pintDpi , string strFileName)
+		public void ExportImageFile(int pintDpi , string strFileName)
 		{
 			lblWait.Left = this.Width/2 - lblWait.Width/2;
 			lblWait.Top = this.Height/2 - lblWait.Height/2;

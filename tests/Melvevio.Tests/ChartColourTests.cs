@@ -3,7 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 using Melvevio;
 using Xunit;
 
@@ -22,10 +21,8 @@ public class ChartColourTests
     static clsData File(string cur, int tanni, params long[] v)
     {
         var x = new VVCACC3_003 { _会社名 = "図", _年度 = "2024", _通貨 = cur, _単位 = tanni, _流動資産 = v[0], _固定資産 = v[1], _その他資産 = v[2], _流動負債 = v[3], _固定負債 = v[4], _純資産合計 = v[5], _利益剰余金 = v[6], _売上高 = v[7], _売上総利益 = v[8], _営業利益 = v[9], _当期純利益 = v[10] };
-        string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
-        using (var fs = new FileStream(path, FileMode.Create)) new XmlSerializer(typeof(VVCACC3_003)).Serialize(fs, x);
         var d = new clsData();
-        d.ReadXml(path);
+        d.ReadXml(TestFiles.Write(x));
         return d;
     }
 

@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 using Melvevio;
 using Xunit;
 
@@ -20,9 +19,7 @@ public class ExportTests
     private static clsData Co(string name, long sales)
     {
         var v = new VVCACC3_003 { _会社名 = name, _年度 = "2024年3月期", _単位 = 1000000, _通貨 = "JPY", _流動資産 = 500, _固定資産 = 400, _流動負債 = 300, _固定負債 = 200, _純資産合計 = 400, _利益剰余金 = 250, _売上高 = sales, _売上総利益 = sales / 3, _営業利益 = sales / 10, _当期純利益 = sales / 20 };
-        string p = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
-        using (var fs = new FileStream(p, FileMode.Create)) new XmlSerializer(typeof(VVCACC3_003)).Serialize(fs, v);
-        var d = new clsData(); d.ReadXml(p); return d;
+        var d = new clsData(); d.ReadXml(TestFiles.Write(v)); return d;
     }
 
     private static T Get<T>(object f, string name) => BehindLicence.Get<T>(f, name);

@@ -3,9 +3,10 @@ using System.Xml.Serialization;
 using Melvevio;
 using Xunit;
 
-public class clsDataTests
+/// <summary>Data files made for the tests: a record serialized as the program's files are.</summary>
+public static class TestFiles
 {
-    private static string Write<T>(T obj)
+    public static string Write<T>(T obj)
     {
         string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
         using (var fs = new FileStream(path, FileMode.Create))
@@ -14,6 +15,11 @@ public class clsDataTests
         }
         return path;
     }
+}
+
+public class clsDataTests
+{
+    private static string Write<T>(T obj) => TestFiles.Write(obj);
 
     [Fact]
     public void ReadXml_reads_the_current_and_the_two_older_forms_into_the_same_figures()

@@ -1,9 +1,7 @@
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 using Melvevio;
 using Xunit;
 
@@ -12,9 +10,7 @@ public class ucCompare5Tests
     private static string DataFile(string name, long total)
     {
         var v = new VVCACC3_003 { _会社名 = name, _年度 = "2024", _単位 = 1000000, _通貨 = "JPY", _流動資産 = total / 2, _固定資産 = total / 2, _流動負債 = total / 4, _固定負債 = total / 4, _純資産合計 = total / 2, _売上高 = total, _営業利益 = total / 10, _当期純利益 = total / 20 };
-        string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
-        using (var fs = new FileStream(path, FileMode.Create)) new XmlSerializer(typeof(VVCACC3_003)).Serialize(fs, v);
-        return path;
+        return TestFiles.Write(v);
     }
 
     /// <summary>The open button numbered n, after its dialog returned path.</summary>

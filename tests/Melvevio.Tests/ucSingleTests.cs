@@ -1,7 +1,5 @@
-using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 using Melvevio;
 using Xunit;
 
@@ -10,9 +8,7 @@ public class ucSingleTests
     /// <summary>基本グラフ from the menu, with a yen file in 千円 set as the open handler sets it after its dialog.</summary>
     private static ucSingle OpenYenFile(mainForm f)
     {
-        string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
-        using (var fs = new FileStream(path, FileMode.Create))
-            new XmlSerializer(typeof(VVCACC3_003)).Serialize(fs, new VVCACC3_003 { _会社名 = "基本商事", _年度 = "2024年3月期", _単位 = 1000, _通貨 = "JPY", _流動資産 = 22000000, _固定資産 = 11000000, _流動負債 = 5500000, _純資産合計 = 27500000, _売上高 = 44000000, _営業利益 = 2200000, _当期純利益 = 1100000 });
+        string path = TestFiles.Write(new VVCACC3_003 { _会社名 = "基本商事", _年度 = "2024年3月期", _単位 = 1000, _通貨 = "JPY", _流動資産 = 22000000, _固定資産 = 11000000, _流動負債 = 5500000, _純資産合計 = 27500000, _売上高 = 44000000, _営業利益 = 2200000, _当期純利益 = 1100000 });
         BehindLicence.Click(f, "btnSingle_Click");
         var uc = BehindLicence.Get<ucSingle>(f, "uc_single");
         var d = new clsData();
