@@ -419,8 +419,7 @@ namespace Melvevio
                             mobjData._有利子負債_入力パターン = obj._有利子負債_入力パターン;
                             mobjData._流動負債_有利子負債 = obj._流動負債_有利子負債;
                             mobjData._固定負債_有利子負債 = obj._固定負債_有利子負債;
-                            // Older formats have no single total, so it starts at 0.
-                            mobjData._有利子負債_合計金額 = 0;
+                            mobjData._有利子負債_合計金額 = obj._有利子負債_合計金額;
                             mobjData._利益剰余金 = obj._利益剰余金;
                             mobjData._売上高 = obj._売上高;
                             mobjData._売上総利益 = obj._売上総利益;

@@ -54,14 +54,14 @@ namespace Melvevio
             if (strFolder == "")
             {
                 //まずドキュメントフォルダにmiealac\+typeのフォルダを作る
-                strFolder = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\miealac";
+                strFolder = System.IO.Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.Personal), "miealac");
                 if (!Directory.Exists(strFolder))
                 {
                     Directory.CreateDirectory(strFolder);
                 }
 
                 // The result ends with the type name, e.g. Documents\miealac\PDF.
-                strFolder = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\miealac\\" + pstrType;
+                strFolder = System.IO.Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.Personal), "miealac", pstrType);
                 if (!Directory.Exists(strFolder))
                 {
                     Directory.CreateDirectory(strFolder);

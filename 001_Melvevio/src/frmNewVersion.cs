@@ -25,6 +25,7 @@ namespace Melvevio
 
         private void btnYes_Click(object sender, EventArgs e)
         {
+            System.Diagnostics.Process.Start(Melvevio.Properties.Settings.Default.DownloadURL);
             Oya.dialogResult = DialogResult.Yes;
             this.Close();
         }

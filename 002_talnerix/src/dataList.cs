@@ -146,8 +146,7 @@ namespace talnerix {
                             string title = item.Title.Text; //会社名 書類名
                             clsData d = new clsData();
                             d.type_name = "TDnet";
-                            // hh is a 12-hour clock without AM/PM, so 15:30 shows as 03:30.
-                            d.DisclosureDate = dt.ToString("yyyy/MM/dd hh:mm");
+                            d.DisclosureDate = dt.ToString("yyyy/MM/dd HH:mm");
                             string[] title_s = title.Split(' ');
                             d.kaishaNm = title_s[0];    //会社名取得
                             string docTitle_s = "";

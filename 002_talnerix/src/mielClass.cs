@@ -721,7 +721,7 @@ namespace talnerix
                 // The last occurrence of the tag in the page is used. For a list of keys, the
                 // first key found decides the result: an empty value there returns null without
                 // trying the later keys.
-                int p = szHtml.LastIndexOf(szWord + szKey[i]);
+                int p = szHtml.LastIndexOf(szWord + szKey[i] + "\"");
                 if (p > 0)
                 {
                     p = szHtml.IndexOf(">", p);

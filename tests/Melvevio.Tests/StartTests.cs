@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Melvevio;
@@ -86,11 +87,16 @@ public class StartTests
     [InlineData("btnSkip_Click", DialogResult.No, "1.10")]
     public void The_new_version_notice_answers_mainForm_and_skip_stores_the_raw_version(string button, DialogResult answer, string skip)
     {
-        string saved = Settings.Default.SkipVersion;
+        string saved = Settings.Default.SkipVersion, savedURL = Settings.Default.DownloadURL;
+        // The download page stands as a script that leaves a mark when it is opened.
+        string page = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        File.WriteAllText(page, "#!/bin/sh\ntouch \"$0.opened\"\n");
+        System.Diagnostics.Process.Start("chmod", "+x " + page).WaitForExit();
         var oya = new mainForm();
         try
         {
             Settings.Default.SkipVersion = "0.0.0.0";
+            Settings.Default.DownloadURL = page;
             var fnv = new frmNewVersion { Oya = oya, InstalledVersion = "1.0.0.0", newVersion = "1.10" };
             fnv.Show();
             Assert.Equal("新しいバージョン：1.10", BehindLicence.Get<Label>(fnv, "lblNew").Text);
@@ -99,11 +105,14 @@ public class StartTests
             Assert.Equal(answer, BehindLicence.Get<DialogResult>(oya, "_dialogResult"));
             Assert.Equal(skip, Settings.Default.SkipVersion);
             Assert.False(fnv.Visible);
+            for (int i = 0; answer == DialogResult.Yes && i < 50 && !File.Exists(page + ".opened"); i++) System.Threading.Thread.Sleep(100);
+            Assert.Equal(answer == DialogResult.Yes, File.Exists(page + ".opened"));
         }
         finally
         {
             oya.Dispose();
             Settings.Default.SkipVersion = saved;
+            Settings.Default.DownloadURL = savedURL;
             Settings.Default.Save();
         }
     }

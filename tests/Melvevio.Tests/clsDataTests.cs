@@ -51,4 +51,15 @@ public class clsDataTests
         Assert.Equal(0, d1.有利子負債_入力パターン);
         Assert.Equal(30, d1.有利子負債合計);
     }
+
+    [Fact]
+    public void ReadXml_keeps_the_debt_total_of_a_format_002_file_entered_as_one_total()
+    {
+        var v2 = new VVCACC3_002 { _会社名 = "テスト", _年度 = "2025", _単位 = 1000, _有利子負債_入力パターン = 1, _有利子負債_合計金額 = 250 };
+
+        var d2 = new clsData(); d2.ReadXml(Write(v2));
+
+        Assert.Equal(1, d2.有利子負債_入力パターン);
+        Assert.Equal(250, d2.有利子負債合計);
+    }
 }

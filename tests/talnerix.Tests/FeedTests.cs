@@ -24,8 +24,9 @@ namespace talnerix.Tests
         }
 
         // An Atom entry whose first link is skipped by dataList, as the feeds' alternate link is.
+        // A bare date is taken as 10:00 in Japan.
         static string Entry(string title, string updated, params string[] paths) =>
-            "<entry><title>" + title + "</title><id>urn:" + updated + "</id><updated>" + updated + "T10:00:00+09:00</updated>"
+            "<entry><title>" + title + "</title><id>urn:" + updated + "</id><updated>" + (updated.Length > 10 ? updated : updated + "T10:00:00+09:00") + "</updated>"
             + "<link rel=\"alternate\" href=\"" + Host + "/top\"/>"
             + string.Concat(paths.Select(p => "<link rel=\"related\" href=\"" + Host + p + "\"/>")) + "</entry>";
 
@@ -61,7 +62,7 @@ namespace talnerix.Tests
                 + Tag("ShortTermLoansPayable", "100") + Tag("CurrentLiabilities", "800") + Tag("LongTermLoansPayable", "200")
                 + Tag("NoncurrentLiabilities", "700") + Tag("RetainedEarnings", "△300") + Tag("NetAssets", "1,500") + "</table>");
             Doc(d + "0103.htm", "連結損益計算書<table>" + Tag("NetSales", "5,000") + Tag("GrossProfit", "1,200")
-                + Tag("OperatingIncome", "300") + Tag("ProfitLoss", "200") + "</table>");
+                + Tag("OperatingIncome", "300") + Tag("ProfitLoss", "200") + Tag("ProfitLossAttributableToOwnersOfParent", "190") + "</table>");
             Doc(d + "0104.htm", "貸借対照表 損益計算書");
             Doc(d + "0105.htm", "連結貸借対照表関係");
 
@@ -83,8 +84,10 @@ namespace talnerix.Tests
         public void Tdnet_ListsReleasesWithStatements_AndReadsTheNamedRows()
         {
             const string a = "/data/TD1/XBRLData/Attachment/";
+            // Released at 15:30 in this machine's time zone, as dataList lists it.
+            string at = new DateTimeOffset(new DateTime(2015, 5, 10, 15, 30, 0, DateTimeKind.Local)).ToString("yyyy-MM-ddTHH:mm:sszzz");
             Feed("/atom/tdnetx/query/1234",
-                Entry("【1234】テスト商事 平成27年3月期 決算短信〔IFRS〕(連結)", "2015-05-10", a + "index.txt"),
+                Entry("【1234】テスト商事 平成27年3月期 決算短信〔IFRS〕(連結)", at, a + "index.txt"),
                 Entry("【5678】別会社 配当予想の修正", "2015-05-01", "/data/TD2/XBRLData/Attachment/index.txt"),
                 Entry("【9999】古い会社 平成26年3月期 決算短信", "2014-05-01", a + "index.txt"));
             server.Files[a + "index.txt"] = Sjis.GetBytes(string.Join("\r\n", "サマリー 0100-ixbrl.htm", "連結財政状態計算書 0201-ixbrl.htm",
@@ -103,6 +106,7 @@ namespace talnerix.Tests
             Assert.False(list.err);
             clsData cls = Assert.Single(list);
             Assert.Equal("平成27年3月期決算短信〔IFRS〕(連結)", cls.docTitle);
+            Assert.Equal("2015/05/10 15:30", cls.DisclosureDate);
             Assert.Equal("サマリー,連結財政状態計算書,連結損益計算書,財政状態計算書,損益計算書", cls.pg_title);
 
             mielData data = new mielData(folder, cls, new uri_List(cls, folder));
