@@ -25,13 +25,13 @@ namespace Melvevio
             {
                 // Every read scans pixel by pixel with GetPixel, so large images are slow.
                 int intTop = mfintGetY(Bmap, "Top");
-                // Keeps a two-pixel margin at the bottom and right, clamped to the image size just
-                // below.
+                // Keeps a two-pixel margin at the bottom and right, clamped to the last row and
+                // column just below.
                 int intBottom = mfintGetY(Bmap, "Bottom")+2;
                 int intLeft = mfintGetX(Bmap, "Left");
                 int intRight = mfintGetX(Bmap, "Right")+2;
-                if (intBottom > Bmap.Height) intBottom = Bmap.Height;
-                if (intRight > Bmap.Width) intRight = Bmap.Width;
+                if (intBottom > Bmap.Height - 1) intBottom = Bmap.Height - 1;
+                if (intRight > Bmap.Width - 1) intRight = Bmap.Width - 1;
                 Bitmap newBmap = new Bitmap(intRight - intLeft+1, intBottom - intTop+1);
                 // Without this the crop would take the default resolution instead of the given
                 // DPI.
@@ -39,6 +39,7 @@ namespace Melvevio
                 Graphics gNew = Graphics.FromImage(newBmap);
                 Rectangle clip = new Rectangle(intLeft, intTop, intRight-intLeft+1, intBottom-intTop+1);
                 gNew.DrawImage(Bmap, 0, 0, clip, GraphicsUnit.Pixel);
+                gNew.Dispose();
                 Bmap.Dispose();
                 return newBmap;
             }

@@ -292,6 +292,7 @@ namespace Melvevio
 			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace), szRect.Width, (int)(singLineOfSpace * 5f)));
 			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace * 7f), szRect.Width, (int)(singLineOfSpace * 8f)));
 			
+			penBlack.Dispose();
 			penBlack = new Pen(System.Drawing.Color.Black, 1f);
 			for(int i = 2; i <= 14; i++)
 			{
@@ -337,6 +338,10 @@ namespace Melvevio
 			DrawBS_sub(mclsTrans.getAnsL("総資本"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 14, _clsData.総資本, _clsData.総資本);
 			
 			fnt.Dispose();
+			fntBold.Dispose();
+			fntPercent.Dispose();
+			penBlack.Dispose();
+			penBlackBold.Dispose();
 		}
 		
 		//-----------------------------------------------------
@@ -428,6 +433,8 @@ namespace Melvevio
 			fnt.Dispose();
 			fntBold.Dispose();
 			fntPercent.Dispose();
+			penBlack.Dispose();
+			penBlackBold.Dispose();
 		}
 
 		//-----------------------------------------------------
@@ -547,7 +554,7 @@ namespace Melvevio
 				// The unit caption and the "%" marker are drawn only once, above the 100% tick.
 				if(i == 100)
 				{
-					fnt = new System.Drawing.Font("MS Gothic", (8.5f * pintPercent / 100), System.Drawing.FontStyle.Regular);
+					Font fntCaption = new System.Drawing.Font("MS Gothic", (8.5f * pintPercent / 100), System.Drawing.FontStyle.Regular);
 					if (_tsuka.Cur == "JPY")
 					{
 						// A unit value with no caption in this table shows an empty caption.
@@ -582,8 +589,9 @@ namespace Melvevio
 							break;
 						}
 					}
-					_Graphics.DrawString(szNumber, fnt, System.Drawing.Brushes.Black, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrgin.X), (int)(YY - 2 * singCharHeight - singCharHeight * 1.2));
-					_Graphics.DrawString(" % ", fnt, System.Drawing.Brushes.Black, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrgin.X), (int)(YY - singCharHeight * 1.2));
+					_Graphics.DrawString(szNumber, fntCaption, System.Drawing.Brushes.Black, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrgin.X), (int)(YY - 2 * singCharHeight - singCharHeight * 1.2));
+					_Graphics.DrawString(" % ", fntCaption, System.Drawing.Brushes.Black, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrgin.X), (int)(YY - singCharHeight * 1.2));
+					fntCaption.Dispose();
 				}
 			}
 			penBlack.Dispose();
@@ -662,7 +670,7 @@ namespace Melvevio
 			{
 				mclsYpos = pclsYpos;
 			}
-			fnt = new System.Drawing.Font("MS Gothic", (int)(9f * pintPercent / 100), System.Drawing.FontStyle.Regular);
+			fnt = new System.Drawing.Font("MS Gothic", (9f * pintPercent / 100), System.Drawing.FontStyle.Regular);
 			singCharWidth = clsGetStringRect.gfsngGetRectTextX(_Graphics, "0", fnt, null);
 			singCharHeight = clsGetStringRect.gfsngGetRectTextY(_Graphics, "0", fnt, null);
 
@@ -952,7 +960,7 @@ namespace Melvevio
 							{
 								// mfintLine is called only to count how many lines the equity
 								// label needs, so it can be checked against the height available.
-								YResult = mfintLine("純資産", _clsData.純資産合計, _clsData.利益剰余金 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y利益剰余金最低 - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
+								YResult = mfintLine("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y利益剰余金最低 - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
 								intLinesHeight = mfintLinesHeight(YResult);
 								
 								// If the equity label does not fit inside its box, it is drawn to
@@ -974,7 +982,7 @@ namespace Melvevio
 							mfrectDispKamoku("固定負債", _clsData.固定負債, _clsData.固定負債 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左, Y固定負債最低, intWidth, Y純資産合計最低 - Y固定負債最低), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1);
 							if(_clsData.純資産合計 > 0)
 							{
-								YResult = mfintLine("純資産", _clsData.純資産合計, _clsData.利益剰余金 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
+								YResult = mfintLine("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
 								intLinesHeight = mfintLinesHeight(YResult);
 								if(Y資産0percent - Y純資産合計最低 > intLinesHeight)
 								{
@@ -996,7 +1004,7 @@ namespace Melvevio
 							mfrectDispKamoku("固定負債", _clsData.固定負債, _clsData.固定負債 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左, Y固定負債最低, intWidth, Y純資産合計最低 - Y固定負債最低), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1);
 							if(_clsData.純資産合計 > 0)
 							{
-								YResult = mfintLine("純資産", _clsData.純資産合計, _clsData.利益剰余金 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
+								YResult = mfintLine("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
 								intLinesHeight = mfintLinesHeight(YResult);
 								if(Y資産0percent - Y純資産合計最低 > intLinesHeight)
 								{
@@ -1108,6 +1116,7 @@ namespace Melvevio
 			penBottom.Dispose();
 			penBlackBold.Dispose();
 			fnt.Dispose();
+			mfnt.Dispose();
 		}
 
 		//-----------------------------------------------------
@@ -1925,7 +1934,7 @@ namespace Melvevio
 			_Graphics.DrawString(pstrkamokuMei1, fnt, bshFontColor, ppntOrg.X + singCharWidth, ppntOrg.Y + singCharHeight);
 			pos = clsGetStringRect.gfSizeRectText(_Graphics, pstrkamokuMei2, fnt, null);
 			float szHaba = pos.Width;
-			if(pblnClear) _Graphics.FillRectangle(System.Drawing.Brushes.White, new RectangleF(ppntOrg.X + singCharWidth, ppntOrg.Y + singCharHeight + singCharHeight2 + singCharHeight, pos.Width + singCharWidth, pos.Height));
+			if(pblnClear) _Graphics.FillRectangle(System.Drawing.Brushes.White, new RectangleF(ppntOrg.X + psngWidth - (singCharWidth * 2) - szHaba, ppntOrg.Y + singCharHeight + singCharHeight2 + singCharHeight, pos.Width + singCharWidth, pos.Height));
 			_Graphics.DrawString(pstrkamokuMei2, fnt, bshFontColor, ppntOrg.X + psngWidth - (singCharWidth * 2) - szHaba, ppntOrg.Y + singCharHeight + singCharHeight2 + singCharHeight);
 			// Type 3 puts amount and ratio together on line 3. Type 4 splits them onto lines 3 and
 			// 4, and -3 shows the amount only.

@@ -25,7 +25,9 @@ namespace Melvevio
             regions = pGraphics.MeasureCharacterRanges(pstrString, pfnt, rectangl, pfmt);
 
             // Only one range is set, so the first region holds the bounds of the whole string.
-            return regions[0].GetBounds(pGraphics).Size;
+            System.Drawing.SizeF size = regions[0].GetBounds(pGraphics).Size;
+            foreach (Region region in regions) region.Dispose();
+            return size;
         }
         public static float gfsngGetRectTextX(System.Drawing.Graphics pGraphics, string pstrString, Font pfnt, StringFormat pfmt)
         {

@@ -82,7 +82,7 @@ namespace Melvevio
             var p = cls.mPaternProperty[w_index];
             //フォント設定
             Font w_font;
-            // Font is created on every paint and never disposed.
+            // Font is created on every paint and disposed once the label is drawn.
             if (p.CharBold)
             {
                 w_font = new Font("MS Gothic", 9, FontStyle.Bold);
@@ -134,6 +134,7 @@ namespace Melvevio
 
                 TextRenderer.DrawText(g, w_str, w_font, v_ptChar, Color.FromArgb(p.CharColor));
             }
+            w_font.Dispose();
         }
 
         private void picMouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -151,9 +152,9 @@ namespace Melvevio
 
         private void mnuBackColor_Click(object sender, System.EventArgs e)
         {
-            // Takes the current colour from the box, which reflects the stored value only for
-            // unhatched areas, since hatched areas paint over BackColor.
-            Color col = mfGetColor(pic[mindex].BackColor);
+            // Takes the current colour from the stored value, since hatched areas paint over
+            // the box's BackColor and leave it stale.
+            Color col = mfGetColor(Color.FromArgb(cls.mPaternProperty[mindex].BackColor));
 
             {
                 cls.mPaternProperty[mindex].BackColor = col.ToArgb();
@@ -175,7 +176,7 @@ namespace Melvevio
 
         private Color mfGetColor(Color poldColor)
         {
-            var cdlg = new ColorDialog();
+            using (var cdlg = new ColorDialog())
             {
                 cdlg.Color = poldColor;
                 cdlg.AllowFullOpen = true;
@@ -213,8 +214,9 @@ namespace Melvevio
             var v_sender = (ToolStripMenuItem)sender;
             try
             {
-                // Builds a new bitmap on each paint of the menu item.
-                v_sender.Image = mfobjMakePatern(v_sender.Tag.ToString());
+                // Builds the bitmap on the first paint of the menu item only: setting Image
+                // repaints the item.
+                if (v_sender.Image == null) v_sender.Image = mfobjMakePatern(v_sender.Tag.ToString());
             }
             finally
             {
@@ -233,7 +235,10 @@ namespace Melvevio
 
             // "Non" gives a plain white square; an empty tag would throw in Enum.Parse.
             if (pstrPaternName == "Non")
+            {
+                w_graphics.Dispose();
                 return w_bitmap;
+            }
             var w_hc = (HatchStyle)Enum.Parse(typeof(HatchStyle), pstrPaternName);
 
             var b2 = new HatchBrush(
@@ -244,6 +249,7 @@ namespace Melvevio
 
             w_graphics.FillRectangle(b2, w_rect);
             b2.Dispose();
+            w_graphics.Dispose();
             return w_bitmap;
         }
 

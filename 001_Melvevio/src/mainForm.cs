@@ -276,6 +276,7 @@ namespace Melvevio
 				// scaled from a 96 DPI base. At 144 DPI the factor is 1.5, giving 1974x1275 before
 				// it is clipped to the working area.
 				float dpi = (int)g.DpiX;
+				g.Dispose();
 				float pubDpi = (dpi / 96f);
 				// 画面処理範囲(幅1316,高850)
 				int intWidth = (int)(1316 * pubDpi);
@@ -388,12 +389,13 @@ namespace Melvevio
             // DOSコマンド TALNERIX.EXEを起動する
             try
             {
-                // The relative path is resolved against the current working directory. Any failure
-                // to start it is ignored.
-                System.Diagnostics.Process.Start("xbrl_bin\\talnerix.exe");            
+                // The path is resolved against the folder of this executable, whatever the working
+                // directory. A failure to start it is shown.
+                System.Diagnostics.Process.Start(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\xbrl_bin\\talnerix.exe");            
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("EDINET/TDnet取込を起動できませんでした。Err : " + ex.Message, "確認", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
        
@@ -1232,18 +1234,21 @@ namespace Melvevio
 			//ネット上のHTMLから最新Version情報を抽出
 			string strSearchTxt = "<span class=\"version\">";
 			// The version text is whatever lies between the span marker and the next closing span
-			// tag. intStr points just past the marker.
+			// tag. intStr points just past the marker; with no marker, intEnd is -1.
 			int intStr = strResult.IndexOf(strSearchTxt) + strSearchTxt.Length;
-			int intEnd = strResult.IndexOf("</span>", intStr);
+			int intEnd = (intStr < strSearchTxt.Length) ? -1 : strResult.IndexOf("</span>", intStr);
 
 			sr.Close();
 			st.Close();
 
+			// A page without the marker, or without a version number inside it, offers nothing.
+			if (intEnd < 0) return;
 			//ネットから取得したVersion
 			string strNetVersion = strResult.Substring(intStr, (intEnd - intStr));
 
 			//versionの比較
-			Version newVer = new Version(strNetVersion);
+			Version newVer;
+			if (!Version.TryParse(strNetVersion, out newVer)) return;
 			Version insVer = new Version(AssemblyVersion);
 
 			string skipVersion = Melvevio.Properties.Settings.Default.SkipVersion;  // skipバージョン

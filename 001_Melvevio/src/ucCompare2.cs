@@ -450,10 +450,14 @@ namespace Melvevio
 					strWk = strWk.Substring(0, strWk.Length - 1);
 				}
 
+				clsG.Dispose();
+				clsImage.Dispose();
 				return strWk + "…";
 			}
 			else
 			{
+				clsG.Dispose();
+				clsImage.Dispose();
 				return pstrIn;
 			}
 		}

@@ -337,7 +337,7 @@ namespace Melvevio {
         /// </summary>
         private string mfstrCalcTotal(TextBox[] ptxtBox) {
 
-            int lintTotal = 0;
+            long lintTotal = 0;
             bool lfHaveData = false;
 
             for (int i = 0; i < ptxtBox.Length; i++) {
@@ -354,15 +354,16 @@ namespace Melvevio {
         }
 
         /// <summary>
-        /// Removes the commas and returns 0 for text that int.TryParse rejects, including "". A
+        /// Removes the commas and returns 0 for text that long.TryParse rejects, including "". A
         /// minus sign is read at either end, as txtNum_Validating accepts it, e.g. "80-" gives -80.
+        /// Totals of nine-digit amounts can pass the int range, so the value is a long.
         /// </summary>
-        internal static int mfintGetKingaku(string pstr) {
+        internal static long mfintGetKingaku(string pstr) {
 
             string lstr = pstr.Replace(",", "");
-            int lint;
+            long lint;
 
-            if (int.TryParse(lstr, System.Globalization.NumberStyles.Integer | System.Globalization.NumberStyles.AllowTrailingSign, null, out lint)) {
+            if (long.TryParse(lstr, System.Globalization.NumberStyles.Integer | System.Globalization.NumberStyles.AllowTrailingSign, null, out lint)) {
                 return lint;
             }
             else {

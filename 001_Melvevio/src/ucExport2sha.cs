@@ -133,9 +133,9 @@ namespace Melvevio
             Bitmap bmap = new Bitmap(100, 100);
             Graphics grpGraph = Graphics.FromImage(bmap);
             clsInch2Pixel objunitPoint = new clsInch2Pixel(grpGraph);
-            // The bitmap is disposed while grpGraph and objunitPoint are still used below, so I2P
-            // must not draw on that Graphics.
+            // objunitPoint keeps only the DPI, so the bitmap and its Graphics are released at once.
             bmap.Dispose();
+            grpGraph.Dispose();
             // Page size in hundredths of an inch, about A4 landscape (11.70 x 8.30 in); I2P turns
             // it into pixels at the current DPI.
             rectA4_Size = new Rectangle(0, 0, 1170, 830);
@@ -151,7 +151,8 @@ namespace Melvevio
         private void picArea_Paint(Object sender, PaintEventArgs e)
         {
             // The page is rebuilt on every paint, and m_Bmap keeps the latest result for
-            // CopyToClipBoard.
+            // CopyToClipBoard; the page it replaces is released.
+            if (m_Bmap != null) m_Bmap.Dispose();
             m_Bmap = mfobjMakeGraph(this._intPage, this._intPercent, mDisplayDpiX, GraphicsUnit.Pixel);
 
             // The control is resized to the trimmed bitmap so that zoom changes show up as scroll
@@ -169,9 +170,9 @@ namespace Melvevio
         {
             if (m_Bmap != null)
             {
-                // The field is not set to null here, so a later CopyToClipBoard before the next
-                // paint would pass a disposed bitmap.
+                // Set to null, so a CopyToClipBoard before the next paint builds the page afresh.
                 m_Bmap.Dispose();
+                m_Bmap = null;
             }
         }
 
@@ -219,12 +220,14 @@ namespace Melvevio
                     BmapFormat = mfobjMakeGraph(this._intPage, this._intPercent, pintDpi, GraphicsUnit.Document);
                 }
                 string strExtension = Path.GetExtension(pstrFMTFile).ToLower();
-                // Only .bmp, .jpg, .jpeg and .png are written; any other extension falls through,
-                // yet the success message is still shown.
+                // Only .bmp, .jpg, .jpeg and .png are written; any other extension is reported as a
+                // failure.
                 if (strExtension == ".bmp") BmapFormat.Save(pstrFMTFile, System.Drawing.Imaging.ImageFormat.Bmp);
-                if (strExtension == ".jpg") BmapFormat.Save(pstrFMTFile, System.Drawing.Imaging.ImageFormat.Jpeg);
-                if (strExtension == ".jpeg") BmapFormat.Save(pstrFMTFile, System.Drawing.Imaging.ImageFormat.Jpeg);
-                if (strExtension == ".png") BmapFormat.Save(pstrFMTFile, System.Drawing.Imaging.ImageFormat.Png);
+                else if (strExtension == ".jpg") BmapFormat.Save(pstrFMTFile, System.Drawing.Imaging.ImageFormat.Jpeg);
+                else if (strExtension == ".jpeg") BmapFormat.Save(pstrFMTFile, System.Drawing.Imaging.ImageFormat.Jpeg);
+                else if (strExtension == ".png") BmapFormat.Save(pstrFMTFile, System.Drawing.Imaging.ImageFormat.Png);
+                else throw new Exception("bmp、jpg、jpeg、png 以外の形式には出力できません。");
+                BmapFormat.Dispose();
 
                 this.lblWait.Visible = false;
                 this.Cursor = Cursors.Default;
@@ -245,6 +248,7 @@ namespace Melvevio
             {
                 // Copies the bitmap from the last paint, so the clipboard gets the on-screen zoom
                 // and DPI, not the export DPI.
+                if (m_Bmap == null) m_Bmap = mfobjMakeGraph(this._intPage, this._intPercent, mDisplayDpiX, GraphicsUnit.Pixel);
                 Clipboard.SetDataObject(m_Bmap, true);
                 MessageBox.Show("画像データをコピーしました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -274,6 +278,8 @@ namespace Melvevio
 
             Bitmap BmapGraph = new Bitmap((int)pix_w, (int)pix_h);
             BmapGraph.SetResolution(pintDpi, pintDpi);
+            grpGraph.Dispose();
+            BmapTemp.Dispose();
             grpGraph = Graphics.FromImage(BmapGraph);
             grpGraph.FillRectangle(Brushes.White, 0, 0, BmapGraph.Width, BmapGraph.Height);
 
@@ -335,7 +341,7 @@ namespace Melvevio
 
                 ObjDrawGraph.DrawAxis(new Point((int)(48f * sngType * sngPercent), (int)(170f * sngPercent)), new Size((int)(32f * sngPercent), (int)(Constants.gintGraphH * sngPercent)), pintPercent, ObjPosY);
 
-                ObjDrawGraph.DrawGraph(new Point((int)(83f * sngType * sngPercent), (int)(170f * sngPercent)), new Size((int)(640f * sngType * sngPercent), (int)(PointGraphPosY * sngPercent)), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, false, ObjPosY, this._Compare.GraphType, this._Cur.Num);
+                ObjDrawGraph.DrawGraph(new Point((int)(83f * sngType * sngPercent), (int)(170f * sngPercent)), new Size((int)(640f * sngType * sngPercent), PointGraphPosY), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, false, ObjPosY, this._Compare.GraphType, this._Cur.Num);
             }
             // Horizontal offset of the right-hand chart in hundredths of an inch.
             EtlMagni = 490f;
@@ -358,9 +364,11 @@ namespace Melvevio
 
                 ObjDrawGraph.DrawAxis(new Point((int)((131f * sngType + EtlMagni) * sngPercent), (int)(170f * sngPercent)), new Size((int)(32f * sngPercent), (int)(Constants.gintGraphH * sngPercent)), pintPercent, ObjPosY);
 
-                ObjDrawGraph.DrawGraph(new Point((int)((166f * sngType + EtlMagni) * sngPercent), (int)(170f * sngPercent)), new Size((int)(640f * sngType * sngPercent), (int)(PointGraphPosY * sngPercent)), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, false, ObjPosY, this._Compare.GraphType, this._Cur.Num);
+                ObjDrawGraph.DrawGraph(new Point((int)((166f * sngType + EtlMagni) * sngPercent), (int)(170f * sngPercent)), new Size((int)(640f * sngType * sngPercent), PointGraphPosY), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, false, ObjPosY, this._Compare.GraphType, this._Cur.Num);
             }
-            // The trim yields the returned bitmap; the untrimmed BmapGraph is not returned.
+            grpGraph.Dispose();
+            ObjFont.Dispose();
+            // The trim yields the returned bitmap; NewBitmap disposes the untrimmed BmapGraph.
             BmapTrim = new clsBmapTrim(BmapGraph, pintDpi);
 
             return BmapTrim.NewBitmap;
@@ -380,8 +388,8 @@ namespace Melvevio
             while (true)
             {
                 sngFontSize = sngFontSize - 0.5f;
-                Font ObjFont = new Font("MS Gothic", sngFontSize, FontStyle.Regular);
-                if (clsGetStringRect.gfsngGetRectTextX(pGrpics, pstrName + " " + pstrNando, ObjFont, null) < (double)pintWidth * 0.01 * intDpiPoint) break;
+                using (Font ObjFont = new Font("MS Gothic", sngFontSize, FontStyle.Regular))
+                    if (clsGetStringRect.gfsngGetRectTextX(pGrpics, pstrName + " " + pstrNando, ObjFont, null) < (double)pintWidth * 0.01 * intDpiPoint) break;
             }
             return sngFontSize;
         }

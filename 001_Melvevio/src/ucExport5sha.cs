@@ -118,6 +118,7 @@ namespace Melvevio
             Graphics grpGraph = Graphics.FromImage(bmap);
             clsInch2Pixel objunitPoint = new clsInch2Pixel(grpGraph);
             bmap.Dispose();
+            grpGraph.Dispose();
             // Page size in hundredths of an inch, about A4 landscape.
             rectA4_Size = new Rectangle(0, 0, 1170, 830);
             picArea.Width = objunitPoint.I2P(clsInch2Pixel.XY.X, this.rectA4_Size.Width);
@@ -131,7 +132,9 @@ namespace Melvevio
         //*******************************************
         private void picArea_Paint(Object sender, PaintEventArgs e)
         {
-            // The page is rebuilt on every paint, and m_Bmap keeps the result for CopyToClipBoard.
+            // The page is rebuilt on every paint, and m_Bmap keeps the result for CopyToClipBoard;
+            // the page it replaces is released.
+            if (m_Bmap != null) m_Bmap.Dispose();
             m_Bmap = mfobjMakeGraph(this._intPage, this._intPercent, mDisplayDpiX, GraphicsUnit.Pixel);
 
             picArea.Size = m_Bmap.Size;
@@ -147,9 +150,9 @@ namespace Melvevio
         {
             if (m_Bmap != null)
             {
-                // Not set to null afterwards, so a copy before the next paint would use a disposed
-                // bitmap.
+                // Set to null, so a copy before the next paint builds the page afresh.
                 m_Bmap.Dispose();
+                m_Bmap = null;
             }
         }
 
@@ -195,11 +198,13 @@ namespace Melvevio
                     BmapFormat = mfobjMakeGraph(this._intPage, this._intPercent, pintDpi, GraphicsUnit.Document);
                 }
                 string strExtension = Path.GetExtension(pstrFMTFile).ToLower();
-                // Unlisted extensions write nothing, yet the success message is still shown.
+                // Unlisted extensions write nothing and are reported as a failure.
                 if (strExtension == ".bmp") BmapFormat.Save(pstrFMTFile, System.Drawing.Imaging.ImageFormat.Bmp);
-                if (strExtension == ".jpg") BmapFormat.Save(pstrFMTFile, System.Drawing.Imaging.ImageFormat.Jpeg);
-                if (strExtension == ".jpeg") BmapFormat.Save(pstrFMTFile, System.Drawing.Imaging.ImageFormat.Jpeg);
-                if (strExtension == ".png") BmapFormat.Save(pstrFMTFile, System.Drawing.Imaging.ImageFormat.Png);
+                else if (strExtension == ".jpg") BmapFormat.Save(pstrFMTFile, System.Drawing.Imaging.ImageFormat.Jpeg);
+                else if (strExtension == ".jpeg") BmapFormat.Save(pstrFMTFile, System.Drawing.Imaging.ImageFormat.Jpeg);
+                else if (strExtension == ".png") BmapFormat.Save(pstrFMTFile, System.Drawing.Imaging.ImageFormat.Png);
+                else throw new Exception("bmp、jpg、jpeg、png 以外の形式には出力できません。");
+                BmapFormat.Dispose();
 
                 this.lblWait.Visible = false;
                 this.Cursor = Cursors.Default;
@@ -220,6 +225,7 @@ namespace Melvevio
             {
                 // Copies the on-screen bitmap from the last paint, not an export-resolution
                 // render.
+                if (m_Bmap == null) m_Bmap = mfobjMakeGraph(this._intPage, this._intPercent, mDisplayDpiX, GraphicsUnit.Pixel);
                 Clipboard.SetDataObject(m_Bmap, true);
                 MessageBox.Show("画像データをコピーしました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -247,6 +253,8 @@ namespace Melvevio
 
             Bitmap BmapGraph = new Bitmap((int)pix_w, (int)pix_h);
             BmapGraph.SetResolution(pintDpi, pintDpi);
+            grpGraph.Dispose();
+            BmapTemp.Dispose();
             grpGraph = Graphics.FromImage(BmapGraph);
             grpGraph.FillRectangle(Brushes.White, 0, 0, BmapGraph.Width, BmapGraph.Height);
 
@@ -327,6 +335,9 @@ namespace Melvevio
                     ObjDrawGraph.DrawGraph(new Point((int)(64 * sngPercent) + intWidth * L, (int)(170 * sngPercent)), new Size(intGraphWidth, (int)(Constants.gintGraphH)), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, true, ObjPosY, this._Compare.GraphType, this._Cur.Num);
                 }
             }
+            grpGraph.Dispose();
+            ObjFont.Dispose();
+            // NewBitmap disposes the untrimmed BmapGraph.
             BmapTrim = new clsBmapTrim(BmapGraph, pintDpi);
 
             return BmapTrim.NewBitmap;
@@ -349,10 +360,10 @@ namespace Melvevio
                     pblnMultiLine = true;
                     return 10.5f;
                 }
-                Font ObjFont = new Font("MS Gothic", sngFontSize, FontStyle.Regular);
                 // The width is in hundredths of an inch, converted to device units via the DPI
                 // (300 for Document units).
-                if (clsGetStringRect.gfsngGetRectTextX(pGrpics, pstrName + " " + pstrNando, ObjFont, null) < (double)pintWidth * 0.01 * intDpiPoint) break;
+                using (Font ObjFont = new Font("MS Gothic", sngFontSize, FontStyle.Regular))
+                    if (clsGetStringRect.gfsngGetRectTextX(pGrpics, pstrName + " " + pstrNando, ObjFont, null) < (double)pintWidth * 0.01 * intDpiPoint) break;
             }
             pblnMultiLine = false;
             return sngFontSize;

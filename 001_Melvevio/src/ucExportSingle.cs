@@ -146,6 +146,7 @@ namespace Melvevio
 			{
 				// m_Bmap is the bitmap built by the last paint, so the clipboard receives what is
 				// currently shown at the current percentage.
+				if(m_Bmap == null) m_Bmap = mfobjMakeGraph(m_intPercent , mDisplayDpiX , GraphicsUnit.Pixel);
 				Clipboard.SetDataObject(this.m_Bmap , true);
 				MessageBox.Show("画像データをコピーしました。" , "確認"
 					, MessageBoxButtons.OK , MessageBoxIcon.Information);
@@ -195,13 +196,15 @@ namespace Melvevio
 				}
 			
 				// Lower-casing makes ".PNG" match; an extension other than the four listed writes
-				// no file.
+				// no file and is reported as a failure.
 				string extNamelower = System.IO.Path.GetExtension(strFileName).ToLower();
 				
 				if      (extNamelower == ".bmp")    bmap.Save(strFileName, ImageFormat.Bmp);
-				if      (extNamelower == ".jpg")    bmap.Save(strFileName, ImageFormat.Jpeg);
-				if      (extNamelower == ".jpeg")   bmap.Save(strFileName, ImageFormat.Jpeg);
-				if      (extNamelower == ".png")    bmap.Save(strFileName, ImageFormat.Png);
+				else if (extNamelower == ".jpg")    bmap.Save(strFileName, ImageFormat.Jpeg);
+				else if (extNamelower == ".jpeg")   bmap.Save(strFileName, ImageFormat.Jpeg);
+				else if (extNamelower == ".png")    bmap.Save(strFileName, ImageFormat.Png);
+				else throw new Exception("bmp、jpg、jpeg、png 以外の形式には出力できません。");
+				bmap.Dispose();
 
 				lblWait.Visible = false;
 				this.Cursor = Cursors.Default;
@@ -229,6 +232,7 @@ namespace Melvevio
 			Graphics g     = Graphics.FromImage( bmp );
 			clsInch2Pixel i2p = new clsInch2Pixel(g);
 			bmp.Dispose();
+			g.Dispose();
 
 			//image size
 			rectA4_Size = new Rectangle(0 , 0 , 1170 , 830);
@@ -244,7 +248,8 @@ namespace Melvevio
 		private void picArea_Paint(object sender , PaintEventArgs e)
 		{
 			// Rebuilt on every paint at screen DPI, then the control is resized to the trimmed
-			// bitmap.
+			// bitmap; the one it replaces is released.
+			if(m_Bmap != null) m_Bmap.Dispose();
 			m_Bmap = mfobjMakeGraph(m_intPercent , mDisplayDpiX , GraphicsUnit.Pixel);
 			picArea.Size = m_Bmap.Size;
 			this.Size = picArea.Size ;
@@ -270,6 +275,8 @@ namespace Melvevio
 			float fltWidth  = i2p.I2P(clsInch2Pixel.XY.X , 1169) * sngPercent;
 			float fltHeight = i2p.I2P(clsInch2Pixel.XY.Y , 827)  * sngPercent;
 			
+			g.Dispose();
+			bmp.Dispose();
 			bmp   = new Bitmap( (int)fltWidth , (int)fltHeight);
 			bmp.SetResolution(pintDpi , pintDpi);
 
@@ -334,6 +341,8 @@ namespace Melvevio
 				clsDG.DrawPL(new Point((int)(1119 * sngPercent)  , (int)(366 * sngPercent)) , pintPercent);
 			}
 
+			g.Dispose();
+			fFontG.Dispose();
 			//右下のはみ出ている部分をトリム
 			clsBmapTrim clsBmapTrim = new clsBmapTrim(bmp , pintDpi);
 			return clsBmapTrim.NewBitmap; 
@@ -358,21 +367,22 @@ namespace Melvevio
 			while(true)
 			{
 				sngStep -= 0.5f;
-				Font fFont = new Font("MS Gothic" , sngStep , FontStyle.Regular);
-				if(clsGetStringRect.gfsngGetRectTextX(pGrpics , pstrName + " " + pstrNando , fFont , null) < pintWidth * 0.01 * dpi )break;
+				using(Font fFont = new Font("MS Gothic" , sngStep , FontStyle.Regular))
+					if(clsGetStringRect.gfsngGetRectTextX(pGrpics , pstrName + " " + pstrNando , fFont , null) < pintWidth * 0.01 * dpi )break;
 			}
 			return sngStep;
 		}
 
 		/// <summary>
-		/// Releases the painted bitmap whenever visibility changes; the next paint builds a new
-		/// one.
+		/// Releases the painted bitmap whenever visibility changes; the next paint, or a copy
+		/// before it, builds a new one.
 		/// </summary>
 		private void ucExportSingle_VisibleChanged(object sender , EventArgs e)
 		{
 			if(m_Bmap != null)
 			{
 				m_Bmap.Dispose();
+				m_Bmap = null;
 			} 
 		}
 

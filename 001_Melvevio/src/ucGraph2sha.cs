@@ -118,6 +118,7 @@ namespace Melvevio
 			Graphics g     = Graphics.FromImage( bmp );
 			clsInch2Pixel i2p = new clsInch2Pixel(g);
 			bmp.Dispose();
+			g.Dispose();
 
 			//image size
 			rectA4_Size = new Rectangle(0 , 0 , 1170 , 830);
@@ -145,6 +146,8 @@ namespace Melvevio
 			Graphics g = Graphics.FromImage(bmap);
 			msubMakeGraph(g , _intPage);
 			e.Graphics.DrawImage(bmap,new Point(0 , 0));
+			g.Dispose();
+			bmap.Dispose();
 		}
 		private void msubMakeGraph(Graphics pGrpics , int pintPage)
 		{
@@ -152,6 +155,7 @@ namespace Melvevio
 
 			//グラフの縦長
 			float sngheight = clsGetStringRect.gfsngGetRectTextY(pGrpics , "H" , fFontG , null);
+			fFontG.Dispose();
 			if(pGrpics.PageUnit == GraphicsUnit.Document)
 			{
 				sngheight = sngheight * 1.1f / 300f * 100f;  
@@ -284,9 +288,8 @@ namespace Melvevio
 			while(true)
 			{
 				sngStep -= 0.5f;
-				Font fFont = new Font("MS Gothic" , sngStep , FontStyle.Regular);
-
-				if(clsGetStringRect.gfsngGetRectTextX(pGrpics , pstrName + " " + pstrNando , fFont , null) < pintWidth * 0.01 * dpi )break;
+				using(Font fFont = new Font("MS Gothic" , sngStep , FontStyle.Regular))
+					if(clsGetStringRect.gfsngGetRectTextX(pGrpics , pstrName + " " + pstrNando , fFont , null) < pintWidth * 0.01 * dpi )break;
 			}
 			return sngStep;
 		}

@@ -176,13 +176,15 @@ namespace Melvevio {
 			Graphics g = Graphics.FromImage(picImage);
 			msubMakeGraph(g, _intPage);
 			e.Graphics.DrawImage(picImage, new Point(0, 0));
-			//注意 ここで画像リソースを開放させてはならない
+			g.Dispose();
+			picImage.Dispose();
 		}
 		private void msubMakeGraph(System.Drawing.Graphics pGrpics, int pintPage)
 		{
 			Font fontTarget = new Font("MS Gothic", _fontSize, FontStyle.Regular);
 
 			float fsngTY = clsGetStringRect.gfsngGetRectTextY(pGrpics, "H", fontTarget, null);
+			fontTarget.Dispose();
 			if (pGrpics.PageUnit == GraphicsUnit.Document)
 			{
 				fsngTY = fsngTY * 1.1f / 300 * 100;
@@ -309,11 +311,11 @@ namespace Melvevio {
 					pblnMultiLine = true;
 					return (float) 10.5;
 				}
-				Font fontTarget = new Font("MS Gothic", fsng, FontStyle.Regular);
-				if (clsGetStringRect.gfsngGetRectTextX(pGrpics, pstrName + " " + pstrNando, fontTarget, null) < pintWidth * 0.01 * lngDPIX)
-				{
-					break;
-				}
+				using (Font fontTarget = new Font("MS Gothic", fsng, FontStyle.Regular))
+					if (clsGetStringRect.gfsngGetRectTextX(pGrpics, pstrName + " " + pstrNando, fontTarget, null) < pintWidth * 0.01 * lngDPIX)
+					{
+						break;
+					}
 			}
 			pblnMultiLine = false;
 			return fsng;

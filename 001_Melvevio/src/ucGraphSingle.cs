@@ -57,6 +57,7 @@ namespace Melvevio
             Graphics gx = Graphics.FromImage(image);
             clsInch2Pixel cip = new clsInch2Pixel(gx);
             image.Dispose();
+            gx.Dispose();
 
             // A4サイズ
             rectA4_Size = new Rectangle(0, 0, 1170, 830);
@@ -91,6 +92,8 @@ namespace Melvevio
             this.msubMakeGraph(targe);
 
             e.Graphics.DrawImage(image, new Point(0, 0));
+            targe.Dispose();
+            image.Dispose();
         }
 
         // グラフ描画
@@ -105,6 +108,7 @@ namespace Melvevio
                 hh = hh * 1.1f / 300 * 100;
             else
                 hh = hh * 1.1f / pGrpics.DpiY * 100;
+            font.Dispose();
 
             // The graph height leaves room for six text lines. With hh = 12.1 it is 622 − 72.6,
             // truncated to 549. It must be set before DrawAxis and DrawGraph, because both read

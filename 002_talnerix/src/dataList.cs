@@ -167,6 +167,7 @@ namespace talnerix {
             } catch (Exception) {
                 err = true;
             }
+            wc.Dispose();
 
         }
 

@@ -881,7 +881,7 @@ namespace talnerix
         /// <summary>
         /// For each name, only the first row whose trimmed first cell equals it is used, and rows
         /// at or after limitLine are skipped. The value comes from the last cell whose text is not
-        /// "&amp;#160". The values found for the different names are added together. For example,
+        /// "&amp;#160;". The values found for the different names are added together. For example,
         /// rows "固定資産合計" 500 and "非流動資産合計" 300 both present give 800. If no name yields a number,
         /// the result is null, not 0.
         /// </summary>
@@ -903,7 +903,7 @@ namespace talnerix
                         foreach (var item in nodes[i].ChildNodes.Reverse())
                         {
                             string szVal = item.InnerText;
-                            if (szVal != "&#160")
+                            if (szVal != "&#160;")
                             {
                                 //
                                 szVal = szVal.Replace("△", "-");

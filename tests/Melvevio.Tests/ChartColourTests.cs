@@ -151,6 +151,52 @@ public class ChartColourTests
     }
 
     [Fact]
+    public void Cancelling_the_colour_dialog_keeps_a_hatched_boxs_background_and_a_pattern_item_keeps_its_image()
+    {
+        var f = new frmColor();
+        try
+        {
+            f.Show();
+            Application.DoEvents();
+            var box = BehindLicence.Get<PictureBox>(f, "PictureBox6");   // Tag 純資産
+            f.GetType().GetMethod("picMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(f, new object[] { box, new MouseEventArgs(MouseButtons.Right, 1, 2, 2, 0) });
+            var p = BehindLicence.Get<clsColor>(f, "cls").mPaternProperty[6];
+            p.HStyle = "Percent50";
+            p.BackColor = Color.Red.ToArgb();
+            box.Refresh();
+
+            // 背景色, and the colour dialog cancelled
+            var t = new Timer { Interval = 50 };
+            t.Tick += (s, e) => { foreach (Form o in Application.OpenForms.Cast<Form>().ToArray()) if (o != f) o.DialogResult = DialogResult.Cancel; };
+            t.Start();
+            try { BehindLicence.Click(f, "mnuBackColor_Click"); } finally { t.Dispose(); }
+            Assert.Equal(Color.Red.ToArgb(), p.BackColor);
+
+            // a pattern item's picture is made on its first paint only, as setting it repaints the item
+            var item = new ToolStripMenuItem { Tag = "Percent50" };
+            f.GetType().GetMethod("mnuHatchstyle_paint", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { item, null });
+            var image = item.Image;
+            f.GetType().GetMethod("mnuHatchstyle_paint", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { item, null });
+            Assert.Same(image, item.Image);
+        }
+        finally { f.Dispose(); }
+    }
+
+    [Fact]
+    public void A_chart_draws_at_a_zoom_below_12_percent()
+    {
+        var b = new Bitmap(200, 200);
+        using (var g = Graphics.FromImage(b))
+        {
+            g.Clear(Color.White);
+            new clsDrawGraphSingle(g, File("JPY", 1000000, 500, 300, 0, 300, 200, 300, 100, 800, 300, 100, 50), new clsTsuka("百万円", "JPY", 1000000))
+                .DrawGraph(new Point(20, 20), new Size(1000, 1500), 10, true, 10f, false, null, "SIZE", 1000000);
+        }
+        Assert.True(Count(b, new Rectangle(0, 0, 200, 200), c => c.ToArgb() == 流動資産.ToArgb()) > 20);
+    }
+
+    [Fact]
     public void PL_bar_is_a_staircase_in_amount_order_with_negatives_below_and_zero_on_the_line()
     {
         var pl = new clsDrawGraphPL(500);

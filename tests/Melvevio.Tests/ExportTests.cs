@@ -174,6 +174,27 @@ public class ExportTests
         f.Dispose();
     }
 
+    [Fact]
+    public void A_repaint_of_each_preview_releases_the_page_it_replaces()
+    {
+        foreach (int type in new[] { 1, 2, 5 })
+        {
+            var f = BehindLicence.Open();
+            var ds = new clsData[10];
+            ds[0] = Co("サンプル商事", 1200);
+            ds[1] = Co("比較工業", 900);
+            f.dispGraph(type, 1, ds, Cur, 150f);
+            var view = OpenImagePanel(f);
+            var pic = Get<PictureBox>(view, "picArea");
+            pic.Refresh();
+            Bitmap shown = Get<Bitmap>(view, "m_Bmap");
+            pic.Refresh();
+            Assert.NotSame(shown, Get<Bitmap>(view, "m_Bmap"));
+            Assert.Throws<ArgumentException>(() => shown.Width);
+            f.Dispose();
+        }
+    }
+
     private static int Dark(Bitmap b)
     {
         int n = 0;

@@ -81,6 +81,33 @@ public class StartTests
         });
     }
 
+    [Fact]
+    public void At_start_a_download_page_without_a_version_number_shows_no_notice()
+    {
+        string help = Settings.Default.HelpURL, download = Settings.Default.DownloadURL;
+        var f = new mainForm();
+        var server = new talnerix.Tests.LocalServer();
+        try
+        {
+            server.Files["/"] = new byte[0];
+            Settings.Default.HelpURL = "http://help.test/";
+            Settings.Default.DownloadURL = "http://help.test/download.html";
+            foreach (var page in new[] { "<html></html>", "<span class=\"version\">新版</span>" })
+            {
+                server.Files["/download.html"] = System.Text.Encoding.UTF8.GetBytes(page);
+                BehindLicence.Click(f, "mainForm_Shown");
+                Assert.Equal(DialogResult.None, BehindLicence.Get<DialogResult>(f, "_dialogResult"));
+            }
+        }
+        finally
+        {
+            server.Dispose();
+            f.Dispose();
+            Settings.Default.HelpURL = help;
+            Settings.Default.DownloadURL = download;
+        }
+    }
+
     [Theory]
     [InlineData("btnYes_Click", DialogResult.Yes, "0.0.0.0")]
     [InlineData("btnNo_Click", DialogResult.No, "0.0.0.0")]

@@ -94,7 +94,8 @@ namespace talnerix.Tests
                 "連結損益計算書 0202-ixbrl.htm", "財政状態計算書 0301-ixbrl.htm", "損益計算書 0302-ixbrl.htm"));
             server.Files["/data/TD2/XBRLData/Attachment/index.txt"] = Sjis.GetBytes("サマリー 0100-ixbrl.htm");
             Doc(a + "0100-ixbrl.htm", "");
-            Doc(a + "0201-ixbrl.htm", "(単位:千円)<table>" + Row("流動資産合計", "1,000") + Row("非流動資産合計", "2,000")
+            // A blank cell after a figure holds &#160; and is passed over.
+            Doc(a + "0201-ixbrl.htm", "(単位:千円)<table>" + Row("流動資産合計", "1,000</td><td>&#160;") + Row("非流動資産合計", "2,000")
                 + Row("流動負債", "") + Row("短期借入金", "100") + Row("流動負債合計", "800") + Row("非流動負債", "")
                 + Row("長期借入金", "200") + Row("非流動負債合計", "700") + Row("利益剰余金", "△300") + Row("資本合計", "1,500") + "</table>");
             Doc(a + "0202-ixbrl.htm", "<table>" + Row("売上収益", "5,000") + Row("売上原価", "△3,800") + Row("営業利益", "300")
