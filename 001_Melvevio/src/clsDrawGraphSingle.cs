@@ -2086,7 +2086,7 @@ namespace Melvevio
 					if(pstrType == "SIZE")
 					{
 						int Y1, Y2;
-						Y1 = pclsYpos.Kin2Y((int) (intKin * ((double)_clsData.単位 / pintTanni)));
+						Y1 = pclsYpos.Kin2Y((long) (intKin * ((double)_clsData.単位 / pintTanni)));
 						Y2 = mfintGetPosFromAC("固定負債", pclsYpos, "SIZE", pintTanni);
 						// The interest-bearing debt box straddles the current/fixed liability
 						// boundary. Its top is the boundary Y minus the pixel height of the
@@ -2131,7 +2131,7 @@ namespace Melvevio
 					if(pstrType == "SIZE")
 					{
 						int Y1, Y2;
-						Y1 = pclsYpos.Kin2Y((int) ((double)intKin * (double)_clsData.単位 / pintTanni));
+						Y1 = pclsYpos.Kin2Y((long) ((double)intKin * (double)_clsData.単位 / pintTanni));
 						Y2 = mfintGetPosFromAC("固定負債", pclsYpos, "SIZE", pintTanni);
 						// This mirrors the Top case. The bottom is the current/fixed boundary plus
 						// the pixel height of the fixed-liability share, so the box spans both
@@ -2151,7 +2151,7 @@ namespace Melvevio
 				// In size mode the amount is converted from the data unit to the display unit
 				// before it is mapped to Y. For example, 12,000 with 単位 1,000 and pintTanni
 				// 1,000,000 gives 12. The (int) cast truncates toward zero.
-				return pclsYpos.Kin2Y((int) ((double)intKin * (double)_clsData.単位 / (double)pintTanni));
+				return pclsYpos.Kin2Y((long) ((double)intKin * (double)_clsData.単位 / (double)pintTanni));
 			}
 			else
 			{

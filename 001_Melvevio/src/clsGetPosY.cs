@@ -27,7 +27,7 @@ namespace Melvevio
 
 
         //キンボールをY座標に変換する
-        public int Kin2Y(int pintKin)
+        public int Kin2Y(long pintKin)
         {
             //絶対目盛の幅は最大最小値を使用
             //正規化

@@ -85,6 +85,17 @@ public class ChartColourTests
     }
 
     [Fact]
+    public void Single_chart_stacks_a_total_past_the_int_range_to_its_top()
+    {
+        var b = Chart(1, 0, "uc_graphsingle", new clsTsuka("百万円", "JPY", 1000000),
+            File("JPY", 1000000, 900000000, 900000000, 900000000, 900000000, 900000000, 900000000, 0, 100, 0, 0, 0));
+        var Y = Scale(2700000000, 0);
+        int x = P(83), w = P(120);
+        At(b, 流動資産, x + w - 5, Y(2700000000) + 4);
+        At(b, 流動負債, x + 2 * w - 5, Y(2700000000) + 4);
+    }
+
+    [Fact]
     public void Two_company_shape_chart_draws_both_and_an_escaped_equity_label_in_black()
     {
         // left: 純資産 40 % over 利益剰余金 38 %, too thin for its label, which escapes to the right
