@@ -186,9 +186,10 @@ public class ChartColourTests
 
             // a pattern item's picture is made on its first paint only, as setting it repaints the item
             var item = new ToolStripMenuItem { Tag = "Percent50" };
-            f.GetType().GetMethod("mnuHatchstyle_paint", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { item, null });
+            var paint = f.GetType().GetMethod("mnuHatchstyle_paint", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            paint.Invoke(f, new object[] { item, null });
             var image = item.Image;
-            f.GetType().GetMethod("mnuHatchstyle_paint", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { item, null });
+            paint.Invoke(f, new object[] { item, null });
             Assert.Same(image, item.Image);
         }
         finally { f.Dispose(); }
