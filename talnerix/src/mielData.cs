@@ -1098,98 +1098,98 @@ namespace talnerix
         {
             get
             {
-                Nullable<Int64> prprert;
+                Nullable<Int64> propertyValue;
                 //集計するために必要なので、項目があること。
                 bool isMustHave = false;
                 switch (propertyName)
                 {
                     //貸借対照表項目
                     case "流動資産":
-                        prprert = m流動資産;
+                        propertyValue = m流動資産;
                         isMustHave = true;
                         break;
                     case "固定資産":
-                        prprert = m固定資産;
+                        propertyValue = m固定資産;
                         isMustHave = true;
                         break;
                     case "その他資産":
-                        prprert = mその他資産;
+                        propertyValue = mその他資産;
                         isMustHave = true;
                         break;
                     case "流動負債":
-                        prprert = m流動負債;
+                        propertyValue = m流動負債;
                         isMustHave = true;
                         break;
                     case "固定負債":
-                        prprert = m固定負債;
+                        propertyValue = m固定負債;
                         isMustHave = true;
                         break;
                     case "純資産合計":
-                        prprert = m純資産合計;
+                        propertyValue = m純資産合計;
                         break;
                     case "利益剰余金":
-                        prprert = m利益剰余金;
+                        propertyValue = m利益剰余金;
                         break;
                     //損益計算書項目
                     case "売上高":
-                        prprert = m売上高;
+                        propertyValue = m売上高;
                         break;
                     case "売上総利益":
-                        prprert = m売上総利益;
+                        propertyValue = m売上総利益;
                         break;
                     case "営業利益":
-                        prprert = m営業利益;
+                        propertyValue = m営業利益;
                         break;
                     case "当期純利益":
-                        prprert = m当期純利益;
+                        propertyValue = m当期純利益;
                         break;
                     //純資産の構成項目 詳細モード用
                     case "流動_短期借入金":
-                        prprert = m流動_短期借入金;
+                        propertyValue = m流動_短期借入金;
                         isMustHave = true;
                         break;
                     case "流動_コマーシャルペーパー":
-                        prprert = m流動_コマーシャルペーパー;
+                        propertyValue = m流動_コマーシャルペーパー;
                         isMustHave = true;
                         break;
                     case "流動_長期借入金":
-                        prprert = m流動_長期借入金;
+                        propertyValue = m流動_長期借入金;
                         isMustHave = true;
                         break;
                     case "流動_社債":
-                        prprert = m流動_社債;
+                        propertyValue = m流動_社債;
                         isMustHave = true;
                         break;
                     case "流動_新株予約権付社債":
-                        prprert = m流動_新株予約権付社債;
+                        propertyValue = m流動_新株予約権付社債;
                         isMustHave = true;
                         break;
                     case "流動_リース債務":
-                        prprert = m流動_リース債務;
+                        propertyValue = m流動_リース債務;
                         isMustHave = true;
                         break;
                     case "流動負債分小計":
-                        prprert = m流動負債分小計;
+                        propertyValue = m流動負債分小計;
                         isMustHave = true;
                         break;
                     case "固定_長期借入金":
-                        prprert = m固定_長期借入金;
+                        propertyValue = m固定_長期借入金;
                         isMustHave = true;
                         break;
                     case "固定_社債":
-                        prprert = m固定_社債;
+                        propertyValue = m固定_社債;
                         isMustHave = true;
                         break;
                     case "固定_新株予約権付社債":
-                        prprert = m固定_新株予約権付社債;
+                        propertyValue = m固定_新株予約権付社債;
                         isMustHave = true;
                         break;
                     case "固定_リース債務":
-                        prprert = m固定_リース債務;
+                        propertyValue = m固定_リース債務;
                         isMustHave = true;
                         break;
                     case "固定負債分小計":
-                        prprert = m固定負債分小計;
+                        propertyValue = m固定負債分小計;
                         isMustHave = true;
                         break;
                     default:
@@ -1198,7 +1198,7 @@ namespace talnerix
                 long num;
                 // A null value prints as an empty string, which fails to parse, so a missing
                 // figure is never reported as an error here.
-                if (Int64.TryParse(prprert.ToString(), out num))
+                if (Int64.TryParse(propertyValue.ToString(), out num))
                 {
                     long lAbs = (num > 0) ? num : -num;
                     // The limit is nine digits either way. For example, 999,999,999 passes and
