@@ -934,7 +934,7 @@ namespace talnerix
             return lVal_Ret;
         }
         // 指定行間から指定行名を取得
-        private Nullable<Int64> getValByNM2(HtmlAgilityPack.HtmlNodeCollection nodes, string nmStart, string nmEnd, string[] targrtnm)
+        private Nullable<Int64> getValByNM2(HtmlAgilityPack.HtmlNodeCollection nodes, string nmStart, string nmEnd, string[] targetnm)
         {
             int lineFrom = -1;
             int lineTo = -1;
@@ -965,9 +965,9 @@ namespace talnerix
 
                     for (int i = lineFrom; i < lineTo; i++)
                     {
-                        for (int j = 0; j < targrtnm.Length; j++)
+                        for (int j = 0; j < targetnm.Length; j++)
                         {
-                            if (trimName(nodes[i].FirstChild.InnerText) == targrtnm[j])
+                            if (trimName(nodes[i].FirstChild.InnerText) == targetnm[j])
                             {
                                 Int64 lVal = 0;
                                 //値として抜き出す
