@@ -120,8 +120,8 @@ namespace talnerix {
                                     for (int ii = 0; ii < lines.Length; ii++) {
                                         string line = lines[ii];
                                         if (line.IndexOf("ixbrl.htm") > 0) {
-                                            // Each ixbrl line is split at its last space; Mid(p +
-                                            // 2) and Left(p) come from code not shown here.
+                                            // Each ixbrl line is split at its last space; Mid and
+                                            // Left are stringEx's, and Mid counts from 1 as in VB.
                                             int p = line.LastIndexOf(" ");
                                             string url_s = line.Mid(p + 2);
                                             string title_s = line.Left(p).TrimEnd(' ');
