@@ -1007,8 +1007,7 @@ namespace talnerix
         //
         private string trimName(string sz)
         {
-            string sz2 = sz.Replace("&#160;", "");
-            return sz2.Trim();
+            return sz.Replace("&#160;", "").Trim();
         }
         #endregion
 
@@ -1023,8 +1022,7 @@ namespace talnerix
             {
                 if (!string.IsNullOrEmpty(cls.url_RBS) && !string.IsNullOrEmpty(cls.url_RPL))
                 {
-                    string[] uri = { cls.url_RBS, cls.url_RPL };
-                    return uri;
+                    return new string[] { cls.url_RBS, cls.url_RPL };
                 }
                 else
                 {
@@ -1038,8 +1036,7 @@ namespace talnerix
                 {
                     if (!string.IsNullOrEmpty(cls.url_TBS) && !string.IsNullOrEmpty(cls.url_TPL))
                     {
-                        string[] uri = { cls.url_TBS, cls.url_TPL };
-                        return uri;
+                        return new string[] { cls.url_TBS, cls.url_TPL };
                     }
                     else
                     {
