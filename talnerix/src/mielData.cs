@@ -709,8 +709,7 @@ namespace talnerix
 
         private Nullable<Int64> getVal(string szHtml, string szKey)
         {
-            string[] szKeys = { szKey };
-            return getVal(szHtml, szKeys);
+            return getVal(szHtml, new string[] { szKey });
         }
 
         private Nullable<Int64> getVal(string szHtml, string[] szKey)
@@ -875,8 +874,7 @@ namespace talnerix
         private Nullable<Int64> getValByNM(HtmlAgilityPack.HtmlNodeCollection nodes, string nm, Nullable<int> limitLine = null)
         {
             //
-            string[] nms = { nm };
-            return getValByNM(nodes, nms, limitLine);
+            return getValByNM(nodes, new string[] { nm }, limitLine);
         }
         /// <summary>
         /// For each name, only the first row whose trimmed first cell equals it is used, and rows
