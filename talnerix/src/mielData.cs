@@ -655,7 +655,7 @@ namespace talnerix
                 }
                 else
                 {
-                    return 年度 = "";
+                    return "";
                 }
             }
         }
