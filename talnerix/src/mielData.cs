@@ -49,8 +49,7 @@ namespace talnerix
         {
             #region << cls （EDINETから）
             //会社名
-            string sz = stringEx.Mid(cls.kaishaNm, (cls.type_name == "EDINET" ? 9 : 7));
-            会社名 = sz.Replace("&#160;", "");
+            会社名 = stringEx.Mid(cls.kaishaNm, (cls.type_name == "EDINET" ? 9 : 7)).Replace("&#160;", "");
             //年度
             年度 = szNendo(cls);
             //備考
