@@ -148,8 +148,8 @@ namespace talnerix
 
             //データ取得
             if (howToGetData == 1) getValbyCode(szBS, szPL);
-            // At most one of these runs. Before either one, every figure is null and 単位 keeps its
-            // default value.
+            // At most one of these runs, and only when a balance sheet was read, which has set 単位.
+            // Before either one, every figure is null.
             if (howToGetData == 2) getValbyName(szBS, szPL);
 
             #endregion
