@@ -62,14 +62,14 @@ namespace Melvevio
 		/// <summary>
 		/// コンストラクタ
 		/// </summary>
-		/// <param name="pGrpics">個別ヒストGRAPHICS</param>
+		/// <param name="pGraphics">個別ヒストGRAPHICS</param>
 		/// <param name="pclsData">データクラス</param>
-		public clsDrawGraphSingle(Graphics pGrpics, clsData pclsData, clsTsuka ptsuka)
+		public clsDrawGraphSingle(Graphics pGraphics, clsData pclsData, clsTsuka ptsuka)
 		{
 			// The inch-to-pixel converter is bound to this Graphics, so one instance must not be
 			// reused with a different device.
-			this.mclsI2P = new clsInch2Pixel(pGrpics);
-			this._Graphics = pGrpics;
+			this.mclsI2P = new clsInch2Pixel(pGraphics);
+			this._Graphics = pGraphics;
 			this._clsData = pclsData;
 			_tsuka = ptsuka;
 			this.mclsColor = new clsColor();
