@@ -157,14 +157,14 @@ namespace Melvevio
 		//-----------------------------------------------------
 		// 機　能　: 指標描画
 		//
-		// 引　数　: pOrgin      - (INT)USING_POINT 起点座標
+		// 引　数　: pOrigin      - (INT)USING_POINT 起点座標
 		//           pintPercent - (INT) フォントのサイズ調整
 		//
 		// 戻り値　: なし
 		//
 		// 備　考　: なし
 		//-----------------------------------------------------
-		public void DrawShihyo(System.Drawing.Point pOrgin, int pintPercent)
+		public void DrawShihyo(System.Drawing.Point pOrigin, int pintPercent)
 		{
 			Font fnt;
 			float singCharWidth;
@@ -173,7 +173,7 @@ namespace Melvevio
 			string S;
 			float singWidthKoumokuMei;
 			float singWidthKingaku;
-			PointF pptOrgin;
+			PointF pptOrigin;
 			Pen penBlack;
 			Pen penBlackBold;
 			Size szRect;
@@ -189,19 +189,19 @@ namespace Melvevio
 			// right-aligned.
 			singWidthKingaku = clsGetStringRect.gfsngGetRectTextX(_Graphics, "-99999.9%", fnt, null) + singCharWidth * 0.4f;
 			
-			pptOrgin = new PointF(mclsI2P.I2PF(clsInch2Pixel.XY.X, pOrgin.X), mclsI2P.I2PF(clsInch2Pixel.XY.Y, pOrgin.Y));
+			pptOrigin = new PointF(mclsI2P.I2PF(clsInch2Pixel.XY.X, pOrigin.X), mclsI2P.I2PF(clsInch2Pixel.XY.Y, pOrigin.Y));
 			// Line widths double above 200 dpi, as on printers, so rules keep the same physical
 			// thickness.
 			penBlack = new Pen(System.Drawing.Color.Black, _Graphics.DpiX > 200f ? 2f : 1f);
 			penBlackBold = new Pen(System.Drawing.Color.Black, _Graphics.DpiX > 200f ? 4f : 2f);
 			
 			szRect = new Size((int)(singWidthKoumokuMei + singWidthKingaku), (int)(singLineOfSpace * 4f));
-			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrgin.X, (int)pptOrgin.Y, szRect.Width, szRect.Height));
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei), (int)pptOrgin.Y, (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + 4f * singLineOfSpace));
+			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrigin.X, (int)pptOrigin.Y, szRect.Width, szRect.Height));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei), (int)pptOrigin.Y, (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + 4f * singLineOfSpace));
 			for(int i = 1; i < 4; i++)
-				_Graphics.DrawLine(penBlack, (int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace * i), (int)(pptOrgin.X + szRect.Width), (int)(pptOrgin.Y + singLineOfSpace * i));
+				_Graphics.DrawLine(penBlack, (int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace * i), (int)(pptOrigin.X + szRect.Width), (int)(pptOrigin.Y + singLineOfSpace * i));
 			
-			_Graphics.DrawString(mclsTrans.getAnsL("ＲＯＥ"), fnt, System.Drawing.Brushes.Black, pptOrgin.X + singCharWidth * 0.5f, pptOrgin.Y + singCharHeight * 0.1f);
+			_Graphics.DrawString(mclsTrans.getAnsL("ＲＯＥ"), fnt, System.Drawing.Brushes.Black, pptOrigin.X + singCharWidth * 0.5f, pptOrigin.Y + singCharHeight * 0.1f);
 			// Both ratios that divide by equity are skipped when equity is zero, which leaves
 			// those cells blank.
 			if(_clsData.純資産合計 != 0)
@@ -209,30 +209,30 @@ namespace Melvevio
 				// ROE is net income as a percentage of equity. For example, 50 / 400 gives 12.5 %.
 				S = (_clsData.当期純利益 * 100.0 / _clsData.純資産合計).ToString("#0.0") + " %";
 				float xSize = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null);
-				_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrgin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.5f - xSize, pptOrgin.Y + singCharHeight * 0.1f);
+				_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrigin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.5f - xSize, pptOrigin.Y + singCharHeight * 0.1f);
 			}
 			
-			_Graphics.DrawString(mclsTrans.getAnsL("財務レバレッジ"), fnt, System.Drawing.Brushes.Black, pptOrgin.X + singCharWidth * 0.5f, pptOrgin.Y + singLineOfSpace + singCharHeight * 0.1f);
+			_Graphics.DrawString(mclsTrans.getAnsL("財務レバレッジ"), fnt, System.Drawing.Brushes.Black, pptOrigin.X + singCharWidth * 0.5f, pptOrigin.Y + singLineOfSpace + singCharHeight * 0.1f);
 			if(_clsData.純資産合計 != 0)
 			{
 				// Leverage is total capital over equity. For example, 1,000 / 250 gives 4.00.
 				S = ((double)_clsData.総資本 / (double)_clsData.純資産合計).ToString("#0.00");
 				float xSize = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null);
-				_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrgin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.8f - xSize, pptOrgin.Y + singLineOfSpace + singCharHeight * 0.1f);
+				_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrigin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.8f - xSize, pptOrigin.Y + singLineOfSpace + singCharHeight * 0.1f);
 			}
 			
-			_Graphics.DrawString(mclsTrans.getAnsL("総資本回転率"), fnt, System.Drawing.Brushes.Black, pptOrgin.X + singCharWidth * 0.5f, pptOrgin.Y + 2 * singLineOfSpace + singCharHeight * 0.1f);
+			_Graphics.DrawString(mclsTrans.getAnsL("総資本回転率"), fnt, System.Drawing.Brushes.Black, pptOrigin.X + singCharWidth * 0.5f, pptOrigin.Y + 2 * singLineOfSpace + singCharHeight * 0.1f);
 			// Asset turnover is sales over total capital. For example, 1,500 / 1,000 gives 1.50.
 			S =((float)_clsData.売上高 / (float)_clsData.総資本).ToString("#0.00");
 			float xSize2 = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null);
-			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrgin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.8f - xSize2, pptOrgin.Y + 2 * singLineOfSpace + singCharHeight * 0.1f);
+			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrigin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.8f - xSize2, pptOrigin.Y + 2 * singLineOfSpace + singCharHeight * 0.1f);
 			
-			_Graphics.DrawString(mclsTrans.getAnsL("当期純利益率"), fnt, System.Drawing.Brushes.Black, pptOrgin.X + singCharWidth * 0.5f, pptOrgin.Y + 3 * singLineOfSpace + singCharHeight * 0.1f);
+			_Graphics.DrawString(mclsTrans.getAnsL("当期純利益率"), fnt, System.Drawing.Brushes.Black, pptOrigin.X + singCharWidth * 0.5f, pptOrigin.Y + 3 * singLineOfSpace + singCharHeight * 0.1f);
 			// Net margin is net income as a percentage of sales. For example, 30 / 1,500 gives 2.0
 			// %.
 			S = (_clsData.当期純利益 * 100.0 / _clsData.売上高).ToString("#0.0") + " %";
 			float xSize3 = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null);
-			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrgin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.8f - xSize3, pptOrgin.Y + 3 * singLineOfSpace + singCharHeight * 0.1f);
+			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrigin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.8f - xSize3, pptOrigin.Y + 3 * singLineOfSpace + singCharHeight * 0.1f);
 			
 			fnt.Dispose();
 			penBlack.Dispose();
@@ -242,14 +242,14 @@ namespace Melvevio
 		//-----------------------------------------------------
 		// 機　能　: B/S表示
 		//
-		// 引　数　: pOrgin      - (INT)USING_POINT 起点座標
+		// 引　数　: pOrigin      - (INT)USING_POINT 起点座標
 		//           pintPercent - (INT) フォントのサイズ調整
 		//
 		// 戻り値　: なし
 		//
 		// 備　考　: なし
 		//-----------------------------------------------------
-		public void DrawBS(System.Drawing.Point pOrgin, int pintPercent)
+		public void DrawBS(System.Drawing.Point pOrigin, int pintPercent)
 		{
 			Font fnt;
 			Font fntBold;
@@ -260,7 +260,7 @@ namespace Melvevio
 			float singWidthPercent;
 			float singCharHeight;
 			float singLineOfSpace;
-			PointF pptOrgin;
+			PointF pptOrigin;
 			Font fntPercent;
 			float singCharHeightPercent;
 			float singCharWidthPercent;
@@ -278,8 +278,8 @@ namespace Melvevio
 			singWidthPercent = clsGetStringRect.gfsngGetRectTextX(_Graphics, "-9999.9 %", fnt, null) + (singCharWidth * 0.5f);
 			singCharHeight = clsGetStringRect.gfsngGetRectTextY(_Graphics, "総", fnt, null);
 			singLineOfSpace = singCharHeight * 1.2f;
-			// pOrgin is the table's right edge, so the table extends leftward by its full width.
-			pptOrgin = new PointF(mclsI2P.I2PF(clsInch2Pixel.XY.X, pOrgin.X) - (singWidthKoumokuMei + singWidthKingaku + singWidthPercent), mclsI2P.I2PF(clsInch2Pixel.XY.Y, pOrgin.Y));
+			// pOrigin is the table's right edge, so the table extends leftward by its full width.
+			pptOrigin = new PointF(mclsI2P.I2PF(clsInch2Pixel.XY.X, pOrigin.X) - (singWidthKoumokuMei + singWidthKingaku + singWidthPercent), mclsI2P.I2PF(clsInch2Pixel.XY.Y, pOrigin.Y));
 			fntPercent = new System.Drawing.Font("MS Gothic", (7.5f * pintPercent / 100f), System.Drawing.FontStyle.Regular);
 			singCharHeightPercent = clsGetStringRect.gfsngGetRectTextY(_Graphics, "(総資本比)", fntPercent, null);
 			singCharWidthPercent = clsGetStringRect.gfsngGetRectTextX(_Graphics, _tsuka.Cur == "USD" ? "(% of Total assets)" : "(総資本比)", fntPercent, null);
@@ -289,8 +289,8 @@ namespace Melvevio
 			// liability and equity block. Each row is 1.2 line heights.
 			szRect = new Size((int)(singWidthKoumokuMei + singWidthKingaku + singWidthPercent), (int)(singLineOfSpace * 14f));
 			
-			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace), szRect.Width, (int)(singLineOfSpace * 5f)));
-			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace * 7f), szRect.Width, (int)(singLineOfSpace * 8f)));
+			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace), szRect.Width, (int)(singLineOfSpace * 5f)));
+			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace * 7f), szRect.Width, (int)(singLineOfSpace * 8f)));
 			
 			penBlack.Dispose();
 			penBlack = new Pen(System.Drawing.Color.Black, 1f);
@@ -298,44 +298,44 @@ namespace Melvevio
 			{
 				// The bold rule at row 6 closes the asset block.
 				if(i == 6)
-					_Graphics.DrawLine(penBlackBold, (int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace * i), (int)(pptOrgin.X + (int)(singWidthKoumokuMei + singWidthKingaku + singWidthPercent)), (int)(pptOrgin.Y + singLineOfSpace * i));
+					_Graphics.DrawLine(penBlackBold, (int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace * i), (int)(pptOrigin.X + (int)(singWidthKoumokuMei + singWidthKingaku + singWidthPercent)), (int)(pptOrigin.Y + singLineOfSpace * i));
 				else
-					_Graphics.DrawLine(penBlack, (int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace * i), (int)(pptOrgin.X + (int)(singWidthKoumokuMei + singWidthKingaku + singWidthPercent)), (int)(pptOrgin.Y + singLineOfSpace * i));
+					_Graphics.DrawLine(penBlack, (int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace * i), (int)(pptOrigin.X + (int)(singWidthKoumokuMei + singWidthKingaku + singWidthPercent)), (int)(pptOrigin.Y + singLineOfSpace * i));
 			}
 			// The column dividers are drawn only over the data rows, not over the section header
 			// rows.
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + singLineOfSpace * 2), (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + singLineOfSpace * 6f));
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrgin.Y + singLineOfSpace * 2), (int)(pptOrgin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrgin.Y + singLineOfSpace * 6f));
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + singLineOfSpace * 8), (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + singLineOfSpace * 11f));
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrgin.Y + singLineOfSpace * 8), (int)(pptOrgin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrgin.Y + singLineOfSpace * 11f));
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + singLineOfSpace * 12), (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + singLineOfSpace * 15f));
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrgin.Y + singLineOfSpace * 12), (int)(pptOrgin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrgin.Y + singLineOfSpace * 15f));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + singLineOfSpace * 2), (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + singLineOfSpace * 6f));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 2), (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 6f));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + singLineOfSpace * 8), (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + singLineOfSpace * 11f));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 8), (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 11f));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + singLineOfSpace * 12), (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + singLineOfSpace * 15f));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 12), (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 15f));
 			
-			float xpos = pptOrgin.X;
-			xpos = pptOrgin.X;
-			_Graphics.DrawString(mclsTrans.getAnsL("貸借対照表"), fnt, System.Drawing.Brushes.Black, xpos + singCharWidth * 0.5f, pptOrgin.Y + singCharHeight * 0.1f);
-			_Graphics.DrawString(mclsTrans.getAnsL("(総資本比)"), fntPercent, System.Drawing.Brushes.Black, xpos + szRect.Width - singCharWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singCharHeight - singCharHeightPercent);
+			float xpos = pptOrigin.X;
+			xpos = pptOrigin.X;
+			_Graphics.DrawString(mclsTrans.getAnsL("貸借対照表"), fnt, System.Drawing.Brushes.Black, xpos + singCharWidth * 0.5f, pptOrigin.Y + singCharHeight * 0.1f);
+			_Graphics.DrawString(mclsTrans.getAnsL("(総資本比)"), fntPercent, System.Drawing.Brushes.Black, xpos + szRect.Width - singCharWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singCharHeight - singCharHeightPercent);
 			S = mclsTrans.getAnsL("資産の部");
 			float singWidthStr = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null);
-			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, xpos + (((singWidthKoumokuMei + singWidthKingaku + singWidthPercent) - singWidthStr)) * 0.5f, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace*1 + 1);
-			DrawBS_sub(mclsTrans.getAnsL("流動資産"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 2, _clsData.流動資産, _clsData.総資本);
-			DrawBS_sub(mclsTrans.getAnsL("固定資産"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 3, _clsData.固定資産, _clsData.総資本);
-			DrawBS_sub(mclsTrans.getAnsL("その他資産"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 4, _clsData.その他資産, _clsData.総資本);
-			DrawBS_sub(mclsTrans.getAnsL("総資産"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 5, _clsData.総資本, _clsData.総資本);
+			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, xpos + (((singWidthKoumokuMei + singWidthKingaku + singWidthPercent) - singWidthStr)) * 0.5f, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace*1 + 1);
+			DrawBS_sub(mclsTrans.getAnsL("流動資産"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 2, _clsData.流動資産, _clsData.総資本);
+			DrawBS_sub(mclsTrans.getAnsL("固定資産"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 3, _clsData.固定資産, _clsData.総資本);
+			DrawBS_sub(mclsTrans.getAnsL("その他資産"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 4, _clsData.その他資産, _clsData.総資本);
+			DrawBS_sub(mclsTrans.getAnsL("総資産"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 5, _clsData.総資本, _clsData.総資本);
 			S = mclsTrans.getAnsL("負債の部");
 			singWidthStr = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null);
-			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, xpos + (((singWidthKoumokuMei + singWidthKingaku + singWidthPercent) - singWidthStr)) * 0.5f, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace*7 + 1);
-			DrawBS_sub(mclsTrans.getAnsL("流動負債"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 8, _clsData.流動負債, _clsData.総資本);
-			DrawBS_sub(mclsTrans.getAnsL("固定負債"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 9, _clsData.固定負債, _clsData.総資本);
+			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, xpos + (((singWidthKoumokuMei + singWidthKingaku + singWidthPercent) - singWidthStr)) * 0.5f, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace*7 + 1);
+			DrawBS_sub(mclsTrans.getAnsL("流動負債"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 8, _clsData.流動負債, _clsData.総資本);
+			DrawBS_sub(mclsTrans.getAnsL("固定負債"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 9, _clsData.固定負債, _clsData.総資本);
 			// Parenthesised sub-items are passed false, so they are not indented, which sets them
 			// apart from the main items.
-			DrawBS_sub(mclsTrans.getAnsL("(有利子負債)"), false, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 10, _clsData.有利子負債合計, _clsData.総資本);
+			DrawBS_sub(mclsTrans.getAnsL("(有利子負債)"), false, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 10, _clsData.有利子負債合計, _clsData.総資本);
 			S = mclsTrans.getAnsL("純資産の部");
 			singWidthStr = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null);
-			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, xpos + (((singWidthKoumokuMei + singWidthKingaku + singWidthPercent) - singWidthStr)) * 0.5f, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace*11 + 1);
-			DrawBS_sub(mclsTrans.getAnsL("純資産合計"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 12, _clsData.純資産合計, _clsData.総資本);
-			DrawBS_sub(mclsTrans.getAnsL("(利益剰余金)"), false, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 13, _clsData.利益剰余金, _clsData.総資本);
-			DrawBS_sub(mclsTrans.getAnsL("総資本"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 14, _clsData.総資本, _clsData.総資本);
+			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, xpos + (((singWidthKoumokuMei + singWidthKingaku + singWidthPercent) - singWidthStr)) * 0.5f, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace*11 + 1);
+			DrawBS_sub(mclsTrans.getAnsL("純資産合計"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 12, _clsData.純資産合計, _clsData.総資本);
+			DrawBS_sub(mclsTrans.getAnsL("(利益剰余金)"), false, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 13, _clsData.利益剰余金, _clsData.総資本);
+			DrawBS_sub(mclsTrans.getAnsL("総資本"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 14, _clsData.総資本, _clsData.総資本);
 			
 			fnt.Dispose();
 			fntBold.Dispose();
@@ -347,14 +347,14 @@ namespace Melvevio
 		//-----------------------------------------------------
 		// 機　能　: P/L表示
 		//
-		// 引　数　: pOrgin      - (INT)USING_POINT 起点座標
+		// 引　数　: pOrigin      - (INT)USING_POINT 起点座標
 		//           pintPercent - (INT) フォントのサイズ調整
 		//
 		// 戻り値　: なし
 		//
 		// 備　考　: なし
 		//-----------------------------------------------------
-		public void DrawPL(System.Drawing.Point pOrgin, int pintPercent)
+		public void DrawPL(System.Drawing.Point pOrigin, int pintPercent)
 		{
 			Font fnt;
 			Font fntBold;
@@ -365,7 +365,7 @@ namespace Melvevio
 			float singWidthPercent;
 			float singCharHeight;
 			float singLineOfSpace;
-			PointF pptOrgin;
+			PointF pptOrigin;
 			Font fntPercent;
 			float singCharHeightPercent;
 			float singCharWidthPercent;
@@ -384,51 +384,51 @@ namespace Melvevio
 			singWidthPercent = clsGetStringRect.gfsngGetRectTextX(_Graphics, "-9999.9 %", fnt, null) + (singCharWidth * 0.5f);
 			singCharHeight = clsGetStringRect.gfsngGetRectTextY(_Graphics, "総", fnt, null);
 			singLineOfSpace = singCharHeight * 1.2f;
-			pptOrgin = new PointF(mclsI2P.I2PF(clsInch2Pixel.XY.X, pOrgin.X) - (singWidthKoumokuMei + singWidthKingaku + singWidthPercent), mclsI2P.I2PF(clsInch2Pixel.XY.Y, pOrgin.Y));
+			pptOrigin = new PointF(mclsI2P.I2PF(clsInch2Pixel.XY.X, pOrigin.X) - (singWidthKoumokuMei + singWidthKingaku + singWidthPercent), mclsI2P.I2PF(clsInch2Pixel.XY.Y, pOrigin.Y));
 			fntPercent = new System.Drawing.Font("MS Gothic", (7.5f * pintPercent / 100f), System.Drawing.FontStyle.Regular);
 			singCharHeightPercent = clsGetStringRect.gfsngGetRectTextY(_Graphics, "(売上高比)", fntPercent, null);
 			singCharWidthPercent = clsGetStringRect.gfsngGetRectTextX(_Graphics, _tsuka.Cur == "USD" ? "(% of Net sales)" : "(売上高比)", fntPercent, null);
 			penBlack = new Pen(System.Drawing.Color.Black, _Graphics.DpiX > 200f ? 2 : 1);
 			penBlackBold = new Pen(System.Drawing.Color.Black, _Graphics.DpiX > 200f ? 4 : 2);
-			xpos = pptOrgin.X;
+			xpos = pptOrigin.X;
 			szRect = new Size((int)(singWidthKoumokuMei + singWidthKingaku + singWidthPercent), (int)(singLineOfSpace * 5f));
 			
-			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace), szRect.Width, (int)(singLineOfSpace * 4f)));
+			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace), szRect.Width, (int)(singLineOfSpace * 4f)));
 			for(int i = 2; i < 5; i++)
-				_Graphics.DrawLine(penBlack, (int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace * i), (int)(pptOrgin.X + (int)(singWidthKoumokuMei + singWidthKingaku + singWidthPercent)), (int)(pptOrgin.Y + singLineOfSpace * i));
+				_Graphics.DrawLine(penBlack, (int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace * i), (int)(pptOrigin.X + (int)(singWidthKoumokuMei + singWidthKingaku + singWidthPercent)), (int)(pptOrigin.Y + singLineOfSpace * i));
 			
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + singLineOfSpace * 1), (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + singLineOfSpace * 5f));
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrgin.Y + singLineOfSpace * 1), (int)(pptOrgin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrgin.Y + singLineOfSpace * 5f));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + singLineOfSpace * 1), (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + singLineOfSpace * 5f));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 1), (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 5f));
 			
-			_Graphics.DrawString(mclsTrans.getAnsL("損益計算書"), fnt, System.Drawing.Brushes.Black, xpos + singCharWidth * 0.5f, pptOrgin.Y + singCharHeight * 0.1f);
-			_Graphics.DrawString(mclsTrans.getAnsL("(売上高比)"), fntPercent, System.Drawing.Brushes.Black, xpos + szRect.Width - singCharWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singCharHeight - singCharHeightPercent);
+			_Graphics.DrawString(mclsTrans.getAnsL("損益計算書"), fnt, System.Drawing.Brushes.Black, xpos + singCharWidth * 0.5f, pptOrigin.Y + singCharHeight * 0.1f);
+			_Graphics.DrawString(mclsTrans.getAnsL("(売上高比)"), fntPercent, System.Drawing.Brushes.Black, xpos + szRect.Width - singCharWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singCharHeight - singCharHeightPercent);
 			
-			DrawBS_sub(mclsTrans.getAnsL("売上高"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 1, _clsData.売上高, _clsData.売上高);
-			DrawBS_sub(mclsTrans.getAnsL("粗利"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 2, _clsData.売上総利益, _clsData.売上高);
-			DrawBS_sub(mclsTrans.getAnsL("営業利益"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 3, _clsData.営業利益, _clsData.売上高);
-			DrawBS_sub(mclsTrans.getAnsL("当期純利益"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 4, _clsData.当期純利益, _clsData.売上高);
+			DrawBS_sub(mclsTrans.getAnsL("売上高"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 1, _clsData.売上高, _clsData.売上高);
+			DrawBS_sub(mclsTrans.getAnsL("粗利"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 2, _clsData.売上総利益, _clsData.売上高);
+			DrawBS_sub(mclsTrans.getAnsL("営業利益"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 3, _clsData.営業利益, _clsData.売上高);
+			DrawBS_sub(mclsTrans.getAnsL("当期純利益"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 4, _clsData.当期純利益, _clsData.売上高);
 			
 			// The ratio table starts seven rows below the P/L header, leaving a row for its title,
 			// which is drawn one line above.
-			pptOrgin = new PointF(pptOrgin.X, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 7);
+			pptOrigin = new PointF(pptOrigin.X, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 7);
 			szRect = new Size(szRect.Width, (int)(singLineOfSpace * 4f));
-			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrgin.X, (int)pptOrgin.Y, szRect.Width, szRect.Height));
+			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrigin.X, (int)pptOrigin.Y, szRect.Width, szRect.Height));
 			for(int i = 1; i < 4; i++)
-				_Graphics.DrawLine(penBlack, (int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace * i), (int)(pptOrgin.X + szRect.Width), (int)(pptOrgin.Y + singLineOfSpace * i));
+				_Graphics.DrawLine(penBlack, (int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace * i), (int)(pptOrigin.X + szRect.Width), (int)(pptOrigin.Y + singLineOfSpace * i));
 			
 			// The label column is as wide as the longest ratio name plus one character.
 			float shutyo = clsGetStringRect.gfsngGetRectTextX(_Graphics, _tsuka.Cur == "USD" ? "Fixed assets to long-term capital ratio" : "自己資本比率(2)", fnt, null) + singCharWidth;
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + shutyo), (int)pptOrgin.Y, (int)(pptOrgin.X + shutyo), (int)(pptOrgin.Y + szRect.Height));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + shutyo), (int)pptOrigin.Y, (int)(pptOrigin.X + shutyo), (int)(pptOrigin.Y + szRect.Height));
 			
-			xpos = pptOrgin.X;
-			_Graphics.DrawString(mclsTrans.getAnsL("財務指標"), fnt, System.Drawing.Brushes.Black, xpos + singCharWidth * 0.5f, pptOrgin.Y - singCharHeight * 1.1f);
+			xpos = pptOrigin.X;
+			_Graphics.DrawString(mclsTrans.getAnsL("財務指標"), fnt, System.Drawing.Brushes.Black, xpos + singCharWidth * 0.5f, pptOrigin.Y - singCharHeight * 1.1f);
 			// The current ratio is current assets over current liabilities as a percentage. For
 			// example, 150 / 100 gives 150.0 %.
-			DrawPLPer_sub(mclsTrans.getAnsL("流動比率"), fnt, xpos, singCharWidth, szRect.Width, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 0, _clsData.流動資産, _clsData.流動負債);
-			DrawPLPer_sub(mclsTrans.getAnsL("固定比率"), fnt, xpos, singCharWidth, szRect.Width, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 1, _clsData.固定資産, _clsData.純資産合計);
+			DrawPLPer_sub(mclsTrans.getAnsL("流動比率"), fnt, xpos, singCharWidth, szRect.Width, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 0, _clsData.流動資産, _clsData.流動負債);
+			DrawPLPer_sub(mclsTrans.getAnsL("固定比率"), fnt, xpos, singCharWidth, szRect.Width, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 1, _clsData.固定資産, _clsData.純資産合計);
 			// The fixed-to-long-term ratio divides fixed assets by fixed liabilities plus equity.
-			DrawPLPer_sub(mclsTrans.getAnsL("固定長期適合率"), fnt, xpos, singCharWidth, szRect.Width, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 2, _clsData.固定資産, _clsData.固定負債 + _clsData.純資産合計);
-			DrawPLPer_sub(mclsTrans.getAnsL("自己資本比率"), fnt, xpos, singCharWidth, szRect.Width, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 3, _clsData.純資産合計, _clsData.総資本);
+			DrawPLPer_sub(mclsTrans.getAnsL("固定長期適合率"), fnt, xpos, singCharWidth, szRect.Width, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 2, _clsData.固定資産, _clsData.固定負債 + _clsData.純資産合計);
+			DrawPLPer_sub(mclsTrans.getAnsL("自己資本比率"), fnt, xpos, singCharWidth, szRect.Width, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 3, _clsData.純資産合計, _clsData.総資本);
 			
 			fnt.Dispose();
 			fntBold.Dispose();
@@ -510,7 +510,7 @@ namespace Melvevio
 		//-----------------------------------------------------
 		// 機　能　: Y軸描画
 		//
-		// 引　数　: pOrgin   - 起点座標
+		// 引　数　: pOrigin   - 起点座標
 		//           pSize    - サイズ
 		//           pintPercent - 
 		//           pclsYpos    -
@@ -519,10 +519,10 @@ namespace Melvevio
 		//
 		// 備　考　: なし
 		//-----------------------------------------------------
-		public void DrawAxis(Point pOrgin, Size pSize, int pintPercent, clsGetPosY pclsYpos)
+		public void DrawAxis(Point pOrigin, Size pSize, int pintPercent, clsGetPosY pclsYpos)
 		{
 			Pen penBlack;
-			Point ptOrgin;
+			Point ptOrigin;
 			clsGetPosY mclsYpos;
 			Font fnt;
 			float singCharWidth;
@@ -533,9 +533,9 @@ namespace Melvevio
 			
 			
 			penBlack = new Pen(System.Drawing.Color.Black, (float) pintPercent / 100);
-			ptOrgin = new Point(pOrgin.X, pOrgin.Y + 20);
+			ptOrigin = new Point(pOrigin.X, pOrigin.Y + 20);
 			if(pclsYpos == null)
-				mclsYpos = new clsGetPosY(mclsI2P.I2P(clsInch2Pixel.XY.Y, pOrgin.Y + 20), mclsI2P.I2P(clsInch2Pixel.XY.Y, pSize.Height - 20), _clsData.MaxPlus, _clsData.MaxMinus);
+				mclsYpos = new clsGetPosY(mclsI2P.I2P(clsInch2Pixel.XY.Y, pOrigin.Y + 20), mclsI2P.I2P(clsInch2Pixel.XY.Y, pSize.Height - 20), _clsData.MaxPlus, _clsData.MaxMinus);
 			else
 				mclsYpos = pclsYpos;
 			fnt = new System.Drawing.Font("MS Gothic", (9f * pintPercent / 100), System.Drawing.FontStyle.Regular);
@@ -547,10 +547,10 @@ namespace Melvevio
 			{
 				szNumber = i.ToString();
 				int YY = mclsYpos.Percent2Y(i);
-				_Graphics.DrawLine(penBlack, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrgin.X), YY, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrgin.X) + 3 * singCharWidth, YY);
+				_Graphics.DrawLine(penBlack, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrigin.X), YY, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X) + 3 * singCharWidth, YY);
 				// Each number is centred between the axis left edge and the tick end, just below
 				// its line.
-				_Graphics.DrawString(szNumber, fnt, System.Drawing.Brushes.Black, (mclsI2P.I2P(clsInch2Pixel.XY.X, pOrgin.X) + mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrgin.X) + (3 * singCharWidth)) / 2 - (clsGetStringRect.gfsngGetRectTextX(_Graphics, szNumber, fnt, null) / 2), (int)(YY + singCharHeight * 0.1));
+				_Graphics.DrawString(szNumber, fnt, System.Drawing.Brushes.Black, (mclsI2P.I2P(clsInch2Pixel.XY.X, pOrigin.X) + mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X) + (3 * singCharWidth)) / 2 - (clsGetStringRect.gfsngGetRectTextX(_Graphics, szNumber, fnt, null) / 2), (int)(YY + singCharHeight * 0.1));
 				// The unit caption and the "%" marker are drawn only once, above the 100% tick.
 				if(i == 100)
 				{
@@ -589,8 +589,8 @@ namespace Melvevio
 							break;
 						}
 					}
-					_Graphics.DrawString(szNumber, fntCaption, System.Drawing.Brushes.Black, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrgin.X), (int)(YY - 2 * singCharHeight - singCharHeight * 1.2));
-					_Graphics.DrawString(" % ", fntCaption, System.Drawing.Brushes.Black, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrgin.X), (int)(YY - singCharHeight * 1.2));
+					_Graphics.DrawString(szNumber, fntCaption, System.Drawing.Brushes.Black, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrigin.X), (int)(YY - 2 * singCharHeight - singCharHeight * 1.2));
+					_Graphics.DrawString(" % ", fntCaption, System.Drawing.Brushes.Black, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrigin.X), (int)(YY - singCharHeight * 1.2));
 					fntCaption.Dispose();
 				}
 			}
@@ -601,7 +601,7 @@ namespace Melvevio
 		//-----------------------------------------------------
 		// 機　能　: パーセントの棒グラフ描画
 		//
-		// 引　数　: pOrgin   - 起点座標
+		// 引　数　: pOrigin   - 起点座標
 		//           pSize    - サイズ
 		//           pintPercent - 
 		//           pblnMoji    -
@@ -614,13 +614,13 @@ namespace Melvevio
 		//
 		// 備　考　: なし
 		//-----------------------------------------------------
-		public void DrawGraph(Point pOrgin, Size pSize, int pintPercent, bool pblnMoji, float psngFontSize, bool pblnPtn5sha, clsGetPosY pclsYpos, string pstrType, int pintTanni)
+		public void DrawGraph(Point pOrigin, Size pSize, int pintPercent, bool pblnMoji, float psngFontSize, bool pblnPtn5sha, clsGetPosY pclsYpos, string pstrType, int pintTanni)
 		{
 			Pen penBottom;
 			Pen penBlackBold;
 			int intWidth;
 			int intGap;
-			Point ptOrgin;
+			Point ptOrigin;
 			clsGetPosY mclsYpos;
 			Font fnt;
 			float singCharWidth;
@@ -659,12 +659,12 @@ namespace Melvevio
 			intGap = mclsI2P.I2P(clsInch2Pixel.XY.X, (int) (pSize.Width * 0.0625));
 			// There is a 20-unit top margin. The default scale uses the same offset for its top
 			// and subtracts 20 from the height so the 0–100% range fits below it.
-			ptOrgin = new Point(pOrgin.X, pOrgin.Y + 20);
+			ptOrigin = new Point(pOrigin.X, pOrigin.Y + 20);
 			// A caller-supplied scale lets several charts share one Y mapping. Passing null builds
 			// a private one from this data's MaxPlus and MaxMinus.
 			if(pclsYpos == null)
 			{
-				mclsYpos = new clsGetPosY(mclsI2P.I2P(clsInch2Pixel.XY.Y, pOrgin.Y + 20), mclsI2P.I2P(clsInch2Pixel.XY.Y, pSize.Height - 20), _clsData.MaxPlus, _clsData.MaxMinus);
+				mclsYpos = new clsGetPosY(mclsI2P.I2P(clsInch2Pixel.XY.Y, pOrigin.Y + 20), mclsI2P.I2P(clsInch2Pixel.XY.Y, pSize.Height - 20), _clsData.MaxPlus, _clsData.MaxMinus);
 			}
 			else
 			{
@@ -693,7 +693,7 @@ namespace Melvevio
 				
 				oPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
 				oPen.DashPattern = new float[] {2, 2};
-				_Graphics.DrawLine(oPen, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrgin.X), YY, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrgin.X) + 4 * intWidth + intGap, YY);
+				_Graphics.DrawLine(oPen, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X), YY, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X) + 4 * intWidth + intGap, YY);
 				oPen.Dispose();
 			}
 			Y資産0percent = mclsYpos.Percent2Y(0);
@@ -724,7 +724,7 @@ namespace Melvevio
 			int Y当期純利益最低 = mfintGetPosFromAC("当期純利益", mclsYpos, pstrType, pintTanni);
 			int Y有利子負債Top = mfintGetPosFromAC("内有利子負債Top", mclsYpos, pstrType, pintTanni);
 			int Y有利子負債Btm = mfintGetPosFromAC("内有利子負債Btm", mclsYpos, pstrType, pintTanni);
-			X資産部 = mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrgin.X);
+			X資産部 = mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X);
 			mclsColor.fillrect(_Graphics, "流動資産", new Rectangle(new System.Drawing.Point(X資産部, Y総資本最低), new Size(intWidth, Y固定資産最低 - Y総資本最低)));
 			// Fixed and other assets are filled and separated only when positive. A zero segment
 			// would have zero height and would only add a stray bold line.
@@ -917,12 +917,12 @@ namespace Melvevio
 			// column, which already has its own baseline drawn above.
 			if(_clsData.純資産type == 4)
 			{
-				_Graphics.DrawLine(penBlackBold, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrgin.X), Y資産0percent, X負債の部左, Y資産0percent);
+				_Graphics.DrawLine(penBlackBold, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X), Y資産0percent, X負債の部左, Y資産0percent);
 				_Graphics.DrawLine(penBlackBold, X資産部 + 2 * intWidth, Y資産0percent, PLsectionX + intWidth, Y資産0percent);
 			}
 			else
 			{
-				_Graphics.DrawLine(penBlackBold, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrgin.X), Y資産0percent, PLsectionX + intWidth, Y資産0percent);
+				_Graphics.DrawLine(penBlackBold, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X), Y資産0percent, PLsectionX + intWidth, Y資産0percent);
 			}
 			YResult = 0;
 			intLinesHeight = 0;
