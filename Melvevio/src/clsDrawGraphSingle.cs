@@ -1345,11 +1345,11 @@ namespace Melvevio
 			Point pntFromPrector = new Point(prect.X, prect.Y);
 			// A non-empty szPatern replaces the item name as the key for text colour and boldness.
 			// This lets an item reuse another item's style.
-			System.Drawing.Color Isiki = mclsColor.CharColor((szPatern == "") ? originalName : szPatern);
-			bool Kenchi = mclsColor.CharBold((szPatern == "") ? originalName : szPatern);
+			System.Drawing.Color colFont = mclsColor.CharColor((szPatern == "") ? originalName : szPatern);
+			bool blnFontBold = mclsColor.CharBold((szPatern == "") ? originalName : szPatern);
 			Rectangle preturn = new Rectangle();
 			bool blnOkItiLine = false;
-			if(ForceBlack) Isiki = System.Drawing.Color.Black;
+			if(ForceBlack) colFont = System.Drawing.Color.Black;
 			switch(pPos)
 			{
 				case POS.Under:
@@ -1428,8 +1428,8 @@ namespace Melvevio
 											// background.
 											pntFromPrector = new Point(prect.X + prect.Width, prect.Y);
 											
-											Isiki = System.Drawing.Color.Black;
-											Kenchi = false;
+											colFont = System.Drawing.Color.Black;
+											blnFontBold = false;
 											blnOffset = true;
 											break;
 										case POS.Under:
@@ -1440,8 +1440,8 @@ namespace Melvevio
 											intLines = bln1LineOk ? 2 : 3;
 											pntFromPrector = new Point(prect.X, prect.Y + prect.Height);
 											
-											Isiki = System.Drawing.Color.Black;
-											Kenchi = false;
+											colFont = System.Drawing.Color.Black;
+											blnFontBold = false;
 											blnOffset = true;
 											break;
 										case POS.Upper:
@@ -1460,8 +1460,8 @@ namespace Melvevio
 												pntFromPrector = new System.Drawing.Point(prect.X, (int) (prect.Y - msng3LinesHeight) - 1);
 											}
 											
-											Isiki = System.Drawing.Color.Black;
-											Kenchi = false;
+											colFont = System.Drawing.Color.Black;
+											blnFontBold = false;
 											blnOffset = true;
 											break;
 										case POS.Under2:
@@ -1470,8 +1470,8 @@ namespace Melvevio
 											//
 											intLines = bln1LineOk ? 2 : 3;
 											pntFromPrector = new System.Drawing.Point(prect.X, pintSpecialY);
-											Isiki = System.Drawing.Color.Black;
-											Kenchi = false;
+											colFont = System.Drawing.Color.Black;
+											blnFontBold = false;
 											blnOffset = true;
 											break;
 										case POS.Non:
@@ -1505,7 +1505,7 @@ namespace Melvevio
 					// 0 lines means nothing is drawn, and the empty rectangle tells callers the
 					// label was not placed.
 					if(intLines == 0) return preturn;
-					msubDispKamoku_Sub(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, Isiki, Kenchi, blnOffset, blnOkItiLine);
+					msubDispKamoku_Sub(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, colFont, blnFontBold, blnOffset, blnOkItiLine);
 					// The returned rectangle is the area actually used. Callers compare its
 					// location with the input box to detect an escape and stack the next label
 					// below it.
@@ -1525,13 +1525,13 @@ namespace Melvevio
 				case POS.RRight:
 					intLines = bln1LineOk ? 2 : 3;
 					pntFromPrector = new Point(prect.X + prect.Width, prect.Y);
-					msubDispKamoku_Sub(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, Isiki, Kenchi, true, blnOkItiLine);
+					msubDispKamoku_Sub(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, colFont, blnFontBold, true, blnOkItiLine);
 					break;
 				case POS.Under3:
 					// 線グラフ構成比率部分専用
 					intLines = bln1LineOk ? 2 : 3;
 					pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
-					msubDispKamoku_Sub(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, Isiki, Kenchi, blnOffset, blnOkItiLine);
+					msubDispKamoku_Sub(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, colFont, blnFontBold, blnOffset, blnOkItiLine);
 					break;
 				case POS.Upper:
 					intLines = 0;
@@ -1551,14 +1551,14 @@ namespace Melvevio
 					if (intLines != 0)
 					{
 						pntFromPrector = new Point(prect.X, (int)(prect.Y + prect.Height - lineHeight));
-						msubDispKamoku_Sub(new Point(pntFromPrector.X, pntFromPrector.Y - 1), intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, Isiki, Kenchi, forceClear, blnOkItiLine);
+						msubDispKamoku_Sub(new Point(pntFromPrector.X, pntFromPrector.Y - 1), intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, colFont, blnFontBold, forceClear, blnOkItiLine);
 					}
 					break;
 				case POS.Upper2:
 					//　上に問答無用で表示
 					pntFromPrector = new Point(prect.X, (int)(prect.Y - msng2LinesHeight));
 					intLines = 2;
-					msubDispKamoku_Sub(new Point(pntFromPrector.X, pntFromPrector.Y - 1), intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, System.Drawing.Color.Black, Kenchi, true, blnOkItiLine);
+					msubDispKamoku_Sub(new Point(pntFromPrector.X, pntFromPrector.Y - 1), intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, System.Drawing.Color.Black, blnFontBold, true, blnOkItiLine);
 					break;
 			}
 			return preturn;
@@ -1709,11 +1709,11 @@ namespace Melvevio
 			bool blnOffset = false;
 			int intLines = 0;
 			Point pntFromPrector = new Point(prect.X, prect.Y);
-			System.Drawing.Color Isiki = mclsColor.CharColor((szPatern == "") ? originalName : szPatern);
+			System.Drawing.Color colFont = mclsColor.CharColor((szPatern == "") ? originalName : szPatern);
 			
-			bool Kenchi = mclsColor.CharBold((szPatern == "") ? originalName : szPatern);
+			bool blnFontBold = mclsColor.CharBold((szPatern == "") ? originalName : szPatern);
 			Rectangle preturn = new Rectangle();
-			if(ForceBlack) Isiki = System.Drawing.Color.Black;
+			if(ForceBlack) colFont = System.Drawing.Color.Black;
 			switch(pPos)
 			{
 				case POS.Under:
@@ -1767,8 +1767,8 @@ namespace Melvevio
 										intLines = bln1LineOk ? 3 : 4;
 										pntFromPrector = new Point(prect.X + prect.Width, prect.Y);
 										
-										Isiki = System.Drawing.Color.Black;
-										Kenchi = false;
+										colFont = System.Drawing.Color.Black;
+										blnFontBold = false;
 										blnOffset = true;
 										break;
 									case POS.Under:
@@ -1778,8 +1778,8 @@ namespace Melvevio
 										intLines = bln1LineOk ? 3 : 4;
 										pntFromPrector = new Point(prect.X, prect.Y + prect.Height);
 										
-										Isiki = System.Drawing.Color.Black;
-										Kenchi = false;
+										colFont = System.Drawing.Color.Black;
+										blnFontBold = false;
 										blnOffset = true;
 										break;
 									case POS.Upper:
@@ -1796,8 +1796,8 @@ namespace Melvevio
 											pntFromPrector = new System.Drawing.Point(prect.X, (int) (prect.Y - msng4LinesHeight) - 1);
 										}
 										
-										Isiki = System.Drawing.Color.Black;
-										Kenchi = false;
+										colFont = System.Drawing.Color.Black;
+										blnFontBold = false;
 										blnOffset = true;
 										break;
 									case POS.Under2:
@@ -1806,8 +1806,8 @@ namespace Melvevio
 										//
 										intLines = bln1LineOk ? 3 : 4;
 										pntFromPrector = new System.Drawing.Point(prect.X, pintSpecialY);
-										Isiki = System.Drawing.Color.Black;
-										Kenchi = false;
+										colFont = System.Drawing.Color.Black;
+										blnFontBold = false;
 										blnOffset = true;
 										break;
 									case POS.Non:
@@ -1833,7 +1833,7 @@ namespace Melvevio
 						}
 					}
 					if(intLines == 0) return preturn;
-					msubDispKamoku_Sub2(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, Isiki, Kenchi, blnOffset);
+					msubDispKamoku_Sub2(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, colFont, blnFontBold, blnOffset);
 					if(intLines == 2)
 					{
 						preturn = new System.Drawing.Rectangle(pntFromPrector, new Size(prect.Width, (int)msng2LinesHeight));
@@ -1858,7 +1858,7 @@ namespace Melvevio
 						intLines = 4;
 					}
 					pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
-					msubDispKamoku_Sub2(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, Isiki, Kenchi, blnOffset);
+					msubDispKamoku_Sub2(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, colFont, blnFontBold, blnOffset);
 					break;
 				case POS.Upper:
 					intLines = 0;
@@ -1880,14 +1880,14 @@ namespace Melvevio
 						pntFromPrector = new Point(prect.X, (int)(prect.Y - lineHeight));
 						// The net start Y is box bottom - block height - 1, the same bottom
 						// alignment used in mfrectDispKamoku3.
-						msubDispKamoku_Sub2(new Point(pntFromPrector.X, pntFromPrector.Y + prect.Height - 1), intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, Isiki, Kenchi, forceClear);
+						msubDispKamoku_Sub2(new Point(pntFromPrector.X, pntFromPrector.Y + prect.Height - 1), intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, colFont, blnFontBold, forceClear);
 					}
 					break;
 				case POS.Upper2:
 					//　上に問答無用で表示
 					pntFromPrector = new Point(prect.X, (int)(prect.Y - msng2LinesHeight));
 					intLines = 2;
-					msubDispKamoku_Sub2(new Point(pntFromPrector.X, pntFromPrector.Y - 1), intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, Isiki, Kenchi, true);
+					msubDispKamoku_Sub2(new Point(pntFromPrector.X, pntFromPrector.Y - 1), intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, colFont, blnFontBold, true);
 					break;
 			}
 			return preturn;
