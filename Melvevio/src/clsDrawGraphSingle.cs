@@ -629,7 +629,7 @@ namespace Melvevio
 			int i;
 			int YSAISHODAI;
 			int Y資産0percent;
-			int YsympolSection;
+			int X有利子負債;
 			int X資産部;
 			int X負債部;
 			Rectangle rectG;
@@ -746,18 +746,18 @@ namespace Melvevio
 				// In pattern 1 (proportional split) the dashed debt box is shifted 10% of a bar
 				// width to the right. This keeps it visually distinct from the liability column
 				// edge.
-				YsympolSection = X負債部 + (int)(intWidth * 0.1);
+				X有利子負債 = X負債部 + (int)(intWidth * 0.1);
 			}
 			else
 			{
-				YsympolSection = X負債部;
+				X有利子負債 = X負債部;
 			}
 			if(_clsData.有利子負債合計 > 0)
 			{
 				// When the box reaches below the 0% baseline it is drawn 5% wider. This makes it
 				// stand out beside the equity fill underneath.
 				double dblWidthRate = Y有利子負債Btm > Y資産0percent ? 1.05 : 1.0;
-				mclsColor.fillrect(_Graphics, "有利子負債", new Rectangle(new System.Drawing.Point(YsympolSection, Y有利子負債Top), new Size((int)(intWidth * dblWidthRate), Y有利子負債Btm - Y有利子負債Top)));
+				mclsColor.fillrect(_Graphics, "有利子負債", new Rectangle(new System.Drawing.Point(X有利子負債, Y有利子負債Top), new Size((int)(intWidth * dblWidthRate), Y有利子負債Btm - Y有利子負債Top)));
 				Pen penDash;
 				if (pintPercent < 20 && _Graphics.DpiX <= 200)
 				{
@@ -770,7 +770,7 @@ namespace Melvevio
 				
 				penDash.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
 				penDash.DashPattern = new float[] {3, 3};
-				_Graphics.DrawRectangle(penDash, new Rectangle(new System.Drawing.Point(YsympolSection, Y有利子負債Top), new Size((int)(intWidth * dblWidthRate), Y有利子負債Btm - Y有利子負債Top)));
+				_Graphics.DrawRectangle(penDash, new Rectangle(new System.Drawing.Point(X有利子負債, Y有利子負債Top), new Size((int)(intWidth * dblWidthRate), Y有利子負債Btm - Y有利子負債Top)));
 				penDash.Dispose();
 			}
 			int X負債の部左 = X資産部 + intWidth;
@@ -1060,9 +1060,9 @@ namespace Melvevio
 				if(!pblnPtn5sha && Y有利子負債Top < Y資産0percent)
 				{
 					if(Y有利子負債Btm < Y資産0percent)
-						mfrectDispKamoku("有利子負債", _clsData.有利子負債合計, _clsData.有利子負債合計 * 100.0 / _clsData.総資本, POS.Center, POS.Under, new System.Drawing.Rectangle(YsympolSection, Y有利子負債Top, intWidth, Y有利子負債Btm - Y有利子負債Top), psngFontSize, POS.Upper, _clsData.単位, pintTanni, -1);
+						mfrectDispKamoku("有利子負債", _clsData.有利子負債合計, _clsData.有利子負債合計 * 100.0 / _clsData.総資本, POS.Center, POS.Under, new System.Drawing.Rectangle(X有利子負債, Y有利子負債Top, intWidth, Y有利子負債Btm - Y有利子負債Top), psngFontSize, POS.Upper, _clsData.単位, pintTanni, -1);
 					else
-						mfrectDispKamoku("有利子負債", _clsData.有利子負債合計, _clsData.有利子負債合計 * 100.0 / _clsData.総資本, POS.Center, POS.Under, new System.Drawing.Rectangle(YsympolSection, Y有利子負債Top, intWidth, Y資産0percent - Y有利子負債Top), psngFontSize, POS.Upper, _clsData.単位, pintTanni, -1);
+						mfrectDispKamoku("有利子負債", _clsData.有利子負債合計, _clsData.有利子負債合計 * 100.0 / _clsData.総資本, POS.Center, POS.Under, new System.Drawing.Rectangle(X有利子負債, Y有利子負債Top, intWidth, Y資産0percent - Y有利子負債Top), psngFontSize, POS.Upper, _clsData.単位, pintTanni, -1);
 				}
 				if(pblnPtn5sha)
 				{
