@@ -627,7 +627,7 @@ namespace Melvevio
 			float singCharHeight;
 			string szNumber;
 			int i;
-			int YSAISHODAI;
+			int Y流動資産最低;
 			int Y資産0percent;
 			int X有利子負債;
 			int X資産部;
@@ -709,7 +709,7 @@ namespace Melvevio
 			msng3LinesHeight = msngYoff + msngHeight * 3 + msngYoff;
 			msng2LinesHeight = msngYoff + msngHeight * 2 + msngYoff;
 			
-			YSAISHODAI = mfintGetPosFromAC("流動資産", mclsYpos, pstrType, pintTanni);
+			Y流動資産最低 = mfintGetPosFromAC("流動資産", mclsYpos, pstrType, pintTanni);
 			int Y固定資産最低 = mfintGetPosFromAC("固定資産", mclsYpos, pstrType, pintTanni);
 			int Yその他資産最低 = mfintGetPosFromAC("その他資産", mclsYpos, pstrType, pintTanni);
 			int Y総資本最低 = mfintGetPosFromAC("総資本", mclsYpos, pstrType, pintTanni);
@@ -931,8 +931,8 @@ namespace Melvevio
 				if(!pblnPtn5sha)
 				{
 					// Ratios here are percentages of total capital. The box for current assets
-					// runs from YSAISHODAI, the stacked top, down to the fixed-asset top.
-					mfrectDispKamoku("流動資産", _clsData.流動資産, _clsData.流動資産 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X資産部, YSAISHODAI, intWidth, Y固定資産最低 - YSAISHODAI), psngFontSize, POS.Upper, _clsData.単位, pintTanni, -1);
+					// runs from Y流動資産最低, the stacked top, down to the fixed-asset top.
+					mfrectDispKamoku("流動資産", _clsData.流動資産, _clsData.流動資産 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X資産部, Y流動資産最低, intWidth, Y固定資産最低 - Y流動資産最低), psngFontSize, POS.Upper, _clsData.単位, pintTanni, -1);
 					// With no other assets, the fixed-asset box reaches the baseline and its label
 					// may escape downward. Otherwise it is bounded by the other-asset top and may
 					// not escape.
