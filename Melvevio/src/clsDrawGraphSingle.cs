@@ -417,8 +417,8 @@ namespace Melvevio
 				_Graphics.DrawLine(penBlack, (int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace * i), (int)(pptOrigin.X + szRect.Width), (int)(pptOrigin.Y + singLineOfSpace * i));
 			
 			// The label column is as wide as the longest ratio name plus one character.
-			float shutyo = clsGetStringRect.gfsngGetRectTextX(_Graphics, _tsuka.Cur == "USD" ? "Fixed assets to long-term capital ratio" : "自己資本比率(2)", fnt, null) + singCharWidth;
-			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + shutyo), (int)pptOrigin.Y, (int)(pptOrigin.X + shutyo), (int)(pptOrigin.Y + szRect.Height));
+			float singWidthShihyoMei = clsGetStringRect.gfsngGetRectTextX(_Graphics, _tsuka.Cur == "USD" ? "Fixed assets to long-term capital ratio" : "自己資本比率(2)", fnt, null) + singCharWidth;
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthShihyoMei), (int)pptOrigin.Y, (int)(pptOrigin.X + singWidthShihyoMei), (int)(pptOrigin.Y + szRect.Height));
 			
 			xpos = pptOrigin.X;
 			_Graphics.DrawString(mclsTrans.getAnsL("財務指標"), fnt, System.Drawing.Brushes.Black, xpos + singCharWidth * 0.5f, pptOrigin.Y - singCharHeight * 1.1f);
