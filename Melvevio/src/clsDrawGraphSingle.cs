@@ -636,7 +636,7 @@ namespace Melvevio
 			clsDrawGraphPL oDraw;
 			int PLsectionX;
 			int intLinesHeight;
-			int YResult;
+			int intLines;
 
 			
 			penBottom = new Pen(System.Drawing.Color.Black, (float) pintPercent / 100);
@@ -924,7 +924,7 @@ namespace Melvevio
 			{
 				_Graphics.DrawLine(penBlackBold, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X), Y資産0percent, PLsectionX + intWidth, Y資産0percent);
 			}
-			YResult = 0;
+			intLines = 0;
 			intLinesHeight = 0;
 			if(pblnMoji == true)
 			{
@@ -960,8 +960,8 @@ namespace Melvevio
 							{
 								// mfintLine is called only to count how many lines the equity
 								// label needs, so it can be checked against the height available.
-								YResult = mfintLine("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y利益剰余金最低 - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
-								intLinesHeight = mfintLinesHeight(YResult);
+								intLines = mfintLine("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y利益剰余金最低 - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
+								intLinesHeight = mfintLinesHeight(intLines);
 								
 								// If the equity label does not fit inside its box, it is drawn to
 								// the right of the column in black on a cleared white background
@@ -982,8 +982,8 @@ namespace Melvevio
 							mfrectDispKamoku("固定負債", _clsData.固定負債, _clsData.固定負債 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左, Y固定負債最低, intWidth, Y純資産合計最低 - Y固定負債最低), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1);
 							if(_clsData.純資産合計 > 0)
 							{
-								YResult = mfintLine("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
-								intLinesHeight = mfintLinesHeight(YResult);
+								intLines = mfintLine("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
+								intLinesHeight = mfintLinesHeight(intLines);
 								if(Y資産0percent - Y純資産合計最低 > intLinesHeight)
 								{
 									mfrectDispKamoku("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1);
@@ -1004,8 +1004,8 @@ namespace Melvevio
 							mfrectDispKamoku("固定負債", _clsData.固定負債, _clsData.固定負債 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左, Y固定負債最低, intWidth, Y純資産合計最低 - Y固定負債最低), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1);
 							if(_clsData.純資産合計 > 0)
 							{
-								YResult = mfintLine("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
-								intLinesHeight = mfintLinesHeight(YResult);
+								intLines = mfintLine("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
+								intLinesHeight = mfintLinesHeight(intLines);
 								if(Y資産0percent - Y純資産合計最低 > intLinesHeight)
 								{
 									mfrectDispKamoku("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1);
