@@ -1216,7 +1216,7 @@ namespace Melvevio
 		//
 		// 備　考　: なし
 		//-----------------------------------------------------
-		private int mfintLine(string pstrKamokuMei, long pintKin, double pdblRitsu, Rectangle prect, float psngFontSized, int pintMyTanni, int pintDispTanni, bool isForce)
+		private int mfintLine(string pstrKamokuMei, long pintKin, double pdblRitsu, Rectangle prect, float psngFontSize, int pintMyTanni, int pintDispTanni, bool isForce)
 		{
 			string[] s;
 			string Kingaku;
@@ -2205,13 +2205,13 @@ namespace Melvevio
 		//
 		// 引　数　: pstrKingaku  - (STRING) 金額
 		//           pstrRitsu    - (STRING) 率   
-		//           pintWith     - (INT)    幅 
+		//           pintWidth    - (INT)    幅 
 		//
 		// 戻り値　: 収まる場合 true
 		//
 		// 備　考　: なし
 		//-----------------------------------------------------
-		private bool mfblnLine2Ok(string pstrKingaku, string pstrRitsu, int pintWith)
+		private bool mfblnLine2Ok(string pstrKingaku, string pstrRitsu, int pintWidth)
 		{
 			string S;
 			
@@ -2226,7 +2226,7 @@ namespace Melvevio
 			}
 			// The text must fit with one padding on each side. For example, text 80 wide with
 			// padding 2 needs a width of at least 84.
-			return msngXoff + clsGetStringRect.gfsngGetRectTextX(_Graphics, S, mfnt, null) + msngXoff <= pintWith;
+			return msngXoff + clsGetStringRect.gfsngGetRectTextX(_Graphics, S, mfnt, null) + msngXoff <= pintWidth;
 		}
 
 		//-----------------------------------------------------
@@ -2235,13 +2235,13 @@ namespace Melvevio
 		// 引　数　: pstrName    - 科目名
 		//           pstrKingaku - 金額
 		//           pstrRitsu   - 率
-		//           pintWith    - 幅
+		//           pintWidth   - 幅
 		//
 		// 戻り値　: 収まる場合 true
 		//
 		// 備　考　: なし
 		//-----------------------------------------------------
-		private bool mfblnLine1All(string pstrName, string pstrKingaku, string pstrRitsu, int pintWith)
+		private bool mfblnLine1All(string pstrName, string pstrKingaku, string pstrRitsu, int pintWidth)
 		{
 			string S;
 			
@@ -2255,7 +2255,7 @@ namespace Melvevio
 				S = pstrName + " " + pstrKingaku;
 			}
 			// This is the same rule applied to the whole single-line label.
-			return msngXoff + clsGetStringRect.gfsngGetRectTextX(_Graphics, S, mfnt, null) + msngXoff <= pintWith;
+			return msngXoff + clsGetStringRect.gfsngGetRectTextX(_Graphics, S, mfnt, null) + msngXoff <= pintWidth;
 		}
 		#endregion
 	}
