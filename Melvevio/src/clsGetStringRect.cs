@@ -21,8 +21,7 @@ namespace Melvevio
             };
             // This sets ranges on the caller's StringFormat, which changes that object.
             pfmt.SetMeasurableCharacterRanges(characterRange);
-            Region[] regions = new Region[2];
-            regions = pGraphics.MeasureCharacterRanges(pstrString, pfnt, rectangl, pfmt);
+            Region[] regions = pGraphics.MeasureCharacterRanges(pstrString, pfnt, rectangl, pfmt);
 
             // Only one range is set, so the first region holds the bounds of the whole string.
             System.Drawing.SizeF size = regions[0].GetBounds(pGraphics).Size;
