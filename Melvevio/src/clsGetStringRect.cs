@@ -14,14 +14,14 @@ namespace Melvevio
             if (pfmt == null) pfmt = new StringFormat(StringFormatFlags.NoWrap);
 
             //RectangleFを変数に代入 
-            RectangleF rectangl = new RectangleF(0, 0,20000 , 10000);
+            RectangleF rect = new RectangleF(0, 0,20000 , 10000);
             CharacterRange[] characterRange =
             {
                 new CharacterRange(0, pstrString.Length)
             };
             // This sets ranges on the caller's StringFormat, which changes that object.
             pfmt.SetMeasurableCharacterRanges(characterRange);
-            Region[] regions = pGraphics.MeasureCharacterRanges(pstrString, pfnt, rectangl, pfmt);
+            Region[] regions = pGraphics.MeasureCharacterRanges(pstrString, pfnt, rect, pfmt);
 
             // Only one range is set, so the first region holds the bounds of the whole string.
             System.Drawing.SizeF size = regions[0].GetBounds(pGraphics).Size;
