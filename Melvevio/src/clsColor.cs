@@ -154,8 +154,7 @@ namespace Melvevio
         /// </summary>
         public void initColor()
         {
-            // Uses the literal 13, so it must follow any change to PaternCount.
-            for (int i = 0; i < 13; i++)
+            for (int i = 0; i < PaternCount; i++)
             {
                 var p = mPaternProperty[i];
                 p.CharBold = false;
@@ -192,7 +191,7 @@ namespace Melvevio
                 // values and the later ones stay white.
                 initColor();
 
-                for (i = 1; i <= 13; i++)
+                for (i = 1; i <= PaternCount; i++)
                 {
                     // bool.Parse accepts "True" and "False" in any case, which matches what
                     // saveColorXml writes with bool.ToString.
@@ -221,7 +220,7 @@ namespace Melvevio
             {
                 var v_Node = (XmlElement)v_Node1.SelectSingleNode("Colorset");
 
-                for (int i = 1; i <= 13; i++)
+                for (int i = 1; i <= PaternCount; i++)
                 {
                     v_Node.SelectSingleNode("Colors" + i + "/charbold").InnerText = mPaternProperty[i - 1].CharBold.ToString();
                     v_Node.SelectSingleNode("Colors" + i + "/charcolor").InnerText = mPaternProperty[i - 1].CharColor.ToString();
