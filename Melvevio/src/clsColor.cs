@@ -288,11 +288,7 @@ namespace Melvevio
         {
             var a = System.Reflection.Assembly.GetExecutingAssembly();
 
-            string w_stCodeBase = System.IO.Path.GetDirectoryName(
-                a.Location
-            );
-
-            return w_stCodeBase;
+            return System.IO.Path.GetDirectoryName(a.Location);
         }
 
 
