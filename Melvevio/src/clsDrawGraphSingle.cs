@@ -179,7 +179,7 @@ namespace Melvevio
 			Size szRect;
 			
 
-			fnt = new Font("MS Gothic", 10f * pintPercent / 100f, System.Drawing.FontStyle.Regular);
+			fnt = new Font("MS Gothic", Constants.CG_FontSize_Table * pintPercent / 100f, System.Drawing.FontStyle.Regular);
 			singCharWidth = clsGetStringRect.gfsngGetRectTextX(_Graphics, "総", fnt, null);
 			singCharHeight = clsGetStringRect.gfsngGetRectTextY(_Graphics, "総", fnt, null);
 			singLineOfSpace = singCharHeight * 1.2f;
@@ -269,8 +269,8 @@ namespace Melvevio
 			Size szRect;
 			
 
-			fnt = new System.Drawing.Font("MS Gothic", (10f * pintPercent / 100f), System.Drawing.FontStyle.Regular);
-			fntBold = new System.Drawing.Font("MS Gothic", (10f * pintPercent / 100f), System.Drawing.FontStyle.Bold);
+			fnt = new System.Drawing.Font("MS Gothic", (Constants.CG_FontSize_Table * pintPercent / 100f), System.Drawing.FontStyle.Regular);
+			fntBold = new System.Drawing.Font("MS Gothic", (Constants.CG_FontSize_Table * pintPercent / 100f), System.Drawing.FontStyle.Bold);
 			singCharWidth = clsGetStringRect.gfsngGetRectTextX(_Graphics, "総", fnt, null);
 			S = _tsuka.Cur == "USD" ? "(Interest bearing liabilities)" : "(利益剰余金)";
 			singWidthKoumokuMei = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null) + (singCharWidth * 0.2f);
@@ -280,7 +280,7 @@ namespace Melvevio
 			singLineOfSpace = singCharHeight * 1.2f;
 			// pOrigin is the table's right edge, so the table extends leftward by its full width.
 			pptOrigin = new PointF(mclsI2P.I2PF(clsInch2Pixel.XY.X, pOrigin.X) - (singWidthKoumokuMei + singWidthKingaku + singWidthPercent), mclsI2P.I2PF(clsInch2Pixel.XY.Y, pOrigin.Y));
-			fntPercent = new System.Drawing.Font("MS Gothic", (7.5f * pintPercent / 100f), System.Drawing.FontStyle.Regular);
+			fntPercent = new System.Drawing.Font("MS Gothic", (Constants.CG_FontSize_Small * pintPercent / 100f), System.Drawing.FontStyle.Regular);
 			singCharHeightPercent = clsGetStringRect.gfsngGetRectTextY(_Graphics, "(総資本比)", fntPercent, null);
 			singCharWidthPercent = clsGetStringRect.gfsngGetRectTextX(_Graphics, _tsuka.Cur == "USD" ? "(% of Total assets)" : "(総資本比)", fntPercent, null);
 			penBlack = new Pen(System.Drawing.Color.Black, (_Graphics.DpiX > 200f ? 2f : 1f));
@@ -375,8 +375,8 @@ namespace Melvevio
 			Size szRect;
 			
 
-			fnt = new System.Drawing.Font("MS Gothic", (10f * pintPercent / 100f), System.Drawing.FontStyle.Regular);
-			fntBold = new System.Drawing.Font("MS Gothic", (10f * pintPercent / 100f), System.Drawing.FontStyle.Bold);
+			fnt = new System.Drawing.Font("MS Gothic", (Constants.CG_FontSize_Table * pintPercent / 100f), System.Drawing.FontStyle.Regular);
+			fntBold = new System.Drawing.Font("MS Gothic", (Constants.CG_FontSize_Table * pintPercent / 100f), System.Drawing.FontStyle.Bold);
 			singCharWidth = clsGetStringRect.gfsngGetRectTextX(_Graphics, "総", fnt, null);
 			S = _tsuka.Cur == "USD" ? "(Interest bearing liabilities)" : "(利益剰余金)";
 			singWidthKoumokuMei = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null) + (singCharWidth * 0.2f);
@@ -385,7 +385,7 @@ namespace Melvevio
 			singCharHeight = clsGetStringRect.gfsngGetRectTextY(_Graphics, "総", fnt, null);
 			singLineOfSpace = singCharHeight * 1.2f;
 			pptOrigin = new PointF(mclsI2P.I2PF(clsInch2Pixel.XY.X, pOrigin.X) - (singWidthKoumokuMei + singWidthKingaku + singWidthPercent), mclsI2P.I2PF(clsInch2Pixel.XY.Y, pOrigin.Y));
-			fntPercent = new System.Drawing.Font("MS Gothic", (7.5f * pintPercent / 100f), System.Drawing.FontStyle.Regular);
+			fntPercent = new System.Drawing.Font("MS Gothic", (Constants.CG_FontSize_Small * pintPercent / 100f), System.Drawing.FontStyle.Regular);
 			singCharHeightPercent = clsGetStringRect.gfsngGetRectTextY(_Graphics, "(売上高比)", fntPercent, null);
 			singCharWidthPercent = clsGetStringRect.gfsngGetRectTextX(_Graphics, _tsuka.Cur == "USD" ? "(% of Net sales)" : "(売上高比)", fntPercent, null);
 			penBlack = new Pen(System.Drawing.Color.Black, _Graphics.DpiX > 200f ? 2 : 1);
