@@ -216,14 +216,14 @@ namespace Melvevio
 			if(_clsData.純資産合計 != 0)
 			{
 				// Leverage is total capital over equity. For example, 1,000 / 250 gives 4.00.
-				S = ((double)_clsData.総資本 / (double)_clsData.純資産合計).ToString("#0.00");
+				S = ((double)_clsData.総資本 / _clsData.純資産合計).ToString("#0.00");
 				float xSize = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null);
 				_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrigin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.8f - xSize, pptOrigin.Y + singLineOfSpace + singCharHeight * 0.1f);
 			}
 			
 			_Graphics.DrawString(mclsTrans.getAnsL("総資本回転率"), fnt, System.Drawing.Brushes.Black, pptOrigin.X + singCharWidth * 0.5f, pptOrigin.Y + 2 * singLineOfSpace + singCharHeight * 0.1f);
 			// Asset turnover is sales over total capital. For example, 1,500 / 1,000 gives 1.50.
-			S =((float)_clsData.売上高 / (float)_clsData.総資本).ToString("#0.00");
+			S =((float)_clsData.売上高 / _clsData.総資本).ToString("#0.00");
 			float xSize2 = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null);
 			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrigin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.8f - xSize2, pptOrigin.Y + 2 * singLineOfSpace + singCharHeight * 0.1f);
 			
@@ -1228,7 +1228,7 @@ namespace Melvevio
 			s = mclsTrans.getAns(pstrKamokuMei, false);
 			// The amount is rescaled from the data unit (pintMyTanni) to the display unit and
 			// truncated toward zero. For example, 12,345 in thousands shown in millions gives 12.
-			Kingaku = mfstrEditKingaku((long)((double)pintKin * (double)pintMyTanni / pintDispTanni));
+			Kingaku = mfstrEditKingaku((long)((double)pintKin * pintMyTanni / pintDispTanni));
 			Ritsu = "";
 			if(pdblRitsu != -999)
 				Ritsu = mfstrEditPercent(pdblRitsu);
@@ -1304,7 +1304,7 @@ namespace Melvevio
 				}
 			}
 			
-			long lResultKin = (long)((double)pintKin * (double)pintMyTanni / pintDispTanni);
+			long lResultKin = (long)((double)pintKin * pintMyTanni / pintDispTanni);
 			string strKingaku = mfstrEditKingaku(lResultKin);
 			string strRitsu = "";
 			// -999 is the sentinel for "no ratio". An empty ratio string makes every width test
@@ -2070,7 +2070,7 @@ namespace Melvevio
 								// with a total of 300, current 200 and fixed 400, the top part is
 								// 300*200/600 = 100. The zero-sum guard keeps this division from
 								// dividing by zero.
-								intKin = (int)((double)_clsData.有利子負債合計 * (double)_clsData.流動負債 / (_clsData.流動負債 + _clsData.固定負債));
+								intKin = (int)((double)_clsData.有利子負債合計 * _clsData.流動負債 / (_clsData.流動負債 + _clsData.固定負債));
 							}
 							else
 							{
@@ -2117,7 +2117,7 @@ namespace Melvevio
 								// split. With the numbers above it is 300*400/600 = 200, and
 								// together the two shares give back the total apart from
 								// truncation.
-								intKin = (int)((double)_clsData.有利子負債合計 * (double)_clsData.固定負債 / (_clsData.流動負債 + _clsData.固定負債));
+								intKin = (int)((double)_clsData.有利子負債合計 * _clsData.固定負債 / (_clsData.流動負債 + _clsData.固定負債));
 							}
 							else
 							{
@@ -2131,7 +2131,7 @@ namespace Melvevio
 					if(pstrType == "SIZE")
 					{
 						int Y1, Y2;
-						Y1 = pclsYpos.Kin2Y((long) ((double)intKin * (double)_clsData.単位 / pintTanni));
+						Y1 = pclsYpos.Kin2Y((long) ((double)intKin * _clsData.単位 / pintTanni));
 						Y2 = mfintGetPosFromAC("固定負債", pclsYpos, "SIZE", pintTanni);
 						// This mirrors the Top case. The bottom is the current/fixed boundary plus
 						// the pixel height of the fixed-liability share, so the box spans both
@@ -2151,7 +2151,7 @@ namespace Melvevio
 				// In size mode the amount is converted from the data unit to the display unit
 				// before it is mapped to Y. For example, 12,000 with 単位 1,000 and pintTanni
 				// 1,000,000 gives 12. The (int) cast truncates toward zero.
-				return pclsYpos.Kin2Y((long) ((double)intKin * (double)_clsData.単位 / (double)pintTanni));
+				return pclsYpos.Kin2Y((long) ((double)intKin * _clsData.単位 / pintTanni));
 			}
 			else
 			{

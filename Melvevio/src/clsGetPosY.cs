@@ -31,7 +31,7 @@ namespace Melvevio
         {
             //絶対目盛の幅は最大最小値を使用
             //正規化
-            double wkMaxPG = (double)(this.m_intMaxY) / (double)(m_MaxPkin - m_MaxMkin);
+            double wkMaxPG = (double)(this.m_intMaxY) / (m_MaxPkin - m_MaxMkin);
 
             //原点の画面位置に最大値分を加えた位置がキン0
             double wkNullY = this.m_Origin + (this.m_MaxPkin * wkMaxPG);
@@ -46,7 +46,7 @@ namespace Melvevio
             //絶対目盛の幅は最大最小値を使用
             //このパーセント[pintPercent]とKinの比率を求める
             //正規化
-            double wkMaxPG = (double)(this.m_intMaxY) / (double)(m_MaxPkin - m_MaxMkin);
+            double wkMaxPG = (double)(this.m_intMaxY) / (m_MaxPkin - m_MaxMkin);
 
             //パーセントはキンボールの最大値をベースにして求める
 
