@@ -2150,7 +2150,7 @@ namespace Melvevio
 			{
 				// In size mode the amount is converted from the data unit to the display unit
 				// before it is mapped to Y. For example, 12,000 with 単位 1,000 and pintTanni
-				// 1,000,000 gives 12. The (int) cast truncates toward zero.
+				// 1,000,000 gives 12. The (long) cast truncates toward zero.
 				return pclsYpos.Kin2Y((long) ((double)intKin * _clsData.単位 / pintTanni));
 			}
 			else
