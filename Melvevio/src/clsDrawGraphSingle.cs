@@ -312,7 +312,6 @@ namespace Melvevio
 			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 12), (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 15f));
 			
 			float xpos = pptOrigin.X;
-			xpos = pptOrigin.X;
 			_Graphics.DrawString(mclsTrans.getAnsL("貸借対照表"), fnt, System.Drawing.Brushes.Black, xpos + singCharWidth * 0.5f, pptOrigin.Y + singCharHeight * 0.1f);
 			_Graphics.DrawString(mclsTrans.getAnsL("(総資本比)"), fntPercent, System.Drawing.Brushes.Black, xpos + szRect.Width - singCharWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singCharHeight - singCharHeightPercent);
 			S = mclsTrans.getAnsL("資産の部");
