@@ -624,7 +624,6 @@ namespace Melvevio
 			Font fnt;
 			float singCharWidth;
 			float singCharHeight;
-			string szNumber;
 			int i;
 			int Y流動資産最低;
 			int Y資産0percent;
@@ -675,7 +674,6 @@ namespace Melvevio
 
 			for(i = 100; 0 <= i; i += -10)
 			{
-				szNumber = i.ToString();
 				int YY = mclsYpos.Percent2Y(i);
 				
 				Pen oPen;
