@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using Melvevio;
 
 namespace Melvevio
 {
@@ -58,7 +57,7 @@ namespace Melvevio
 		}
 
 		#endregion
-		#region Constructor / Destructor
+		#region Constructor
 		/// <summary>
 		/// コンストラクタ
 		/// </summary>
