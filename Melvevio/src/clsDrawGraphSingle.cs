@@ -1338,7 +1338,7 @@ namespace Melvevio
 		{
 			bool blnOffset = false;
 			int intLines = 0;
-			Point pntFromPrector = new Point(prect.X, prect.Y);
+			Point pntOrg = new Point(prect.X, prect.Y);
 			// A non-empty szPatern replaces the item name as the key for text colour and boldness.
 			// This lets an item reuse another item's style.
 			System.Drawing.Color colFont = mclsColor.CharColor((szPatern == "") ? originalName : szPatern);
@@ -1351,7 +1351,7 @@ namespace Melvevio
 				case POS.Under:
 					if(forceClear)
 					{
-						pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+						pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 						intLines = 2;
 						blnOffset = true;
 					}
@@ -1366,12 +1366,12 @@ namespace Melvevio
 							// 条件１
 							//　３行収まり
 							//
-							pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+							pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 							// RRight draws to the right of the box even when the label would fit
 							// inside.
 							if(pEscapePos == POS.RRight)
 							{
-								pntFromPrector = new System.Drawing.Point(pntFromPrector.X + prect.Width, prect.Y);
+								pntOrg = new System.Drawing.Point(pntOrg.X + prect.Width, prect.Y);
 							}
 							intLines = 3;
 						}
@@ -1383,10 +1383,10 @@ namespace Melvevio
 								// 条件２
 								//　３行入らないが２行まで　かつ　２行で文字入り
 								//
-								pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+								pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 								if(pEscapePos == POS.RRight)
 								{
-									pntFromPrector = new System.Drawing.Point(pntFromPrector.X + prect.Width, prect.Y);
+									pntOrg = new System.Drawing.Point(pntOrg.X + prect.Width, prect.Y);
 								}
 								intLines = 2;
 							}
@@ -1422,7 +1422,7 @@ namespace Melvevio
 											// An escaped label is drawn outside the coloured box,
 											// so it is switched to plain black on a cleared white
 											// background.
-											pntFromPrector = new Point(prect.X + prect.Width, prect.Y);
+											pntOrg = new Point(prect.X + prect.Width, prect.Y);
 											
 											colFont = System.Drawing.Color.Black;
 											blnFontBold = false;
@@ -1434,7 +1434,7 @@ namespace Melvevio
 											// 下
 											//
 											intLines = bln1LineOk ? 2 : 3;
-											pntFromPrector = new Point(prect.X, prect.Y + prect.Height);
+											pntOrg = new Point(prect.X, prect.Y + prect.Height);
 											
 											colFont = System.Drawing.Color.Black;
 											blnFontBold = false;
@@ -1449,11 +1449,11 @@ namespace Melvevio
 											if(intLines == 2)
 											{
 												// The label block ends one pixel above the box top.
-												pntFromPrector = new System.Drawing.Point(prect.X, (int) (prect.Y - msng2LinesHeight) - 1);
+												pntOrg = new System.Drawing.Point(prect.X, (int) (prect.Y - msng2LinesHeight) - 1);
 											}
 											else
 											{
-												pntFromPrector = new System.Drawing.Point(prect.X, (int) (prect.Y - msng3LinesHeight) - 1);
+												pntOrg = new System.Drawing.Point(prect.X, (int) (prect.Y - msng3LinesHeight) - 1);
 											}
 											
 											colFont = System.Drawing.Color.Black;
@@ -1465,7 +1465,7 @@ namespace Melvevio
 											// はみ出してでもよい場合（指定位置に表示）
 											//
 											intLines = bln1LineOk ? 2 : 3;
-											pntFromPrector = new System.Drawing.Point(prect.X, pintSpecialY);
+											pntOrg = new System.Drawing.Point(prect.X, pintSpecialY);
 											colFont = System.Drawing.Color.Black;
 											blnFontBold = false;
 											blnOffset = true;
@@ -1473,7 +1473,7 @@ namespace Melvevio
 										case POS.Non:
 											if(msng2LinesHeight <= prect.Height)
 											{
-												pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+												pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 												// -2 means name plus amount with no ratio line, used
 												// when the box can hold only two lines. The 1-line
 												// case shows the name alone.
@@ -1481,7 +1481,7 @@ namespace Melvevio
 											}
 											else if(msngYoff + msngHeight + msngYoff <= prect.Height)
 											{
-												pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+												pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 												intLines = 1;
 											}
 											else
@@ -1501,33 +1501,33 @@ namespace Melvevio
 					// 0 lines means nothing is drawn, and the empty rectangle tells callers the
 					// label was not placed.
 					if(intLines == 0) return preturn;
-					msubDispKamoku_Sub(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, colFont, blnFontBold, blnOffset, blnOkItiLine);
+					msubDispKamoku_Sub(pntOrg, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, colFont, blnFontBold, blnOffset, blnOkItiLine);
 					// The returned rectangle is the area actually used. Callers compare its
 					// location with the input box to detect an escape and stack the next label
 					// below it.
 					switch(intLines)
 					{
 						case 1:
-							preturn = new System.Drawing.Rectangle(pntFromPrector, new Size(prect.Width, (int)msngHeight));
+							preturn = new System.Drawing.Rectangle(pntOrg, new Size(prect.Width, (int)msngHeight));
 							break;
 						case 2:
-							preturn = new System.Drawing.Rectangle(pntFromPrector, new Size(prect.Width, (int)msng2LinesHeight));
+							preturn = new System.Drawing.Rectangle(pntOrg, new Size(prect.Width, (int)msng2LinesHeight));
 							break;
 						case 3:
-							preturn = new System.Drawing.Rectangle(pntFromPrector, new Size(prect.Width, (int)msng3LinesHeight));
+							preturn = new System.Drawing.Rectangle(pntOrg, new Size(prect.Width, (int)msng3LinesHeight));
 							break;
 					}
 					break;
 				case POS.RRight:
 					intLines = bln1LineOk ? 2 : 3;
-					pntFromPrector = new Point(prect.X + prect.Width, prect.Y);
-					msubDispKamoku_Sub(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, colFont, blnFontBold, true, blnOkItiLine);
+					pntOrg = new Point(prect.X + prect.Width, prect.Y);
+					msubDispKamoku_Sub(pntOrg, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, colFont, blnFontBold, true, blnOkItiLine);
 					break;
 				case POS.Under3:
 					// 線グラフ構成比率部分専用
 					intLines = bln1LineOk ? 2 : 3;
-					pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
-					msubDispKamoku_Sub(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, colFont, blnFontBold, blnOffset, blnOkItiLine);
+					pntOrg = new System.Drawing.Point(prect.X, prect.Y);
+					msubDispKamoku_Sub(pntOrg, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, colFont, blnFontBold, blnOffset, blnOkItiLine);
 					break;
 				case POS.Upper:
 					intLines = 0;
@@ -1546,15 +1546,15 @@ namespace Melvevio
 					}
 					if (intLines != 0)
 					{
-						pntFromPrector = new Point(prect.X, (int)(prect.Y + prect.Height - lineHeight));
-						msubDispKamoku_Sub(new Point(pntFromPrector.X, pntFromPrector.Y - 1), intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, colFont, blnFontBold, forceClear, blnOkItiLine);
+						pntOrg = new Point(prect.X, (int)(prect.Y + prect.Height - lineHeight));
+						msubDispKamoku_Sub(new Point(pntOrg.X, pntOrg.Y - 1), intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, colFont, blnFontBold, forceClear, blnOkItiLine);
 					}
 					break;
 				case POS.Upper2:
 					//　上に問答無用で表示
-					pntFromPrector = new Point(prect.X, (int)(prect.Y - msng2LinesHeight));
+					pntOrg = new Point(prect.X, (int)(prect.Y - msng2LinesHeight));
 					intLines = 2;
-					msubDispKamoku_Sub(new Point(pntFromPrector.X, pntFromPrector.Y - 1), intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, System.Drawing.Color.Black, blnFontBold, true, blnOkItiLine);
+					msubDispKamoku_Sub(new Point(pntOrg.X, pntOrg.Y - 1), intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, System.Drawing.Color.Black, blnFontBold, true, blnOkItiLine);
 					break;
 			}
 			return preturn;
@@ -1704,7 +1704,7 @@ namespace Melvevio
 		{
 			bool blnOffset = false;
 			int intLines = 0;
-			Point pntFromPrector = new Point(prect.X, prect.Y);
+			Point pntOrg = new Point(prect.X, prect.Y);
 			System.Drawing.Color colFont = mclsColor.CharColor((szPatern == "") ? originalName : szPatern);
 			
 			bool blnFontBold = mclsColor.CharBold((szPatern == "") ? originalName : szPatern);
@@ -1715,7 +1715,7 @@ namespace Melvevio
 				case POS.Under:
 					if(forceClear)
 					{
-						pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+						pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 						intLines = 3;
 						blnOffset = true;
 					}
@@ -1727,10 +1727,10 @@ namespace Melvevio
 						//
 						if(msng4LinesHeight <= prect.Height)
 						{
-							pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+							pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 							if(pEscapePos == POS.RRight)
 							{
-								pntFromPrector = new System.Drawing.Point(pntFromPrector.X + prect.Width, prect.Y);
+								pntOrg = new System.Drawing.Point(pntOrg.X + prect.Width, prect.Y);
 							}
 							intLines = 4;
 						}
@@ -1741,10 +1741,10 @@ namespace Melvevio
 							//　４行入らないが３行まで　かつ　科目名が１行になる場合
 							if(msng3LinesHeight <= prect.Height & bln1LineOk)
 							{
-								pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+								pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 								if(pEscapePos == POS.RRight)
 								{
-									pntFromPrector = new System.Drawing.Point(pntFromPrector.X + prect.Width, prect.Y);
+									pntOrg = new System.Drawing.Point(pntOrg.X + prect.Width, prect.Y);
 								}
 								intLines = 3;
 							}
@@ -1761,7 +1761,7 @@ namespace Melvevio
 										// はみ出してでもよい場合
 										//　右
 										intLines = bln1LineOk ? 3 : 4;
-										pntFromPrector = new Point(prect.X + prect.Width, prect.Y);
+										pntOrg = new Point(prect.X + prect.Width, prect.Y);
 										
 										colFont = System.Drawing.Color.Black;
 										blnFontBold = false;
@@ -1772,7 +1772,7 @@ namespace Melvevio
 										// はみ出してでもよい場合
 										//　下
 										intLines = bln1LineOk ? 3 : 4;
-										pntFromPrector = new Point(prect.X, prect.Y + prect.Height);
+										pntOrg = new Point(prect.X, prect.Y + prect.Height);
 										
 										colFont = System.Drawing.Color.Black;
 										blnFontBold = false;
@@ -1785,11 +1785,11 @@ namespace Melvevio
 										intLines = bln1LineOk ? 3 : 4;
 										if(intLines == 3)
 										{
-											pntFromPrector = new System.Drawing.Point(prect.X, (int) (prect.Y - msng3LinesHeight) - 1);
+											pntOrg = new System.Drawing.Point(prect.X, (int) (prect.Y - msng3LinesHeight) - 1);
 										}
 										else
 										{
-											pntFromPrector = new System.Drawing.Point(prect.X, (int) (prect.Y - msng4LinesHeight) - 1);
+											pntOrg = new System.Drawing.Point(prect.X, (int) (prect.Y - msng4LinesHeight) - 1);
 										}
 										
 										colFont = System.Drawing.Color.Black;
@@ -1801,7 +1801,7 @@ namespace Melvevio
 										// はみ出してでもよい場合（指定位置に表示）
 										//
 										intLines = bln1LineOk ? 3 : 4;
-										pntFromPrector = new System.Drawing.Point(prect.X, pintSpecialY);
+										pntOrg = new System.Drawing.Point(prect.X, pintSpecialY);
 										colFont = System.Drawing.Color.Black;
 										blnFontBold = false;
 										blnOffset = true;
@@ -1809,12 +1809,12 @@ namespace Melvevio
 									case POS.Non:
 										if(msng3LinesHeight <= prect.Height)
 										{
-											pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+											pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 											intLines = -3;
 										}
 										else if(msngYoff + msngHeight + msngYoff + msngHeight + msngYoff <= prect.Height)
 										{
-											pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+											pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 											intLines = 2;
 										}
 										else
@@ -1829,18 +1829,18 @@ namespace Melvevio
 						}
 					}
 					if(intLines == 0) return preturn;
-					msubDispKamoku_Sub2(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, colFont, blnFontBold, blnOffset);
+					msubDispKamoku_Sub2(pntOrg, intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, colFont, blnFontBold, blnOffset);
 					if(intLines == 2)
 					{
-						preturn = new System.Drawing.Rectangle(pntFromPrector, new Size(prect.Width, (int)msng2LinesHeight));
+						preturn = new System.Drawing.Rectangle(pntOrg, new Size(prect.Width, (int)msng2LinesHeight));
 					}
 					if(intLines == 3)
 					{
-						preturn = new System.Drawing.Rectangle(pntFromPrector, new Size(prect.Width, (int)msng3LinesHeight));
+						preturn = new System.Drawing.Rectangle(pntOrg, new Size(prect.Width, (int)msng3LinesHeight));
 					}
 					if(intLines == 4)
 					{
-						preturn = new System.Drawing.Rectangle(pntFromPrector, new Size(prect.Width, (int)msng4LinesHeight));
+						preturn = new System.Drawing.Rectangle(pntOrg, new Size(prect.Width, (int)msng4LinesHeight));
 					}
 					break;
 				case POS.Under3:
@@ -1853,8 +1853,8 @@ namespace Melvevio
 					{
 						intLines = 4;
 					}
-					pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
-					msubDispKamoku_Sub2(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, colFont, blnFontBold, blnOffset);
+					pntOrg = new System.Drawing.Point(prect.X, prect.Y);
+					msubDispKamoku_Sub2(pntOrg, intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, colFont, blnFontBold, blnOffset);
 					break;
 				case POS.Upper:
 					intLines = 0;
@@ -1873,17 +1873,17 @@ namespace Melvevio
 					}
 					if (intLines != 0)
 					{
-						pntFromPrector = new Point(prect.X, (int)(prect.Y - lineHeight));
+						pntOrg = new Point(prect.X, (int)(prect.Y - lineHeight));
 						// The net start Y is box bottom - block height - 1, the same bottom
 						// alignment used in mfrectDispKamoku3.
-						msubDispKamoku_Sub2(new Point(pntFromPrector.X, pntFromPrector.Y + prect.Height - 1), intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, colFont, blnFontBold, forceClear);
+						msubDispKamoku_Sub2(new Point(pntOrg.X, pntOrg.Y + prect.Height - 1), intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, colFont, blnFontBold, forceClear);
 					}
 					break;
 				case POS.Upper2:
 					//　上に問答無用で表示
-					pntFromPrector = new Point(prect.X, (int)(prect.Y - msng2LinesHeight));
+					pntOrg = new Point(prect.X, (int)(prect.Y - msng2LinesHeight));
 					intLines = 2;
-					msubDispKamoku_Sub2(new Point(pntFromPrector.X, pntFromPrector.Y - 1), intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, colFont, blnFontBold, true);
+					msubDispKamoku_Sub2(new Point(pntOrg.X, pntOrg.Y - 1), intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, colFont, blnFontBold, true);
 					break;
 			}
 			return preturn;
