@@ -516,7 +516,7 @@ namespace Melvevio
 
             //まず残っている値がないか念のため再読込する
             ReadXml(_strFullPath);
-            double sngRateA;
+            double dblRate;
             if (outCur.Cur == mobjData._通貨)
             {
                 if(outCur.Num == mobjData._単位)
@@ -527,7 +527,7 @@ namespace Melvevio
                 else
                 {
                     //単位が変わったことによる無用なエラーを防ぐ為、換算率１とする
-                    sngRateA =1f;                    
+                    dblRate =1f;                    
                 }
             }
             else
@@ -536,11 +536,11 @@ namespace Melvevio
                 {
                     // When the target is USD the rate is inverted, otherwise it is used as given,
                     // e.g. a rate of 150 gives a factor of 1/150 to USD.
-                    sngRateA = 1d / psngRate;
+                    dblRate = 1d / psngRate;
                 }
                 else
                 {
-                    sngRateA = psngRate;
+                    dblRate = psngRate;
                 }
             }
 
@@ -551,30 +551,30 @@ namespace Melvevio
             通貨 = outCur.Cur;
 
             // Rounds half away from zero, then casts to Int64.
-            mobjData._流動資産 = (Int64)Math.Round(mobjData._流動資産 * sngRateA * 換算率,MidpointRounding.AwayFromZero);
-            mobjData._固定資産 = (Int64)Math.Round(mobjData._固定資産 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._その他資産 = (Int64)Math.Round(mobjData._その他資産 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._流動負債 = (Int64)Math.Round(mobjData._流動負債 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._固定負債 = (Int64)Math.Round(mobjData._固定負債 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._純資産合計 = (Int64)Math.Round(mobjData._純資産合計 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._流動負債_有利子負債 = (Int64)Math.Round(mobjData._流動負債_有利子負債 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._固定負債_有利子負債 = (Int64)Math.Round(mobjData._固定負債_有利子負債 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._有利子負債_合計金額 = (Int64)Math.Round(mobjData._有利子負債_合計金額 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._利益剰余金 = (Int64)Math.Round(mobjData._利益剰余金 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._売上高 = (Int64)Math.Round(mobjData._売上高 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._売上総利益 = (Int64)Math.Round(mobjData._売上総利益 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._営業利益 = (Int64)Math.Round(mobjData._営業利益 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._当期純利益 = (Int64)Math.Round(mobjData._当期純利益 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._流動負債_短期借入金 = (Int64)Math.Round(mobjData._流動負債_短期借入金 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._流動負債_コマーシャルペーパ = (Int64)Math.Round(mobjData._流動負債_コマーシャルペーパ * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._流動負債_長期借入金 = (Int64)Math.Round(mobjData._流動負債_長期借入金 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._流動負債_社債 = (Int64)Math.Round(mobjData._流動負債_社債 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._流動負債_新株予約権付社債 = (Int64)Math.Round(mobjData._流動負債_新株予約権付社債 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._流動負債_リース債務 = (Int64)Math.Round(mobjData._流動負債_リース債務 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._固定負債_長期借入金 = (Int64)Math.Round(mobjData._固定負債_長期借入金 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._固定負債_社債 = (Int64)Math.Round(mobjData._固定負債_社債 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._固定負債_新株予約権付社債 = (Int64)Math.Round(mobjData._固定負債_新株予約権付社債 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
-            mobjData._固定負債_リース債務 = (Int64)Math.Round(mobjData._固定負債_リース債務 * sngRateA * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._流動資産 = (Int64)Math.Round(mobjData._流動資産 * dblRate * 換算率,MidpointRounding.AwayFromZero);
+            mobjData._固定資産 = (Int64)Math.Round(mobjData._固定資産 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._その他資産 = (Int64)Math.Round(mobjData._その他資産 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._流動負債 = (Int64)Math.Round(mobjData._流動負債 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._固定負債 = (Int64)Math.Round(mobjData._固定負債 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._純資産合計 = (Int64)Math.Round(mobjData._純資産合計 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._流動負債_有利子負債 = (Int64)Math.Round(mobjData._流動負債_有利子負債 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._固定負債_有利子負債 = (Int64)Math.Round(mobjData._固定負債_有利子負債 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._有利子負債_合計金額 = (Int64)Math.Round(mobjData._有利子負債_合計金額 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._利益剰余金 = (Int64)Math.Round(mobjData._利益剰余金 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._売上高 = (Int64)Math.Round(mobjData._売上高 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._売上総利益 = (Int64)Math.Round(mobjData._売上総利益 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._営業利益 = (Int64)Math.Round(mobjData._営業利益 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._当期純利益 = (Int64)Math.Round(mobjData._当期純利益 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._流動負債_短期借入金 = (Int64)Math.Round(mobjData._流動負債_短期借入金 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._流動負債_コマーシャルペーパ = (Int64)Math.Round(mobjData._流動負債_コマーシャルペーパ * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._流動負債_長期借入金 = (Int64)Math.Round(mobjData._流動負債_長期借入金 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._流動負債_社債 = (Int64)Math.Round(mobjData._流動負債_社債 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._流動負債_新株予約権付社債 = (Int64)Math.Round(mobjData._流動負債_新株予約権付社債 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._流動負債_リース債務 = (Int64)Math.Round(mobjData._流動負債_リース債務 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._固定負債_長期借入金 = (Int64)Math.Round(mobjData._固定負債_長期借入金 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._固定負債_社債 = (Int64)Math.Round(mobjData._固定負債_社債 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._固定負債_新株予約権付社債 = (Int64)Math.Round(mobjData._固定負債_新株予約権付社債 * dblRate * 換算率, MidpointRounding.AwayFromZero);
+            mobjData._固定負債_リース債務 = (Int64)Math.Round(mobjData._固定負債_リース債務 * dblRate * 換算率, MidpointRounding.AwayFromZero);
         }
         #endregion
 
