@@ -375,7 +375,6 @@ namespace Melvevio
         /// <summary>XML形式でファイルから読み込む</summary>
         public void ReadXml(string pstrFileName)
         {
-            string strFileName = pstrFileName;
             _strFullPath = pstrFileName;
             bool blnLoad = false;
             // Tries the newest format first, then older ones. The first format that deserializes
@@ -392,7 +391,7 @@ namespace Melvevio
                     {
                         case 3:
                             XmlSerializer xsznew = new XmlSerializer(typeof(VVCACC3_003));
-                            fs = new FileStream(strFileName, FileMode.Open);
+                            fs = new FileStream(pstrFileName, FileMode.Open);
                             // A failure here leaves mobjData untouched. The older formats below
                             // copy field by field into the existing mobjData.
                             mobjData=(VVCACC3_003)xsznew.Deserialize(fs);
@@ -401,7 +400,7 @@ namespace Melvevio
                             break;
                         case 2:
                             XmlSerializer xsz = new XmlSerializer(typeof(VVCACC3_002));
-                            fs = new FileStream(strFileName, FileMode.Open);
+                            fs = new FileStream(pstrFileName, FileMode.Open);
                             VVCACC3_002 obj = (VVCACC3_002)xsz.Deserialize(fs);
                             fs.Close();
                             mobjData._会社名 = obj._会社名;
@@ -439,7 +438,7 @@ namespace Melvevio
                             return;
                         case 1:
                             XmlSerializer xsz1 = new XmlSerializer(typeof(VVCACC3_001));
-                            fs = new FileStream(strFileName, FileMode.Open);
+                            fs = new FileStream(pstrFileName, FileMode.Open);
                             VVCACC3_001 obj1 = (VVCACC3_001)xsz1.Deserialize(fs);
                             fs.Close();
                             mobjData._会社名 = obj1._会社名;
