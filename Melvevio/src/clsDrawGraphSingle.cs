@@ -521,7 +521,7 @@ namespace Melvevio
 		{
 			Pen penBlack;
 			Point ptOrigin;
-			clsGetPosY mclsYpos;
+			clsGetPosY clsYpos;
 			Font fnt;
 			float singCharWidth;
 			float singCharHeight;
@@ -533,9 +533,9 @@ namespace Melvevio
 			penBlack = new Pen(System.Drawing.Color.Black, (float) pintPercent / 100);
 			ptOrigin = new Point(pOrigin.X, pOrigin.Y + 20);
 			if(pclsYpos == null)
-				mclsYpos = new clsGetPosY(mclsI2P.I2P(clsInch2Pixel.XY.Y, pOrigin.Y + 20), mclsI2P.I2P(clsInch2Pixel.XY.Y, pSize.Height - 20), _clsData.MaxPlus, _clsData.MaxMinus);
+				clsYpos = new clsGetPosY(mclsI2P.I2P(clsInch2Pixel.XY.Y, pOrigin.Y + 20), mclsI2P.I2P(clsInch2Pixel.XY.Y, pSize.Height - 20), _clsData.MaxPlus, _clsData.MaxMinus);
 			else
-				mclsYpos = pclsYpos;
+				clsYpos = pclsYpos;
 			fnt = new System.Drawing.Font("MS Gothic", (9f * pintPercent / 100), System.Drawing.FontStyle.Regular);
 			singCharWidth = clsGetStringRect.gfsngGetRectTextX(_Graphics, "0", fnt, null);
 			singCharHeight = clsGetStringRect.gfsngGetRectTextY(_Graphics, "0", fnt, null);
@@ -544,7 +544,7 @@ namespace Melvevio
 			for(i = 100; 0 <= i; i += -10)
 			{
 				szNumber = i.ToString();
-				int YY = mclsYpos.Percent2Y(i);
+				int YY = clsYpos.Percent2Y(i);
 				_Graphics.DrawLine(penBlack, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrigin.X), YY, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X) + 3 * singCharWidth, YY);
 				// Each number is centred between the axis left edge and the tick end, just below
 				// its line.
@@ -619,7 +619,7 @@ namespace Melvevio
 			int intWidth;
 			int intGap;
 			Point ptOrigin;
-			clsGetPosY mclsYpos;
+			clsGetPosY clsYpos;
 			Font fnt;
 			float singCharWidth;
 			float singCharHeight;
@@ -661,11 +661,11 @@ namespace Melvevio
 			// a private one from this data's MaxPlus and MaxMinus.
 			if(pclsYpos == null)
 			{
-				mclsYpos = new clsGetPosY(mclsI2P.I2P(clsInch2Pixel.XY.Y, pOrigin.Y + 20), mclsI2P.I2P(clsInch2Pixel.XY.Y, pSize.Height - 20), _clsData.MaxPlus, _clsData.MaxMinus);
+				clsYpos = new clsGetPosY(mclsI2P.I2P(clsInch2Pixel.XY.Y, pOrigin.Y + 20), mclsI2P.I2P(clsInch2Pixel.XY.Y, pSize.Height - 20), _clsData.MaxPlus, _clsData.MaxMinus);
 			}
 			else
 			{
-				mclsYpos = pclsYpos;
+				clsYpos = pclsYpos;
 			}
 			fnt = new System.Drawing.Font("MS Gothic", (9f * pintPercent / 100), System.Drawing.FontStyle.Regular);
 			singCharWidth = clsGetStringRect.gfsngGetRectTextX(_Graphics, "0", fnt, null);
@@ -673,7 +673,7 @@ namespace Melvevio
 
 			for(i = 100; 0 <= i; i += -10)
 			{
-				int YY = mclsYpos.Percent2Y(i);
+				int YY = clsYpos.Percent2Y(i);
 				
 				Pen oPen;
 				// Grid lines use the same low-zoom rule. They are silver and hairline-thin when
@@ -692,7 +692,7 @@ namespace Melvevio
 				_Graphics.DrawLine(oPen, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X), YY, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X) + 4 * intWidth + intGap, YY);
 				oPen.Dispose();
 			}
-			Y資産0percent = mclsYpos.Percent2Y(0);
+			Y資産0percent = clsYpos.Percent2Y(0);
 			mfnt = new System.Drawing.Font("MS Gothic", (psngFontSize) * (float) pintPercent / 100, System.Drawing.FontStyle.Regular);
 			msngHeight = clsGetStringRect.gfsngGetRectTextY(_Graphics, "例", mfnt, null);
 			// The padding is one tenth of a reference glyph's width and height. It is used on both
@@ -705,21 +705,21 @@ namespace Melvevio
 			msng3LinesHeight = msngYoff + msngHeight * 3 + msngYoff;
 			msng2LinesHeight = msngYoff + msngHeight * 2 + msngYoff;
 			
-			Y流動資産最低 = mfintGetPosFromAC("流動資産", mclsYpos, pstrType, pintTanni);
-			int Y固定資産最低 = mfintGetPosFromAC("固定資産", mclsYpos, pstrType, pintTanni);
-			int Yその他資産最低 = mfintGetPosFromAC("その他資産", mclsYpos, pstrType, pintTanni);
-			int Y総資本最低 = mfintGetPosFromAC("総資本", mclsYpos, pstrType, pintTanni);
-			int Y流動負債最低 = mfintGetPosFromAC("流動負債", mclsYpos, pstrType, pintTanni);
-			int Y固定負債最低 = mfintGetPosFromAC("固定負債", mclsYpos, pstrType, pintTanni);
-			int Y純資産合計最低 = mfintGetPosFromAC("純資産合計", mclsYpos, pstrType, pintTanni);
-			int Y利益剰余金最低 = mfintGetPosFromAC("利益剰余金", mclsYpos, pstrType, pintTanni);
-			int Y資本金等最低 = mfintGetPosFromAC("資本金等", mclsYpos, pstrType, pintTanni);
-			int Y売上高最低 = mfintGetPosFromAC("売上高", mclsYpos, pstrType, pintTanni);
-			int Y粗利最低 = mfintGetPosFromAC("粗利高", mclsYpos, pstrType, pintTanni);
-			int Y営業利益最低 = mfintGetPosFromAC("営業利益", mclsYpos, pstrType, pintTanni);
-			int Y当期純利益最低 = mfintGetPosFromAC("当期純利益", mclsYpos, pstrType, pintTanni);
-			int Y有利子負債Top = mfintGetPosFromAC("内有利子負債Top", mclsYpos, pstrType, pintTanni);
-			int Y有利子負債Btm = mfintGetPosFromAC("内有利子負債Btm", mclsYpos, pstrType, pintTanni);
+			Y流動資産最低 = mfintGetPosFromAC("流動資産", clsYpos, pstrType, pintTanni);
+			int Y固定資産最低 = mfintGetPosFromAC("固定資産", clsYpos, pstrType, pintTanni);
+			int Yその他資産最低 = mfintGetPosFromAC("その他資産", clsYpos, pstrType, pintTanni);
+			int Y総資本最低 = mfintGetPosFromAC("総資本", clsYpos, pstrType, pintTanni);
+			int Y流動負債最低 = mfintGetPosFromAC("流動負債", clsYpos, pstrType, pintTanni);
+			int Y固定負債最低 = mfintGetPosFromAC("固定負債", clsYpos, pstrType, pintTanni);
+			int Y純資産合計最低 = mfintGetPosFromAC("純資産合計", clsYpos, pstrType, pintTanni);
+			int Y利益剰余金最低 = mfintGetPosFromAC("利益剰余金", clsYpos, pstrType, pintTanni);
+			int Y資本金等最低 = mfintGetPosFromAC("資本金等", clsYpos, pstrType, pintTanni);
+			int Y売上高最低 = mfintGetPosFromAC("売上高", clsYpos, pstrType, pintTanni);
+			int Y粗利最低 = mfintGetPosFromAC("粗利高", clsYpos, pstrType, pintTanni);
+			int Y営業利益最低 = mfintGetPosFromAC("営業利益", clsYpos, pstrType, pintTanni);
+			int Y当期純利益最低 = mfintGetPosFromAC("当期純利益", clsYpos, pstrType, pintTanni);
+			int Y有利子負債Top = mfintGetPosFromAC("内有利子負債Top", clsYpos, pstrType, pintTanni);
+			int Y有利子負債Btm = mfintGetPosFromAC("内有利子負債Btm", clsYpos, pstrType, pintTanni);
 			X資産部 = mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X);
 			mclsColor.fillrect(_Graphics, "流動資産", new Rectangle(new System.Drawing.Point(X資産部, Y総資本最低), new Size(intWidth, Y固定資産最低 - Y総資本最低)));
 			// Fixed and other assets are filled and separated only when positive. A zero segment
