@@ -21,8 +21,6 @@ namespace Melvevio
 
         public class Prop
         {
-            private string mstrName;
-
             public int CharColor { get; set; }
 
             public int BackColor { get; set; }
