@@ -1929,9 +1929,8 @@ namespace Melvevio
 			if(pblnClear) _Graphics.FillRectangle(System.Drawing.Brushes.White, new RectangleF(ppntOrg.X + singCharWidth, ppntOrg.Y + singCharHeight, pos.Width + singCharWidth, pos.Height));
 			_Graphics.DrawString(pstrkamokuMei1, fnt, bshFontColor, ppntOrg.X + singCharWidth, ppntOrg.Y + singCharHeight);
 			pos = clsGetStringRect.gfSizeRectText(_Graphics, pstrkamokuMei2, fnt, null);
-			float szHaba = pos.Width;
-			if(pblnClear) _Graphics.FillRectangle(System.Drawing.Brushes.White, new RectangleF(ppntOrg.X + psngWidth - (singCharWidth * 2) - szHaba, ppntOrg.Y + singCharHeight + singCharHeight2 + singCharHeight, pos.Width + singCharWidth, pos.Height));
-			_Graphics.DrawString(pstrkamokuMei2, fnt, bshFontColor, ppntOrg.X + psngWidth - (singCharWidth * 2) - szHaba, ppntOrg.Y + singCharHeight + singCharHeight2 + singCharHeight);
+			if(pblnClear) _Graphics.FillRectangle(System.Drawing.Brushes.White, new RectangleF(ppntOrg.X + psngWidth - (singCharWidth * 2) - pos.Width, ppntOrg.Y + singCharHeight + singCharHeight2 + singCharHeight, pos.Width + singCharWidth, pos.Height));
+			_Graphics.DrawString(pstrkamokuMei2, fnt, bshFontColor, ppntOrg.X + psngWidth - (singCharWidth * 2) - pos.Width, ppntOrg.Y + singCharHeight + singCharHeight2 + singCharHeight);
 			// Type 3 puts amount and ratio together on line 3. Type 4 splits them onto lines 3 and
 			// 4, and -3 shows the amount only.
 			if(pintType == 3)
