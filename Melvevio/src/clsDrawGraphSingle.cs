@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using Melvevio;
 
 namespace Melvevio
 {
@@ -58,18 +57,18 @@ namespace Melvevio
 		}
 
 		#endregion
-		#region Constructor / Destructor
+		#region Constructor
 		/// <summary>
 		/// コンストラクタ
 		/// </summary>
-		/// <param name="pGrpics">個別ヒストGRAPHICS</param>
+		/// <param name="pGraphics">個別ヒストGRAPHICS</param>
 		/// <param name="pclsData">データクラス</param>
-		public clsDrawGraphSingle(Graphics pGrpics, clsData pclsData, clsTsuka ptsuka)
+		public clsDrawGraphSingle(Graphics pGraphics, clsData pclsData, clsTsuka ptsuka)
 		{
 			// The inch-to-pixel converter is bound to this Graphics, so one instance must not be
 			// reused with a different device.
-			this.mclsI2P = new clsInch2Pixel(pGrpics);
-			this._Graphics = pGrpics;
+			this.mclsI2P = new clsInch2Pixel(pGraphics);
+			this._Graphics = pGraphics;
 			this._clsData = pclsData;
 			_tsuka = ptsuka;
 			this.mclsColor = new clsColor();
@@ -157,14 +156,14 @@ namespace Melvevio
 		//-----------------------------------------------------
 		// 機　能　: 指標描画
 		//
-		// 引　数　: pOrgin      - (INT)USING_POINT 起点座標
+		// 引　数　: pOrigin      - (INT)USING_POINT 起点座標
 		//           pintPercent - (INT) フォントのサイズ調整
 		//
 		// 戻り値　: なし
 		//
 		// 備　考　: なし
 		//-----------------------------------------------------
-		public void DrawShihyo(System.Drawing.Point pOrgin, int pintPercent)
+		public void DrawShihyo(System.Drawing.Point pOrigin, int pintPercent)
 		{
 			Font fnt;
 			float singCharWidth;
@@ -173,13 +172,13 @@ namespace Melvevio
 			string S;
 			float singWidthKoumokuMei;
 			float singWidthKingaku;
-			PointF pptOrgin;
+			PointF pptOrigin;
 			Pen penBlack;
 			Pen penBlackBold;
 			Size szRect;
 			
 
-			fnt = new Font("MS Gothic", 10f * pintPercent / 100f, System.Drawing.FontStyle.Regular);
+			fnt = new Font("MS Gothic", Constants.CG_FontSize_Table * pintPercent / 100f, System.Drawing.FontStyle.Regular);
 			singCharWidth = clsGetStringRect.gfsngGetRectTextX(_Graphics, "総", fnt, null);
 			singCharHeight = clsGetStringRect.gfsngGetRectTextY(_Graphics, "総", fnt, null);
 			singLineOfSpace = singCharHeight * 1.2f;
@@ -189,19 +188,19 @@ namespace Melvevio
 			// right-aligned.
 			singWidthKingaku = clsGetStringRect.gfsngGetRectTextX(_Graphics, "-99999.9%", fnt, null) + singCharWidth * 0.4f;
 			
-			pptOrgin = new PointF(mclsI2P.I2PF(clsInch2Pixel.XY.X, pOrgin.X), mclsI2P.I2PF(clsInch2Pixel.XY.Y, pOrgin.Y));
+			pptOrigin = new PointF(mclsI2P.I2PF(clsInch2Pixel.XY.X, pOrigin.X), mclsI2P.I2PF(clsInch2Pixel.XY.Y, pOrigin.Y));
 			// Line widths double above 200 dpi, as on printers, so rules keep the same physical
 			// thickness.
 			penBlack = new Pen(System.Drawing.Color.Black, _Graphics.DpiX > 200f ? 2f : 1f);
 			penBlackBold = new Pen(System.Drawing.Color.Black, _Graphics.DpiX > 200f ? 4f : 2f);
 			
 			szRect = new Size((int)(singWidthKoumokuMei + singWidthKingaku), (int)(singLineOfSpace * 4f));
-			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrgin.X, (int)pptOrgin.Y, szRect.Width, szRect.Height));
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei), (int)pptOrgin.Y, (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + 4f * singLineOfSpace));
+			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrigin.X, (int)pptOrigin.Y, szRect.Width, szRect.Height));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei), (int)pptOrigin.Y, (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + 4f * singLineOfSpace));
 			for(int i = 1; i < 4; i++)
-				_Graphics.DrawLine(penBlack, (int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace * i), (int)(pptOrgin.X + szRect.Width), (int)(pptOrgin.Y + singLineOfSpace * i));
+				_Graphics.DrawLine(penBlack, (int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace * i), (int)(pptOrigin.X + szRect.Width), (int)(pptOrigin.Y + singLineOfSpace * i));
 			
-			_Graphics.DrawString(mclsTrans.getAnsL("ＲＯＥ"), fnt, System.Drawing.Brushes.Black, pptOrgin.X + singCharWidth * 0.5f, pptOrgin.Y + singCharHeight * 0.1f);
+			_Graphics.DrawString(mclsTrans.getAnsL("ＲＯＥ"), fnt, System.Drawing.Brushes.Black, pptOrigin.X + singCharWidth * 0.5f, pptOrigin.Y + singCharHeight * 0.1f);
 			// Both ratios that divide by equity are skipped when equity is zero, which leaves
 			// those cells blank.
 			if(_clsData.純資産合計 != 0)
@@ -209,30 +208,30 @@ namespace Melvevio
 				// ROE is net income as a percentage of equity. For example, 50 / 400 gives 12.5 %.
 				S = (_clsData.当期純利益 * 100.0 / _clsData.純資産合計).ToString("#0.0") + " %";
 				float xSize = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null);
-				_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrgin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.5f - xSize, pptOrgin.Y + singCharHeight * 0.1f);
+				_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrigin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.5f - xSize, pptOrigin.Y + singCharHeight * 0.1f);
 			}
 			
-			_Graphics.DrawString(mclsTrans.getAnsL("財務レバレッジ"), fnt, System.Drawing.Brushes.Black, pptOrgin.X + singCharWidth * 0.5f, pptOrgin.Y + singLineOfSpace + singCharHeight * 0.1f);
+			_Graphics.DrawString(mclsTrans.getAnsL("財務レバレッジ"), fnt, System.Drawing.Brushes.Black, pptOrigin.X + singCharWidth * 0.5f, pptOrigin.Y + singLineOfSpace + singCharHeight * 0.1f);
 			if(_clsData.純資産合計 != 0)
 			{
 				// Leverage is total capital over equity. For example, 1,000 / 250 gives 4.00.
-				S = ((double)_clsData.総資本 / (double)_clsData.純資産合計).ToString("#0.00");
+				S = ((double)_clsData.総資本 / _clsData.純資産合計).ToString("#0.00");
 				float xSize = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null);
-				_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrgin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.8f - xSize, pptOrgin.Y + singLineOfSpace + singCharHeight * 0.1f);
+				_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrigin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.8f - xSize, pptOrigin.Y + singLineOfSpace + singCharHeight * 0.1f);
 			}
 			
-			_Graphics.DrawString(mclsTrans.getAnsL("総資本回転率"), fnt, System.Drawing.Brushes.Black, pptOrgin.X + singCharWidth * 0.5f, pptOrgin.Y + 2 * singLineOfSpace + singCharHeight * 0.1f);
+			_Graphics.DrawString(mclsTrans.getAnsL("総資本回転率"), fnt, System.Drawing.Brushes.Black, pptOrigin.X + singCharWidth * 0.5f, pptOrigin.Y + 2 * singLineOfSpace + singCharHeight * 0.1f);
 			// Asset turnover is sales over total capital. For example, 1,500 / 1,000 gives 1.50.
-			S =((float)_clsData.売上高 / (float)_clsData.総資本).ToString("#0.00");
+			S =((float)_clsData.売上高 / _clsData.総資本).ToString("#0.00");
 			float xSize2 = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null);
-			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrgin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.8f - xSize2, pptOrgin.Y + 2 * singLineOfSpace + singCharHeight * 0.1f);
+			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrigin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.8f - xSize2, pptOrigin.Y + 2 * singLineOfSpace + singCharHeight * 0.1f);
 			
-			_Graphics.DrawString(mclsTrans.getAnsL("当期純利益率"), fnt, System.Drawing.Brushes.Black, pptOrgin.X + singCharWidth * 0.5f, pptOrgin.Y + 3 * singLineOfSpace + singCharHeight * 0.1f);
+			_Graphics.DrawString(mclsTrans.getAnsL("当期純利益率"), fnt, System.Drawing.Brushes.Black, pptOrigin.X + singCharWidth * 0.5f, pptOrigin.Y + 3 * singLineOfSpace + singCharHeight * 0.1f);
 			// Net margin is net income as a percentage of sales. For example, 30 / 1,500 gives 2.0
 			// %.
 			S = (_clsData.当期純利益 * 100.0 / _clsData.売上高).ToString("#0.0") + " %";
 			float xSize3 = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null);
-			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrgin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.8f - xSize3, pptOrgin.Y + 3 * singLineOfSpace + singCharHeight * 0.1f);
+			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, pptOrigin.X + singWidthKoumokuMei + singWidthKingaku - singCharWidth * 0.8f - xSize3, pptOrigin.Y + 3 * singLineOfSpace + singCharHeight * 0.1f);
 			
 			fnt.Dispose();
 			penBlack.Dispose();
@@ -242,14 +241,14 @@ namespace Melvevio
 		//-----------------------------------------------------
 		// 機　能　: B/S表示
 		//
-		// 引　数　: pOrgin      - (INT)USING_POINT 起点座標
+		// 引　数　: pOrigin      - (INT)USING_POINT 起点座標
 		//           pintPercent - (INT) フォントのサイズ調整
 		//
 		// 戻り値　: なし
 		//
 		// 備　考　: なし
 		//-----------------------------------------------------
-		public void DrawBS(System.Drawing.Point pOrgin, int pintPercent)
+		public void DrawBS(System.Drawing.Point pOrigin, int pintPercent)
 		{
 			Font fnt;
 			Font fntBold;
@@ -260,7 +259,7 @@ namespace Melvevio
 			float singWidthPercent;
 			float singCharHeight;
 			float singLineOfSpace;
-			PointF pptOrgin;
+			PointF pptOrigin;
 			Font fntPercent;
 			float singCharHeightPercent;
 			float singCharWidthPercent;
@@ -269,8 +268,8 @@ namespace Melvevio
 			Size szRect;
 			
 
-			fnt = new System.Drawing.Font("MS Gothic", (10f * pintPercent / 100f), System.Drawing.FontStyle.Regular);
-			fntBold = new System.Drawing.Font("MS Gothic", (10f * pintPercent / 100f), System.Drawing.FontStyle.Bold);
+			fnt = new System.Drawing.Font("MS Gothic", (Constants.CG_FontSize_Table * pintPercent / 100f), System.Drawing.FontStyle.Regular);
+			fntBold = new System.Drawing.Font("MS Gothic", (Constants.CG_FontSize_Table * pintPercent / 100f), System.Drawing.FontStyle.Bold);
 			singCharWidth = clsGetStringRect.gfsngGetRectTextX(_Graphics, "総", fnt, null);
 			S = _tsuka.Cur == "USD" ? "(Interest bearing liabilities)" : "(利益剰余金)";
 			singWidthKoumokuMei = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null) + (singCharWidth * 0.2f);
@@ -278,9 +277,9 @@ namespace Melvevio
 			singWidthPercent = clsGetStringRect.gfsngGetRectTextX(_Graphics, "-9999.9 %", fnt, null) + (singCharWidth * 0.5f);
 			singCharHeight = clsGetStringRect.gfsngGetRectTextY(_Graphics, "総", fnt, null);
 			singLineOfSpace = singCharHeight * 1.2f;
-			// pOrgin is the table's right edge, so the table extends leftward by its full width.
-			pptOrgin = new PointF(mclsI2P.I2PF(clsInch2Pixel.XY.X, pOrgin.X) - (singWidthKoumokuMei + singWidthKingaku + singWidthPercent), mclsI2P.I2PF(clsInch2Pixel.XY.Y, pOrgin.Y));
-			fntPercent = new System.Drawing.Font("MS Gothic", (7.5f * pintPercent / 100f), System.Drawing.FontStyle.Regular);
+			// pOrigin is the table's right edge, so the table extends leftward by its full width.
+			pptOrigin = new PointF(mclsI2P.I2PF(clsInch2Pixel.XY.X, pOrigin.X) - (singWidthKoumokuMei + singWidthKingaku + singWidthPercent), mclsI2P.I2PF(clsInch2Pixel.XY.Y, pOrigin.Y));
+			fntPercent = new System.Drawing.Font("MS Gothic", (Constants.CG_FontSize_Small * pintPercent / 100f), System.Drawing.FontStyle.Regular);
 			singCharHeightPercent = clsGetStringRect.gfsngGetRectTextY(_Graphics, "(総資本比)", fntPercent, null);
 			singCharWidthPercent = clsGetStringRect.gfsngGetRectTextX(_Graphics, _tsuka.Cur == "USD" ? "(% of Total assets)" : "(総資本比)", fntPercent, null);
 			penBlack = new Pen(System.Drawing.Color.Black, (_Graphics.DpiX > 200f ? 2f : 1f));
@@ -289,8 +288,8 @@ namespace Melvevio
 			// liability and equity block. Each row is 1.2 line heights.
 			szRect = new Size((int)(singWidthKoumokuMei + singWidthKingaku + singWidthPercent), (int)(singLineOfSpace * 14f));
 			
-			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace), szRect.Width, (int)(singLineOfSpace * 5f)));
-			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace * 7f), szRect.Width, (int)(singLineOfSpace * 8f)));
+			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace), szRect.Width, (int)(singLineOfSpace * 5f)));
+			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace * 7f), szRect.Width, (int)(singLineOfSpace * 8f)));
 			
 			penBlack.Dispose();
 			penBlack = new Pen(System.Drawing.Color.Black, 1f);
@@ -298,44 +297,43 @@ namespace Melvevio
 			{
 				// The bold rule at row 6 closes the asset block.
 				if(i == 6)
-					_Graphics.DrawLine(penBlackBold, (int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace * i), (int)(pptOrgin.X + (int)(singWidthKoumokuMei + singWidthKingaku + singWidthPercent)), (int)(pptOrgin.Y + singLineOfSpace * i));
+					_Graphics.DrawLine(penBlackBold, (int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace * i), (int)(pptOrigin.X + (int)(singWidthKoumokuMei + singWidthKingaku + singWidthPercent)), (int)(pptOrigin.Y + singLineOfSpace * i));
 				else
-					_Graphics.DrawLine(penBlack, (int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace * i), (int)(pptOrgin.X + (int)(singWidthKoumokuMei + singWidthKingaku + singWidthPercent)), (int)(pptOrgin.Y + singLineOfSpace * i));
+					_Graphics.DrawLine(penBlack, (int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace * i), (int)(pptOrigin.X + (int)(singWidthKoumokuMei + singWidthKingaku + singWidthPercent)), (int)(pptOrigin.Y + singLineOfSpace * i));
 			}
 			// The column dividers are drawn only over the data rows, not over the section header
 			// rows.
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + singLineOfSpace * 2), (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + singLineOfSpace * 6f));
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrgin.Y + singLineOfSpace * 2), (int)(pptOrgin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrgin.Y + singLineOfSpace * 6f));
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + singLineOfSpace * 8), (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + singLineOfSpace * 11f));
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrgin.Y + singLineOfSpace * 8), (int)(pptOrgin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrgin.Y + singLineOfSpace * 11f));
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + singLineOfSpace * 12), (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + singLineOfSpace * 15f));
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrgin.Y + singLineOfSpace * 12), (int)(pptOrgin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrgin.Y + singLineOfSpace * 15f));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + singLineOfSpace * 2), (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + singLineOfSpace * 6f));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 2), (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 6f));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + singLineOfSpace * 8), (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + singLineOfSpace * 11f));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 8), (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 11f));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + singLineOfSpace * 12), (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + singLineOfSpace * 15f));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 12), (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 15f));
 			
-			float xpos = pptOrgin.X;
-			xpos = pptOrgin.X;
-			_Graphics.DrawString(mclsTrans.getAnsL("貸借対照表"), fnt, System.Drawing.Brushes.Black, xpos + singCharWidth * 0.5f, pptOrgin.Y + singCharHeight * 0.1f);
-			_Graphics.DrawString(mclsTrans.getAnsL("(総資本比)"), fntPercent, System.Drawing.Brushes.Black, xpos + szRect.Width - singCharWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singCharHeight - singCharHeightPercent);
+			float xpos = pptOrigin.X;
+			_Graphics.DrawString(mclsTrans.getAnsL("貸借対照表"), fnt, System.Drawing.Brushes.Black, xpos + singCharWidth * 0.5f, pptOrigin.Y + singCharHeight * 0.1f);
+			_Graphics.DrawString(mclsTrans.getAnsL("(総資本比)"), fntPercent, System.Drawing.Brushes.Black, xpos + szRect.Width - singCharWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singCharHeight - singCharHeightPercent);
 			S = mclsTrans.getAnsL("資産の部");
 			float singWidthStr = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null);
-			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, xpos + (((singWidthKoumokuMei + singWidthKingaku + singWidthPercent) - singWidthStr)) * 0.5f, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace*1 + 1);
-			DrawBS_sub(mclsTrans.getAnsL("流動資産"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 2, _clsData.流動資産, _clsData.総資本);
-			DrawBS_sub(mclsTrans.getAnsL("固定資産"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 3, _clsData.固定資産, _clsData.総資本);
-			DrawBS_sub(mclsTrans.getAnsL("その他資産"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 4, _clsData.その他資産, _clsData.総資本);
-			DrawBS_sub(mclsTrans.getAnsL("総資産"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 5, _clsData.総資本, _clsData.総資本);
+			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, xpos + (((singWidthKoumokuMei + singWidthKingaku + singWidthPercent) - singWidthStr)) * 0.5f, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace*1 + 1);
+			DrawBS_sub(mclsTrans.getAnsL("流動資産"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 2, _clsData.流動資産, _clsData.総資本);
+			DrawBS_sub(mclsTrans.getAnsL("固定資産"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 3, _clsData.固定資産, _clsData.総資本);
+			DrawBS_sub(mclsTrans.getAnsL("その他資産"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 4, _clsData.その他資産, _clsData.総資本);
+			DrawBS_sub(mclsTrans.getAnsL("総資産"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 5, _clsData.総資本, _clsData.総資本);
 			S = mclsTrans.getAnsL("負債の部");
 			singWidthStr = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null);
-			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, xpos + (((singWidthKoumokuMei + singWidthKingaku + singWidthPercent) - singWidthStr)) * 0.5f, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace*7 + 1);
-			DrawBS_sub(mclsTrans.getAnsL("流動負債"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 8, _clsData.流動負債, _clsData.総資本);
-			DrawBS_sub(mclsTrans.getAnsL("固定負債"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 9, _clsData.固定負債, _clsData.総資本);
+			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, xpos + (((singWidthKoumokuMei + singWidthKingaku + singWidthPercent) - singWidthStr)) * 0.5f, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace*7 + 1);
+			DrawBS_sub(mclsTrans.getAnsL("流動負債"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 8, _clsData.流動負債, _clsData.総資本);
+			DrawBS_sub(mclsTrans.getAnsL("固定負債"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 9, _clsData.固定負債, _clsData.総資本);
 			// Parenthesised sub-items are passed false, so they are not indented, which sets them
 			// apart from the main items.
-			DrawBS_sub(mclsTrans.getAnsL("(有利子負債)"), false, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 10, _clsData.有利子負債合計, _clsData.総資本);
+			DrawBS_sub(mclsTrans.getAnsL("(有利子負債)"), false, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 10, _clsData.有利子負債合計, _clsData.総資本);
 			S = mclsTrans.getAnsL("純資産の部");
 			singWidthStr = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null);
-			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, xpos + (((singWidthKoumokuMei + singWidthKingaku + singWidthPercent) - singWidthStr)) * 0.5f, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace*11 + 1);
-			DrawBS_sub(mclsTrans.getAnsL("純資産合計"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 12, _clsData.純資産合計, _clsData.総資本);
-			DrawBS_sub(mclsTrans.getAnsL("(利益剰余金)"), false, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 13, _clsData.利益剰余金, _clsData.総資本);
-			DrawBS_sub(mclsTrans.getAnsL("総資本"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 14, _clsData.総資本, _clsData.総資本);
+			_Graphics.DrawString(S, fnt, System.Drawing.Brushes.Black, xpos + (((singWidthKoumokuMei + singWidthKingaku + singWidthPercent) - singWidthStr)) * 0.5f, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace*11 + 1);
+			DrawBS_sub(mclsTrans.getAnsL("純資産合計"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 12, _clsData.純資産合計, _clsData.総資本);
+			DrawBS_sub(mclsTrans.getAnsL("(利益剰余金)"), false, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 13, _clsData.利益剰余金, _clsData.総資本);
+			DrawBS_sub(mclsTrans.getAnsL("総資本"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 14, _clsData.総資本, _clsData.総資本);
 			
 			fnt.Dispose();
 			fntBold.Dispose();
@@ -347,14 +345,14 @@ namespace Melvevio
 		//-----------------------------------------------------
 		// 機　能　: P/L表示
 		//
-		// 引　数　: pOrgin      - (INT)USING_POINT 起点座標
+		// 引　数　: pOrigin      - (INT)USING_POINT 起点座標
 		//           pintPercent - (INT) フォントのサイズ調整
 		//
 		// 戻り値　: なし
 		//
 		// 備　考　: なし
 		//-----------------------------------------------------
-		public void DrawPL(System.Drawing.Point pOrgin, int pintPercent)
+		public void DrawPL(System.Drawing.Point pOrigin, int pintPercent)
 		{
 			Font fnt;
 			Font fntBold;
@@ -365,7 +363,7 @@ namespace Melvevio
 			float singWidthPercent;
 			float singCharHeight;
 			float singLineOfSpace;
-			PointF pptOrgin;
+			PointF pptOrigin;
 			Font fntPercent;
 			float singCharHeightPercent;
 			float singCharWidthPercent;
@@ -375,8 +373,8 @@ namespace Melvevio
 			Size szRect;
 			
 
-			fnt = new System.Drawing.Font("MS Gothic", (10f * pintPercent / 100f), System.Drawing.FontStyle.Regular);
-			fntBold = new System.Drawing.Font("MS Gothic", (10f * pintPercent / 100f), System.Drawing.FontStyle.Bold);
+			fnt = new System.Drawing.Font("MS Gothic", (Constants.CG_FontSize_Table * pintPercent / 100f), System.Drawing.FontStyle.Regular);
+			fntBold = new System.Drawing.Font("MS Gothic", (Constants.CG_FontSize_Table * pintPercent / 100f), System.Drawing.FontStyle.Bold);
 			singCharWidth = clsGetStringRect.gfsngGetRectTextX(_Graphics, "総", fnt, null);
 			S = _tsuka.Cur == "USD" ? "(Interest bearing liabilities)" : "(利益剰余金)";
 			singWidthKoumokuMei = clsGetStringRect.gfsngGetRectTextX(_Graphics, S, fnt, null) + (singCharWidth * 0.2f);
@@ -384,51 +382,51 @@ namespace Melvevio
 			singWidthPercent = clsGetStringRect.gfsngGetRectTextX(_Graphics, "-9999.9 %", fnt, null) + (singCharWidth * 0.5f);
 			singCharHeight = clsGetStringRect.gfsngGetRectTextY(_Graphics, "総", fnt, null);
 			singLineOfSpace = singCharHeight * 1.2f;
-			pptOrgin = new PointF(mclsI2P.I2PF(clsInch2Pixel.XY.X, pOrgin.X) - (singWidthKoumokuMei + singWidthKingaku + singWidthPercent), mclsI2P.I2PF(clsInch2Pixel.XY.Y, pOrgin.Y));
-			fntPercent = new System.Drawing.Font("MS Gothic", (7.5f * pintPercent / 100f), System.Drawing.FontStyle.Regular);
+			pptOrigin = new PointF(mclsI2P.I2PF(clsInch2Pixel.XY.X, pOrigin.X) - (singWidthKoumokuMei + singWidthKingaku + singWidthPercent), mclsI2P.I2PF(clsInch2Pixel.XY.Y, pOrigin.Y));
+			fntPercent = new System.Drawing.Font("MS Gothic", (Constants.CG_FontSize_Small * pintPercent / 100f), System.Drawing.FontStyle.Regular);
 			singCharHeightPercent = clsGetStringRect.gfsngGetRectTextY(_Graphics, "(売上高比)", fntPercent, null);
 			singCharWidthPercent = clsGetStringRect.gfsngGetRectTextX(_Graphics, _tsuka.Cur == "USD" ? "(% of Net sales)" : "(売上高比)", fntPercent, null);
 			penBlack = new Pen(System.Drawing.Color.Black, _Graphics.DpiX > 200f ? 2 : 1);
 			penBlackBold = new Pen(System.Drawing.Color.Black, _Graphics.DpiX > 200f ? 4 : 2);
-			xpos = pptOrgin.X;
+			xpos = pptOrigin.X;
 			szRect = new Size((int)(singWidthKoumokuMei + singWidthKingaku + singWidthPercent), (int)(singLineOfSpace * 5f));
 			
-			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace), szRect.Width, (int)(singLineOfSpace * 4f)));
+			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace), szRect.Width, (int)(singLineOfSpace * 4f)));
 			for(int i = 2; i < 5; i++)
-				_Graphics.DrawLine(penBlack, (int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace * i), (int)(pptOrgin.X + (int)(singWidthKoumokuMei + singWidthKingaku + singWidthPercent)), (int)(pptOrgin.Y + singLineOfSpace * i));
+				_Graphics.DrawLine(penBlack, (int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace * i), (int)(pptOrigin.X + (int)(singWidthKoumokuMei + singWidthKingaku + singWidthPercent)), (int)(pptOrigin.Y + singLineOfSpace * i));
 			
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + singLineOfSpace * 1), (int)(pptOrgin.X + singWidthKoumokuMei), (int)(pptOrgin.Y + singLineOfSpace * 5f));
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrgin.Y + singLineOfSpace * 1), (int)(pptOrgin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrgin.Y + singLineOfSpace * 5f));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + singLineOfSpace * 1), (int)(pptOrigin.X + singWidthKoumokuMei), (int)(pptOrigin.Y + singLineOfSpace * 5f));
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 1), (int)(pptOrigin.X + singWidthKoumokuMei + singWidthKingaku), (int)(pptOrigin.Y + singLineOfSpace * 5f));
 			
-			_Graphics.DrawString(mclsTrans.getAnsL("損益計算書"), fnt, System.Drawing.Brushes.Black, xpos + singCharWidth * 0.5f, pptOrgin.Y + singCharHeight * 0.1f);
-			_Graphics.DrawString(mclsTrans.getAnsL("(売上高比)"), fntPercent, System.Drawing.Brushes.Black, xpos + szRect.Width - singCharWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singCharHeight - singCharHeightPercent);
+			_Graphics.DrawString(mclsTrans.getAnsL("損益計算書"), fnt, System.Drawing.Brushes.Black, xpos + singCharWidth * 0.5f, pptOrigin.Y + singCharHeight * 0.1f);
+			_Graphics.DrawString(mclsTrans.getAnsL("(売上高比)"), fntPercent, System.Drawing.Brushes.Black, xpos + szRect.Width - singCharWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singCharHeight - singCharHeightPercent);
 			
-			DrawBS_sub(mclsTrans.getAnsL("売上高"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 1, _clsData.売上高, _clsData.売上高);
-			DrawBS_sub(mclsTrans.getAnsL("粗利"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 2, _clsData.売上総利益, _clsData.売上高);
-			DrawBS_sub(mclsTrans.getAnsL("営業利益"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 3, _clsData.営業利益, _clsData.売上高);
-			DrawBS_sub(mclsTrans.getAnsL("当期純利益"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 4, _clsData.当期純利益, _clsData.売上高);
+			DrawBS_sub(mclsTrans.getAnsL("売上高"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 1, _clsData.売上高, _clsData.売上高);
+			DrawBS_sub(mclsTrans.getAnsL("粗利"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 2, _clsData.売上総利益, _clsData.売上高);
+			DrawBS_sub(mclsTrans.getAnsL("営業利益"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 3, _clsData.営業利益, _clsData.売上高);
+			DrawBS_sub(mclsTrans.getAnsL("当期純利益"), true, fnt, xpos, singCharWidth, singWidthKoumokuMei, singWidthKingaku, singWidthPercent, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 4, _clsData.当期純利益, _clsData.売上高);
 			
 			// The ratio table starts seven rows below the P/L header, leaving a row for its title,
 			// which is drawn one line above.
-			pptOrgin = new PointF(pptOrgin.X, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 7);
+			pptOrigin = new PointF(pptOrigin.X, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 7);
 			szRect = new Size(szRect.Width, (int)(singLineOfSpace * 4f));
-			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrgin.X, (int)pptOrgin.Y, szRect.Width, szRect.Height));
+			_Graphics.DrawRectangle(penBlackBold, new Rectangle((int)pptOrigin.X, (int)pptOrigin.Y, szRect.Width, szRect.Height));
 			for(int i = 1; i < 4; i++)
-				_Graphics.DrawLine(penBlack, (int)pptOrgin.X, (int)(pptOrgin.Y + singLineOfSpace * i), (int)(pptOrgin.X + szRect.Width), (int)(pptOrgin.Y + singLineOfSpace * i));
+				_Graphics.DrawLine(penBlack, (int)pptOrigin.X, (int)(pptOrigin.Y + singLineOfSpace * i), (int)(pptOrigin.X + szRect.Width), (int)(pptOrigin.Y + singLineOfSpace * i));
 			
 			// The label column is as wide as the longest ratio name plus one character.
-			float shutyo = clsGetStringRect.gfsngGetRectTextX(_Graphics, _tsuka.Cur == "USD" ? "Fixed assets to long-term capital ratio" : "自己資本比率(2)", fnt, null) + singCharWidth;
-			_Graphics.DrawLine(penBlack, (int)(pptOrgin.X + shutyo), (int)pptOrgin.Y, (int)(pptOrgin.X + shutyo), (int)(pptOrgin.Y + szRect.Height));
+			float singWidthShihyoMei = clsGetStringRect.gfsngGetRectTextX(_Graphics, _tsuka.Cur == "USD" ? "Fixed assets to long-term capital ratio" : "自己資本比率(2)", fnt, null) + singCharWidth;
+			_Graphics.DrawLine(penBlack, (int)(pptOrigin.X + singWidthShihyoMei), (int)pptOrigin.Y, (int)(pptOrigin.X + singWidthShihyoMei), (int)(pptOrigin.Y + szRect.Height));
 			
-			xpos = pptOrgin.X;
-			_Graphics.DrawString(mclsTrans.getAnsL("財務指標"), fnt, System.Drawing.Brushes.Black, xpos + singCharWidth * 0.5f, pptOrgin.Y - singCharHeight * 1.1f);
+			xpos = pptOrigin.X;
+			_Graphics.DrawString(mclsTrans.getAnsL("財務指標"), fnt, System.Drawing.Brushes.Black, xpos + singCharWidth * 0.5f, pptOrigin.Y - singCharHeight * 1.1f);
 			// The current ratio is current assets over current liabilities as a percentage. For
 			// example, 150 / 100 gives 150.0 %.
-			DrawPLPer_sub(mclsTrans.getAnsL("流動比率"), fnt, xpos, singCharWidth, szRect.Width, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 0, _clsData.流動資産, _clsData.流動負債);
-			DrawPLPer_sub(mclsTrans.getAnsL("固定比率"), fnt, xpos, singCharWidth, szRect.Width, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 1, _clsData.固定資産, _clsData.純資産合計);
+			DrawPLPer_sub(mclsTrans.getAnsL("流動比率"), fnt, xpos, singCharWidth, szRect.Width, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 0, _clsData.流動資産, _clsData.流動負債);
+			DrawPLPer_sub(mclsTrans.getAnsL("固定比率"), fnt, xpos, singCharWidth, szRect.Width, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 1, _clsData.固定資産, _clsData.純資産合計);
 			// The fixed-to-long-term ratio divides fixed assets by fixed liabilities plus equity.
-			DrawPLPer_sub(mclsTrans.getAnsL("固定長期適合率"), fnt, xpos, singCharWidth, szRect.Width, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 2, _clsData.固定資産, _clsData.固定負債 + _clsData.純資産合計);
-			DrawPLPer_sub(mclsTrans.getAnsL("自己資本比率"), fnt, xpos, singCharWidth, szRect.Width, pptOrgin.Y + singCharHeight * 0.1f + singLineOfSpace * 3, _clsData.純資産合計, _clsData.総資本);
+			DrawPLPer_sub(mclsTrans.getAnsL("固定長期適合率"), fnt, xpos, singCharWidth, szRect.Width, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 2, _clsData.固定資産, _clsData.固定負債 + _clsData.純資産合計);
+			DrawPLPer_sub(mclsTrans.getAnsL("自己資本比率"), fnt, xpos, singCharWidth, szRect.Width, pptOrigin.Y + singCharHeight * 0.1f + singLineOfSpace * 3, _clsData.純資産合計, _clsData.総資本);
 			
 			fnt.Dispose();
 			fntBold.Dispose();
@@ -510,7 +508,7 @@ namespace Melvevio
 		//-----------------------------------------------------
 		// 機　能　: Y軸描画
 		//
-		// 引　数　: pOrgin   - 起点座標
+		// 引　数　: pOrigin   - 起点座標
 		//           pSize    - サイズ
 		//           pintPercent - 
 		//           pclsYpos    -
@@ -519,11 +517,11 @@ namespace Melvevio
 		//
 		// 備　考　: なし
 		//-----------------------------------------------------
-		public void DrawAxis(Point pOrgin, Size pSize, int pintPercent, clsGetPosY pclsYpos)
+		public void DrawAxis(Point pOrigin, Size pSize, int pintPercent, clsGetPosY pclsYpos)
 		{
 			Pen penBlack;
-			Point ptOrgin;
-			clsGetPosY mclsYpos;
+			Point ptOrigin;
+			clsGetPosY clsYpos;
 			Font fnt;
 			float singCharWidth;
 			float singCharHeight;
@@ -533,11 +531,11 @@ namespace Melvevio
 			
 			
 			penBlack = new Pen(System.Drawing.Color.Black, (float) pintPercent / 100);
-			ptOrgin = new Point(pOrgin.X, pOrgin.Y + 20);
+			ptOrigin = new Point(pOrigin.X, pOrigin.Y + 20);
 			if(pclsYpos == null)
-				mclsYpos = new clsGetPosY(mclsI2P.I2P(clsInch2Pixel.XY.Y, pOrgin.Y + 20), mclsI2P.I2P(clsInch2Pixel.XY.Y, pSize.Height - 20), _clsData.MaxPlus, _clsData.MaxMinus);
+				clsYpos = new clsGetPosY(mclsI2P.I2P(clsInch2Pixel.XY.Y, pOrigin.Y + 20), mclsI2P.I2P(clsInch2Pixel.XY.Y, pSize.Height - 20), _clsData.MaxPlus, _clsData.MaxMinus);
 			else
-				mclsYpos = pclsYpos;
+				clsYpos = pclsYpos;
 			fnt = new System.Drawing.Font("MS Gothic", (9f * pintPercent / 100), System.Drawing.FontStyle.Regular);
 			singCharWidth = clsGetStringRect.gfsngGetRectTextX(_Graphics, "0", fnt, null);
 			singCharHeight = clsGetStringRect.gfsngGetRectTextY(_Graphics, "0", fnt, null);
@@ -546,11 +544,11 @@ namespace Melvevio
 			for(i = 100; 0 <= i; i += -10)
 			{
 				szNumber = i.ToString();
-				int YY = mclsYpos.Percent2Y(i);
-				_Graphics.DrawLine(penBlack, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrgin.X), YY, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrgin.X) + 3 * singCharWidth, YY);
+				int YY = clsYpos.Percent2Y(i);
+				_Graphics.DrawLine(penBlack, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrigin.X), YY, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X) + 3 * singCharWidth, YY);
 				// Each number is centred between the axis left edge and the tick end, just below
 				// its line.
-				_Graphics.DrawString(szNumber, fnt, System.Drawing.Brushes.Black, (mclsI2P.I2P(clsInch2Pixel.XY.X, pOrgin.X) + mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrgin.X) + (3 * singCharWidth)) / 2 - (clsGetStringRect.gfsngGetRectTextX(_Graphics, szNumber, fnt, null) / 2), (int)(YY + singCharHeight * 0.1));
+				_Graphics.DrawString(szNumber, fnt, System.Drawing.Brushes.Black, (mclsI2P.I2P(clsInch2Pixel.XY.X, pOrigin.X) + mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X) + (3 * singCharWidth)) / 2 - (clsGetStringRect.gfsngGetRectTextX(_Graphics, szNumber, fnt, null) / 2), (int)(YY + singCharHeight * 0.1));
 				// The unit caption and the "%" marker are drawn only once, above the 100% tick.
 				if(i == 100)
 				{
@@ -589,8 +587,8 @@ namespace Melvevio
 							break;
 						}
 					}
-					_Graphics.DrawString(szNumber, fntCaption, System.Drawing.Brushes.Black, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrgin.X), (int)(YY - 2 * singCharHeight - singCharHeight * 1.2));
-					_Graphics.DrawString(" % ", fntCaption, System.Drawing.Brushes.Black, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrgin.X), (int)(YY - singCharHeight * 1.2));
+					_Graphics.DrawString(szNumber, fntCaption, System.Drawing.Brushes.Black, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrigin.X), (int)(YY - 2 * singCharHeight - singCharHeight * 1.2));
+					_Graphics.DrawString(" % ", fntCaption, System.Drawing.Brushes.Black, mclsI2P.I2P(clsInch2Pixel.XY.X, pOrigin.X), (int)(YY - singCharHeight * 1.2));
 					fntCaption.Dispose();
 				}
 			}
@@ -601,7 +599,7 @@ namespace Melvevio
 		//-----------------------------------------------------
 		// 機　能　: パーセントの棒グラフ描画
 		//
-		// 引　数　: pOrgin   - 起点座標
+		// 引　数　: pOrigin   - 起点座標
 		//           pSize    - サイズ
 		//           pintPercent - 
 		//           pblnMoji    -
@@ -614,29 +612,28 @@ namespace Melvevio
 		//
 		// 備　考　: なし
 		//-----------------------------------------------------
-		public void DrawGraph(Point pOrgin, Size pSize, int pintPercent, bool pblnMoji, float psngFontSize, bool pblnPtn5sha, clsGetPosY pclsYpos, string pstrType, int pintTanni)
+		public void DrawGraph(Point pOrigin, Size pSize, int pintPercent, bool pblnMoji, float psngFontSize, bool pblnPtn5sha, clsGetPosY pclsYpos, string pstrType, int pintTanni)
 		{
 			Pen penBottom;
 			Pen penBlackBold;
 			int intWidth;
 			int intGap;
-			Point ptOrgin;
-			clsGetPosY mclsYpos;
+			Point ptOrigin;
+			clsGetPosY clsYpos;
 			Font fnt;
 			float singCharWidth;
 			float singCharHeight;
-			string szNumber;
 			int i;
-			int YSAISHODAI;
+			int Y流動資産最低;
 			int Y資産0percent;
-			int YsympolSection;
+			int X有利子負債;
 			int X資産部;
 			int X負債部;
 			Rectangle rectG;
 			clsDrawGraphPL oDraw;
 			int PLsectionX;
 			int intLinesHeight;
-			int YResult;
+			int intLines;
 
 			
 			penBottom = new Pen(System.Drawing.Color.Black, (float) pintPercent / 100);
@@ -659,16 +656,16 @@ namespace Melvevio
 			intGap = mclsI2P.I2P(clsInch2Pixel.XY.X, (int) (pSize.Width * 0.0625));
 			// There is a 20-unit top margin. The default scale uses the same offset for its top
 			// and subtracts 20 from the height so the 0–100% range fits below it.
-			ptOrgin = new Point(pOrgin.X, pOrgin.Y + 20);
+			ptOrigin = new Point(pOrigin.X, pOrigin.Y + 20);
 			// A caller-supplied scale lets several charts share one Y mapping. Passing null builds
 			// a private one from this data's MaxPlus and MaxMinus.
 			if(pclsYpos == null)
 			{
-				mclsYpos = new clsGetPosY(mclsI2P.I2P(clsInch2Pixel.XY.Y, pOrgin.Y + 20), mclsI2P.I2P(clsInch2Pixel.XY.Y, pSize.Height - 20), _clsData.MaxPlus, _clsData.MaxMinus);
+				clsYpos = new clsGetPosY(mclsI2P.I2P(clsInch2Pixel.XY.Y, pOrigin.Y + 20), mclsI2P.I2P(clsInch2Pixel.XY.Y, pSize.Height - 20), _clsData.MaxPlus, _clsData.MaxMinus);
 			}
 			else
 			{
-				mclsYpos = pclsYpos;
+				clsYpos = pclsYpos;
 			}
 			fnt = new System.Drawing.Font("MS Gothic", (9f * pintPercent / 100), System.Drawing.FontStyle.Regular);
 			singCharWidth = clsGetStringRect.gfsngGetRectTextX(_Graphics, "0", fnt, null);
@@ -676,8 +673,7 @@ namespace Melvevio
 
 			for(i = 100; 0 <= i; i += -10)
 			{
-				szNumber = i.ToString();
-				int YY = mclsYpos.Percent2Y(i);
+				int YY = clsYpos.Percent2Y(i);
 				
 				Pen oPen;
 				// Grid lines use the same low-zoom rule. They are silver and hairline-thin when
@@ -693,10 +689,10 @@ namespace Melvevio
 				
 				oPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
 				oPen.DashPattern = new float[] {2, 2};
-				_Graphics.DrawLine(oPen, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrgin.X), YY, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrgin.X) + 4 * intWidth + intGap, YY);
+				_Graphics.DrawLine(oPen, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X), YY, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X) + 4 * intWidth + intGap, YY);
 				oPen.Dispose();
 			}
-			Y資産0percent = mclsYpos.Percent2Y(0);
+			Y資産0percent = clsYpos.Percent2Y(0);
 			mfnt = new System.Drawing.Font("MS Gothic", (psngFontSize) * (float) pintPercent / 100, System.Drawing.FontStyle.Regular);
 			msngHeight = clsGetStringRect.gfsngGetRectTextY(_Graphics, "例", mfnt, null);
 			// The padding is one tenth of a reference glyph's width and height. It is used on both
@@ -709,22 +705,22 @@ namespace Melvevio
 			msng3LinesHeight = msngYoff + msngHeight * 3 + msngYoff;
 			msng2LinesHeight = msngYoff + msngHeight * 2 + msngYoff;
 			
-			YSAISHODAI = mfintGetPosFromAC("流動資産", mclsYpos, pstrType, pintTanni);
-			int Y固定資産最低 = mfintGetPosFromAC("固定資産", mclsYpos, pstrType, pintTanni);
-			int Yその他資産最低 = mfintGetPosFromAC("その他資産", mclsYpos, pstrType, pintTanni);
-			int Y総資本最低 = mfintGetPosFromAC("総資本", mclsYpos, pstrType, pintTanni);
-			int Y流動負債最低 = mfintGetPosFromAC("流動負債", mclsYpos, pstrType, pintTanni);
-			int Y固定負債最低 = mfintGetPosFromAC("固定負債", mclsYpos, pstrType, pintTanni);
-			int Y純資産合計最低 = mfintGetPosFromAC("純資産合計", mclsYpos, pstrType, pintTanni);
-			int Y利益剰余金最低 = mfintGetPosFromAC("利益剰余金", mclsYpos, pstrType, pintTanni);
-			int Y資本金等最低 = mfintGetPosFromAC("資本金等", mclsYpos, pstrType, pintTanni);
-			int Y売上高最低 = mfintGetPosFromAC("売上高", mclsYpos, pstrType, pintTanni);
-			int Y粗利最低 = mfintGetPosFromAC("粗利高", mclsYpos, pstrType, pintTanni);
-			int Y営業利益最低 = mfintGetPosFromAC("営業利益", mclsYpos, pstrType, pintTanni);
-			int Y当期純利益最低 = mfintGetPosFromAC("当期純利益", mclsYpos, pstrType, pintTanni);
-			int Y有利子負債Top = mfintGetPosFromAC("内有利子負債Top", mclsYpos, pstrType, pintTanni);
-			int Y有利子負債Btm = mfintGetPosFromAC("内有利子負債Btm", mclsYpos, pstrType, pintTanni);
-			X資産部 = mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrgin.X);
+			Y流動資産最低 = mfintGetPosFromAC("流動資産", clsYpos, pstrType, pintTanni);
+			int Y固定資産最低 = mfintGetPosFromAC("固定資産", clsYpos, pstrType, pintTanni);
+			int Yその他資産最低 = mfintGetPosFromAC("その他資産", clsYpos, pstrType, pintTanni);
+			int Y総資本最低 = mfintGetPosFromAC("総資本", clsYpos, pstrType, pintTanni);
+			int Y流動負債最低 = mfintGetPosFromAC("流動負債", clsYpos, pstrType, pintTanni);
+			int Y固定負債最低 = mfintGetPosFromAC("固定負債", clsYpos, pstrType, pintTanni);
+			int Y純資産合計最低 = mfintGetPosFromAC("純資産合計", clsYpos, pstrType, pintTanni);
+			int Y利益剰余金最低 = mfintGetPosFromAC("利益剰余金", clsYpos, pstrType, pintTanni);
+			int Y資本金等最低 = mfintGetPosFromAC("資本金等", clsYpos, pstrType, pintTanni);
+			int Y売上高最低 = mfintGetPosFromAC("売上高", clsYpos, pstrType, pintTanni);
+			int Y粗利最低 = mfintGetPosFromAC("粗利高", clsYpos, pstrType, pintTanni);
+			int Y営業利益最低 = mfintGetPosFromAC("営業利益", clsYpos, pstrType, pintTanni);
+			int Y当期純利益最低 = mfintGetPosFromAC("当期純利益", clsYpos, pstrType, pintTanni);
+			int Y有利子負債Top = mfintGetPosFromAC("内有利子負債Top", clsYpos, pstrType, pintTanni);
+			int Y有利子負債Btm = mfintGetPosFromAC("内有利子負債Btm", clsYpos, pstrType, pintTanni);
+			X資産部 = mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X);
 			mclsColor.fillrect(_Graphics, "流動資産", new Rectangle(new System.Drawing.Point(X資産部, Y総資本最低), new Size(intWidth, Y固定資産最低 - Y総資本最低)));
 			// Fixed and other assets are filled and separated only when positive. A zero segment
 			// would have zero height and would only add a stray bold line.
@@ -746,18 +742,18 @@ namespace Melvevio
 				// In pattern 1 (proportional split) the dashed debt box is shifted 10% of a bar
 				// width to the right. This keeps it visually distinct from the liability column
 				// edge.
-				YsympolSection = X負債部 + (int)(intWidth * 0.1);
+				X有利子負債 = X負債部 + (int)(intWidth * 0.1);
 			}
 			else
 			{
-				YsympolSection = X負債部;
+				X有利子負債 = X負債部;
 			}
 			if(_clsData.有利子負債合計 > 0)
 			{
 				// When the box reaches below the 0% baseline it is drawn 5% wider. This makes it
 				// stand out beside the equity fill underneath.
 				double dblWidthRate = Y有利子負債Btm > Y資産0percent ? 1.05 : 1.0;
-				mclsColor.fillrect(_Graphics, "有利子負債", new Rectangle(new System.Drawing.Point(YsympolSection, Y有利子負債Top), new Size((int)(intWidth * dblWidthRate), Y有利子負債Btm - Y有利子負債Top)));
+				mclsColor.fillrect(_Graphics, "有利子負債", new Rectangle(new System.Drawing.Point(X有利子負債, Y有利子負債Top), new Size((int)(intWidth * dblWidthRate), Y有利子負債Btm - Y有利子負債Top)));
 				Pen penDash;
 				if (pintPercent < 20 && _Graphics.DpiX <= 200)
 				{
@@ -770,7 +766,7 @@ namespace Melvevio
 				
 				penDash.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
 				penDash.DashPattern = new float[] {3, 3};
-				_Graphics.DrawRectangle(penDash, new Rectangle(new System.Drawing.Point(YsympolSection, Y有利子負債Top), new Size((int)(intWidth * dblWidthRate), Y有利子負債Btm - Y有利子負債Top)));
+				_Graphics.DrawRectangle(penDash, new Rectangle(new System.Drawing.Point(X有利子負債, Y有利子負債Top), new Size((int)(intWidth * dblWidthRate), Y有利子負債Btm - Y有利子負債Top)));
 				penDash.Dispose();
 			}
 			int X負債の部左 = X資産部 + intWidth;
@@ -917,22 +913,22 @@ namespace Melvevio
 			// column, which already has its own baseline drawn above.
 			if(_clsData.純資産type == 4)
 			{
-				_Graphics.DrawLine(penBlackBold, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrgin.X), Y資産0percent, X負債の部左, Y資産0percent);
+				_Graphics.DrawLine(penBlackBold, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X), Y資産0percent, X負債の部左, Y資産0percent);
 				_Graphics.DrawLine(penBlackBold, X資産部 + 2 * intWidth, Y資産0percent, PLsectionX + intWidth, Y資産0percent);
 			}
 			else
 			{
-				_Graphics.DrawLine(penBlackBold, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrgin.X), Y資産0percent, PLsectionX + intWidth, Y資産0percent);
+				_Graphics.DrawLine(penBlackBold, mclsI2P.I2P(clsInch2Pixel.XY.X, ptOrigin.X), Y資産0percent, PLsectionX + intWidth, Y資産0percent);
 			}
-			YResult = 0;
+			intLines = 0;
 			intLinesHeight = 0;
 			if(pblnMoji == true)
 			{
 				if(!pblnPtn5sha)
 				{
 					// Ratios here are percentages of total capital. The box for current assets
-					// runs from YSAISHODAI, the stacked top, down to the fixed-asset top.
-					mfrectDispKamoku("流動資産", _clsData.流動資産, _clsData.流動資産 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X資産部, YSAISHODAI, intWidth, Y固定資産最低 - YSAISHODAI), psngFontSize, POS.Upper, _clsData.単位, pintTanni, -1);
+					// runs from Y流動資産最低, the stacked top, down to the fixed-asset top.
+					mfrectDispKamoku("流動資産", _clsData.流動資産, _clsData.流動資産 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X資産部, Y流動資産最低, intWidth, Y固定資産最低 - Y流動資産最低), psngFontSize, POS.Upper, _clsData.単位, pintTanni, -1);
 					// With no other assets, the fixed-asset box reaches the baseline and its label
 					// may escape downward. Otherwise it is bounded by the other-asset top and may
 					// not escape.
@@ -960,8 +956,8 @@ namespace Melvevio
 							{
 								// mfintLine is called only to count how many lines the equity
 								// label needs, so it can be checked against the height available.
-								YResult = mfintLine("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y利益剰余金最低 - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
-								intLinesHeight = mfintLinesHeight(YResult);
+								intLines = mfintLine("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y利益剰余金最低 - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
+								intLinesHeight = mfintLinesHeight(intLines);
 								
 								// If the equity label does not fit inside its box, it is drawn to
 								// the right of the column in black on a cleared white background
@@ -982,8 +978,8 @@ namespace Melvevio
 							mfrectDispKamoku("固定負債", _clsData.固定負債, _clsData.固定負債 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左, Y固定負債最低, intWidth, Y純資産合計最低 - Y固定負債最低), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1);
 							if(_clsData.純資産合計 > 0)
 							{
-								YResult = mfintLine("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
-								intLinesHeight = mfintLinesHeight(YResult);
+								intLines = mfintLine("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
+								intLinesHeight = mfintLinesHeight(intLines);
 								if(Y資産0percent - Y純資産合計最低 > intLinesHeight)
 								{
 									mfrectDispKamoku("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1);
@@ -1004,8 +1000,8 @@ namespace Melvevio
 							mfrectDispKamoku("固定負債", _clsData.固定負債, _clsData.固定負債 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左, Y固定負債最低, intWidth, Y純資産合計最低 - Y固定負債最低), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1);
 							if(_clsData.純資産合計 > 0)
 							{
-								YResult = mfintLine("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
-								intLinesHeight = mfintLinesHeight(YResult);
+								intLines = mfintLine("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, _clsData.単位, pintTanni, false);
+								intLinesHeight = mfintLinesHeight(intLines);
 								if(Y資産0percent - Y純資産合計最低 > intLinesHeight)
 								{
 									mfrectDispKamoku("純資産", _clsData.純資産合計, _clsData.純資産合計 * 100.0 / _clsData.総資本, POS.Left, POS.Under, new System.Drawing.Rectangle(X負債の部左, Y純資産合計最低, intWidth, Y資産0percent - Y純資産合計最低), psngFontSize, POS.Non, _clsData.単位, pintTanni, -1);
@@ -1060,9 +1056,9 @@ namespace Melvevio
 				if(!pblnPtn5sha && Y有利子負債Top < Y資産0percent)
 				{
 					if(Y有利子負債Btm < Y資産0percent)
-						mfrectDispKamoku("有利子負債", _clsData.有利子負債合計, _clsData.有利子負債合計 * 100.0 / _clsData.総資本, POS.Center, POS.Under, new System.Drawing.Rectangle(YsympolSection, Y有利子負債Top, intWidth, Y有利子負債Btm - Y有利子負債Top), psngFontSize, POS.Upper, _clsData.単位, pintTanni, -1);
+						mfrectDispKamoku("有利子負債", _clsData.有利子負債合計, _clsData.有利子負債合計 * 100.0 / _clsData.総資本, POS.Center, POS.Under, new System.Drawing.Rectangle(X有利子負債, Y有利子負債Top, intWidth, Y有利子負債Btm - Y有利子負債Top), psngFontSize, POS.Upper, _clsData.単位, pintTanni, -1);
 					else
-						mfrectDispKamoku("有利子負債", _clsData.有利子負債合計, _clsData.有利子負債合計 * 100.0 / _clsData.総資本, POS.Center, POS.Under, new System.Drawing.Rectangle(YsympolSection, Y有利子負債Top, intWidth, Y資産0percent - Y有利子負債Top), psngFontSize, POS.Upper, _clsData.単位, pintTanni, -1);
+						mfrectDispKamoku("有利子負債", _clsData.有利子負債合計, _clsData.有利子負債合計 * 100.0 / _clsData.総資本, POS.Center, POS.Under, new System.Drawing.Rectangle(X有利子負債, Y有利子負債Top, intWidth, Y資産0percent - Y有利子負債Top), psngFontSize, POS.Upper, _clsData.単位, pintTanni, -1);
 				}
 				if(pblnPtn5sha)
 				{
@@ -1216,7 +1212,7 @@ namespace Melvevio
 		//
 		// 備　考　: なし
 		//-----------------------------------------------------
-		private int mfintLine(string pstrKamokuMei, long pintKin, double pdblRitsu, Rectangle prect, float psngFontSized, int pintMyTanni, int pintDispTanni, bool isForce)
+		private int mfintLine(string pstrKamokuMei, long pintKin, double pdblRitsu, Rectangle prect, float psngFontSize, int pintMyTanni, int pintDispTanni, bool isForce)
 		{
 			string[] s;
 			string Kingaku;
@@ -1228,7 +1224,7 @@ namespace Melvevio
 			s = mclsTrans.getAns(pstrKamokuMei, false);
 			// The amount is rescaled from the data unit (pintMyTanni) to the display unit and
 			// truncated toward zero. For example, 12,345 in thousands shown in millions gives 12.
-			Kingaku = mfstrEditKingaku((long)((double)pintKin * (double)pintMyTanni / pintDispTanni));
+			Kingaku = mfstrEditKingaku((long)((double)pintKin * pintMyTanni / pintDispTanni));
 			Ritsu = "";
 			if(pdblRitsu != -999)
 				Ritsu = mfstrEditPercent(pdblRitsu);
@@ -1304,7 +1300,7 @@ namespace Melvevio
 				}
 			}
 			
-			long lResultKin = (long)((double)pintKin * (double)pintMyTanni / pintDispTanni);
+			long lResultKin = (long)((double)pintKin * pintMyTanni / pintDispTanni);
 			string strKingaku = mfstrEditKingaku(lResultKin);
 			string strRitsu = "";
 			// -999 is the sentinel for "no ratio". An empty ratio string makes every width test
@@ -1342,20 +1338,20 @@ namespace Melvevio
 		{
 			bool blnOffset = false;
 			int intLines = 0;
-			Point pntFromPrector = new Point(prect.X, prect.Y);
+			Point pntOrg = new Point(prect.X, prect.Y);
 			// A non-empty szPatern replaces the item name as the key for text colour and boldness.
 			// This lets an item reuse another item's style.
-			System.Drawing.Color Isiki = mclsColor.CharColor((szPatern == "") ? originalName : szPatern);
-			bool Kenchi = mclsColor.CharBold((szPatern == "") ? originalName : szPatern);
+			System.Drawing.Color colFont = mclsColor.CharColor((szPatern == "") ? originalName : szPatern);
+			bool blnFontBold = mclsColor.CharBold((szPatern == "") ? originalName : szPatern);
 			Rectangle preturn = new Rectangle();
 			bool blnOkItiLine = false;
-			if(ForceBlack) Isiki = System.Drawing.Color.Black;
+			if(ForceBlack) colFont = System.Drawing.Color.Black;
 			switch(pPos)
 			{
 				case POS.Under:
 					if(forceClear)
 					{
-						pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+						pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 						intLines = 2;
 						blnOffset = true;
 					}
@@ -1370,12 +1366,12 @@ namespace Melvevio
 							// 条件１
 							//　３行収まり
 							//
-							pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+							pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 							// RRight draws to the right of the box even when the label would fit
 							// inside.
 							if(pEscapePos == POS.RRight)
 							{
-								pntFromPrector = new System.Drawing.Point(pntFromPrector.X + prect.Width, prect.Y);
+								pntOrg = new System.Drawing.Point(pntOrg.X + prect.Width, prect.Y);
 							}
 							intLines = 3;
 						}
@@ -1387,10 +1383,10 @@ namespace Melvevio
 								// 条件２
 								//　３行入らないが２行まで　かつ　２行で文字入り
 								//
-								pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+								pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 								if(pEscapePos == POS.RRight)
 								{
-									pntFromPrector = new System.Drawing.Point(pntFromPrector.X + prect.Width, prect.Y);
+									pntOrg = new System.Drawing.Point(pntOrg.X + prect.Width, prect.Y);
 								}
 								intLines = 2;
 							}
@@ -1426,10 +1422,10 @@ namespace Melvevio
 											// An escaped label is drawn outside the coloured box,
 											// so it is switched to plain black on a cleared white
 											// background.
-											pntFromPrector = new Point(prect.X + prect.Width, prect.Y);
+											pntOrg = new Point(prect.X + prect.Width, prect.Y);
 											
-											Isiki = System.Drawing.Color.Black;
-											Kenchi = false;
+											colFont = System.Drawing.Color.Black;
+											blnFontBold = false;
 											blnOffset = true;
 											break;
 										case POS.Under:
@@ -1438,10 +1434,10 @@ namespace Melvevio
 											// 下
 											//
 											intLines = bln1LineOk ? 2 : 3;
-											pntFromPrector = new Point(prect.X, prect.Y + prect.Height);
+											pntOrg = new Point(prect.X, prect.Y + prect.Height);
 											
-											Isiki = System.Drawing.Color.Black;
-											Kenchi = false;
+											colFont = System.Drawing.Color.Black;
+											blnFontBold = false;
 											blnOffset = true;
 											break;
 										case POS.Upper:
@@ -1453,15 +1449,15 @@ namespace Melvevio
 											if(intLines == 2)
 											{
 												// The label block ends one pixel above the box top.
-												pntFromPrector = new System.Drawing.Point(prect.X, (int) (prect.Y - msng2LinesHeight) - 1);
+												pntOrg = new System.Drawing.Point(prect.X, (int) (prect.Y - msng2LinesHeight) - 1);
 											}
 											else
 											{
-												pntFromPrector = new System.Drawing.Point(prect.X, (int) (prect.Y - msng3LinesHeight) - 1);
+												pntOrg = new System.Drawing.Point(prect.X, (int) (prect.Y - msng3LinesHeight) - 1);
 											}
 											
-											Isiki = System.Drawing.Color.Black;
-											Kenchi = false;
+											colFont = System.Drawing.Color.Black;
+											blnFontBold = false;
 											blnOffset = true;
 											break;
 										case POS.Under2:
@@ -1469,15 +1465,15 @@ namespace Melvevio
 											// はみ出してでもよい場合（指定位置に表示）
 											//
 											intLines = bln1LineOk ? 2 : 3;
-											pntFromPrector = new System.Drawing.Point(prect.X, pintSpecialY);
-											Isiki = System.Drawing.Color.Black;
-											Kenchi = false;
+											pntOrg = new System.Drawing.Point(prect.X, pintSpecialY);
+											colFont = System.Drawing.Color.Black;
+											blnFontBold = false;
 											blnOffset = true;
 											break;
 										case POS.Non:
 											if(msng2LinesHeight <= prect.Height)
 											{
-												pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+												pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 												// -2 means name plus amount with no ratio line, used
 												// when the box can hold only two lines. The 1-line
 												// case shows the name alone.
@@ -1485,7 +1481,7 @@ namespace Melvevio
 											}
 											else if(msngYoff + msngHeight + msngYoff <= prect.Height)
 											{
-												pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+												pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 												intLines = 1;
 											}
 											else
@@ -1505,33 +1501,33 @@ namespace Melvevio
 					// 0 lines means nothing is drawn, and the empty rectangle tells callers the
 					// label was not placed.
 					if(intLines == 0) return preturn;
-					msubDispKamoku_Sub(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, Isiki, Kenchi, blnOffset, blnOkItiLine);
+					msubDispKamoku_Sub(pntOrg, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, colFont, blnFontBold, blnOffset, blnOkItiLine);
 					// The returned rectangle is the area actually used. Callers compare its
 					// location with the input box to detect an escape and stack the next label
 					// below it.
 					switch(intLines)
 					{
 						case 1:
-							preturn = new System.Drawing.Rectangle(pntFromPrector, new Size(prect.Width, (int)msngHeight));
+							preturn = new System.Drawing.Rectangle(pntOrg, new Size(prect.Width, (int)msngHeight));
 							break;
 						case 2:
-							preturn = new System.Drawing.Rectangle(pntFromPrector, new Size(prect.Width, (int)msng2LinesHeight));
+							preturn = new System.Drawing.Rectangle(pntOrg, new Size(prect.Width, (int)msng2LinesHeight));
 							break;
 						case 3:
-							preturn = new System.Drawing.Rectangle(pntFromPrector, new Size(prect.Width, (int)msng3LinesHeight));
+							preturn = new System.Drawing.Rectangle(pntOrg, new Size(prect.Width, (int)msng3LinesHeight));
 							break;
 					}
 					break;
 				case POS.RRight:
 					intLines = bln1LineOk ? 2 : 3;
-					pntFromPrector = new Point(prect.X + prect.Width, prect.Y);
-					msubDispKamoku_Sub(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, Isiki, Kenchi, true, blnOkItiLine);
+					pntOrg = new Point(prect.X + prect.Width, prect.Y);
+					msubDispKamoku_Sub(pntOrg, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, colFont, blnFontBold, true, blnOkItiLine);
 					break;
 				case POS.Under3:
 					// 線グラフ構成比率部分専用
 					intLines = bln1LineOk ? 2 : 3;
-					pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
-					msubDispKamoku_Sub(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, Isiki, Kenchi, blnOffset, blnOkItiLine);
+					pntOrg = new System.Drawing.Point(prect.X, prect.Y);
+					msubDispKamoku_Sub(pntOrg, intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, colFont, blnFontBold, blnOffset, blnOkItiLine);
 					break;
 				case POS.Upper:
 					intLines = 0;
@@ -1550,15 +1546,15 @@ namespace Melvevio
 					}
 					if (intLines != 0)
 					{
-						pntFromPrector = new Point(prect.X, (int)(prect.Y + prect.Height - lineHeight));
-						msubDispKamoku_Sub(new Point(pntFromPrector.X, pntFromPrector.Y - 1), intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, Isiki, Kenchi, forceClear, blnOkItiLine);
+						pntOrg = new Point(prect.X, (int)(prect.Y + prect.Height - lineHeight));
+						msubDispKamoku_Sub(new Point(pntOrg.X, pntOrg.Y - 1), intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, colFont, blnFontBold, forceClear, blnOkItiLine);
 					}
 					break;
 				case POS.Upper2:
 					//　上に問答無用で表示
-					pntFromPrector = new Point(prect.X, (int)(prect.Y - msng2LinesHeight));
+					pntOrg = new Point(prect.X, (int)(prect.Y - msng2LinesHeight));
 					intLines = 2;
-					msubDispKamoku_Sub(new Point(pntFromPrector.X, pntFromPrector.Y - 1), intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, System.Drawing.Color.Black, Kenchi, true, blnOkItiLine);
+					msubDispKamoku_Sub(new Point(pntOrg.X, pntOrg.Y - 1), intLines, prect.Width, pstrKamokuMei1, strKingaku, strRitsu, pAlign, System.Drawing.Color.Black, blnFontBold, true, blnOkItiLine);
 					break;
 			}
 			return preturn;
@@ -1708,18 +1704,18 @@ namespace Melvevio
 		{
 			bool blnOffset = false;
 			int intLines = 0;
-			Point pntFromPrector = new Point(prect.X, prect.Y);
-			System.Drawing.Color Isiki = mclsColor.CharColor((szPatern == "") ? originalName : szPatern);
+			Point pntOrg = new Point(prect.X, prect.Y);
+			System.Drawing.Color colFont = mclsColor.CharColor((szPatern == "") ? originalName : szPatern);
 			
-			bool Kenchi = mclsColor.CharBold((szPatern == "") ? originalName : szPatern);
+			bool blnFontBold = mclsColor.CharBold((szPatern == "") ? originalName : szPatern);
 			Rectangle preturn = new Rectangle();
-			if(ForceBlack) Isiki = System.Drawing.Color.Black;
+			if(ForceBlack) colFont = System.Drawing.Color.Black;
 			switch(pPos)
 			{
 				case POS.Under:
 					if(forceClear)
 					{
-						pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+						pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 						intLines = 3;
 						blnOffset = true;
 					}
@@ -1731,10 +1727,10 @@ namespace Melvevio
 						//
 						if(msng4LinesHeight <= prect.Height)
 						{
-							pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+							pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 							if(pEscapePos == POS.RRight)
 							{
-								pntFromPrector = new System.Drawing.Point(pntFromPrector.X + prect.Width, prect.Y);
+								pntOrg = new System.Drawing.Point(pntOrg.X + prect.Width, prect.Y);
 							}
 							intLines = 4;
 						}
@@ -1745,10 +1741,10 @@ namespace Melvevio
 							//　４行入らないが３行まで　かつ　科目名が１行になる場合
 							if(msng3LinesHeight <= prect.Height & bln1LineOk)
 							{
-								pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+								pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 								if(pEscapePos == POS.RRight)
 								{
-									pntFromPrector = new System.Drawing.Point(pntFromPrector.X + prect.Width, prect.Y);
+									pntOrg = new System.Drawing.Point(pntOrg.X + prect.Width, prect.Y);
 								}
 								intLines = 3;
 							}
@@ -1765,10 +1761,10 @@ namespace Melvevio
 										// はみ出してでもよい場合
 										//　右
 										intLines = bln1LineOk ? 3 : 4;
-										pntFromPrector = new Point(prect.X + prect.Width, prect.Y);
+										pntOrg = new Point(prect.X + prect.Width, prect.Y);
 										
-										Isiki = System.Drawing.Color.Black;
-										Kenchi = false;
+										colFont = System.Drawing.Color.Black;
+										blnFontBold = false;
 										blnOffset = true;
 										break;
 									case POS.Under:
@@ -1776,10 +1772,10 @@ namespace Melvevio
 										// はみ出してでもよい場合
 										//　下
 										intLines = bln1LineOk ? 3 : 4;
-										pntFromPrector = new Point(prect.X, prect.Y + prect.Height);
+										pntOrg = new Point(prect.X, prect.Y + prect.Height);
 										
-										Isiki = System.Drawing.Color.Black;
-										Kenchi = false;
+										colFont = System.Drawing.Color.Black;
+										blnFontBold = false;
 										blnOffset = true;
 										break;
 									case POS.Upper:
@@ -1789,15 +1785,15 @@ namespace Melvevio
 										intLines = bln1LineOk ? 3 : 4;
 										if(intLines == 3)
 										{
-											pntFromPrector = new System.Drawing.Point(prect.X, (int) (prect.Y - msng3LinesHeight) - 1);
+											pntOrg = new System.Drawing.Point(prect.X, (int) (prect.Y - msng3LinesHeight) - 1);
 										}
 										else
 										{
-											pntFromPrector = new System.Drawing.Point(prect.X, (int) (prect.Y - msng4LinesHeight) - 1);
+											pntOrg = new System.Drawing.Point(prect.X, (int) (prect.Y - msng4LinesHeight) - 1);
 										}
 										
-										Isiki = System.Drawing.Color.Black;
-										Kenchi = false;
+										colFont = System.Drawing.Color.Black;
+										blnFontBold = false;
 										blnOffset = true;
 										break;
 									case POS.Under2:
@@ -1805,20 +1801,20 @@ namespace Melvevio
 										// はみ出してでもよい場合（指定位置に表示）
 										//
 										intLines = bln1LineOk ? 3 : 4;
-										pntFromPrector = new System.Drawing.Point(prect.X, pintSpecialY);
-										Isiki = System.Drawing.Color.Black;
-										Kenchi = false;
+										pntOrg = new System.Drawing.Point(prect.X, pintSpecialY);
+										colFont = System.Drawing.Color.Black;
+										blnFontBold = false;
 										blnOffset = true;
 										break;
 									case POS.Non:
 										if(msng3LinesHeight <= prect.Height)
 										{
-											pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+											pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 											intLines = -3;
 										}
 										else if(msngYoff + msngHeight + msngYoff + msngHeight + msngYoff <= prect.Height)
 										{
-											pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
+											pntOrg = new System.Drawing.Point(prect.X, prect.Y);
 											intLines = 2;
 										}
 										else
@@ -1833,18 +1829,18 @@ namespace Melvevio
 						}
 					}
 					if(intLines == 0) return preturn;
-					msubDispKamoku_Sub2(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, Isiki, Kenchi, blnOffset);
+					msubDispKamoku_Sub2(pntOrg, intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, colFont, blnFontBold, blnOffset);
 					if(intLines == 2)
 					{
-						preturn = new System.Drawing.Rectangle(pntFromPrector, new Size(prect.Width, (int)msng2LinesHeight));
+						preturn = new System.Drawing.Rectangle(pntOrg, new Size(prect.Width, (int)msng2LinesHeight));
 					}
 					if(intLines == 3)
 					{
-						preturn = new System.Drawing.Rectangle(pntFromPrector, new Size(prect.Width, (int)msng3LinesHeight));
+						preturn = new System.Drawing.Rectangle(pntOrg, new Size(prect.Width, (int)msng3LinesHeight));
 					}
 					if(intLines == 4)
 					{
-						preturn = new System.Drawing.Rectangle(pntFromPrector, new Size(prect.Width, (int)msng4LinesHeight));
+						preturn = new System.Drawing.Rectangle(pntOrg, new Size(prect.Width, (int)msng4LinesHeight));
 					}
 					break;
 				case POS.Under3:
@@ -1857,8 +1853,8 @@ namespace Melvevio
 					{
 						intLines = 4;
 					}
-					pntFromPrector = new System.Drawing.Point(prect.X, prect.Y);
-					msubDispKamoku_Sub2(pntFromPrector, intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, Isiki, Kenchi, blnOffset);
+					pntOrg = new System.Drawing.Point(prect.X, prect.Y);
+					msubDispKamoku_Sub2(pntOrg, intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, colFont, blnFontBold, blnOffset);
 					break;
 				case POS.Upper:
 					intLines = 0;
@@ -1877,17 +1873,17 @@ namespace Melvevio
 					}
 					if (intLines != 0)
 					{
-						pntFromPrector = new Point(prect.X, (int)(prect.Y - lineHeight));
+						pntOrg = new Point(prect.X, (int)(prect.Y - lineHeight));
 						// The net start Y is box bottom - block height - 1, the same bottom
 						// alignment used in mfrectDispKamoku3.
-						msubDispKamoku_Sub2(new Point(pntFromPrector.X, pntFromPrector.Y + prect.Height - 1), intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, Isiki, Kenchi, forceClear);
+						msubDispKamoku_Sub2(new Point(pntOrg.X, pntOrg.Y + prect.Height - 1), intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, colFont, blnFontBold, forceClear);
 					}
 					break;
 				case POS.Upper2:
 					//　上に問答無用で表示
-					pntFromPrector = new Point(prect.X, (int)(prect.Y - msng2LinesHeight));
+					pntOrg = new Point(prect.X, (int)(prect.Y - msng2LinesHeight));
 					intLines = 2;
-					msubDispKamoku_Sub2(new Point(pntFromPrector.X, pntFromPrector.Y - 1), intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, Isiki, Kenchi, true);
+					msubDispKamoku_Sub2(new Point(pntOrg.X, pntOrg.Y - 1), intLines, prect.Width, pstrKamokuMei1, pstrKamokuMei2, strKingaku, strRitsu, pAlign, colFont, blnFontBold, true);
 					break;
 			}
 			return preturn;
@@ -1933,9 +1929,8 @@ namespace Melvevio
 			if(pblnClear) _Graphics.FillRectangle(System.Drawing.Brushes.White, new RectangleF(ppntOrg.X + singCharWidth, ppntOrg.Y + singCharHeight, pos.Width + singCharWidth, pos.Height));
 			_Graphics.DrawString(pstrkamokuMei1, fnt, bshFontColor, ppntOrg.X + singCharWidth, ppntOrg.Y + singCharHeight);
 			pos = clsGetStringRect.gfSizeRectText(_Graphics, pstrkamokuMei2, fnt, null);
-			float szHaba = pos.Width;
-			if(pblnClear) _Graphics.FillRectangle(System.Drawing.Brushes.White, new RectangleF(ppntOrg.X + psngWidth - (singCharWidth * 2) - szHaba, ppntOrg.Y + singCharHeight + singCharHeight2 + singCharHeight, pos.Width + singCharWidth, pos.Height));
-			_Graphics.DrawString(pstrkamokuMei2, fnt, bshFontColor, ppntOrg.X + psngWidth - (singCharWidth * 2) - szHaba, ppntOrg.Y + singCharHeight + singCharHeight2 + singCharHeight);
+			if(pblnClear) _Graphics.FillRectangle(System.Drawing.Brushes.White, new RectangleF(ppntOrg.X + psngWidth - (singCharWidth * 2) - pos.Width, ppntOrg.Y + singCharHeight + singCharHeight2 + singCharHeight, pos.Width + singCharWidth, pos.Height));
+			_Graphics.DrawString(pstrkamokuMei2, fnt, bshFontColor, ppntOrg.X + psngWidth - (singCharWidth * 2) - pos.Width, ppntOrg.Y + singCharHeight + singCharHeight2 + singCharHeight);
 			// Type 3 puts amount and ratio together on line 3. Type 4 splits them onto lines 3 and
 			// 4, and -3 shows the amount only.
 			if(pintType == 3)
@@ -2070,7 +2065,7 @@ namespace Melvevio
 								// with a total of 300, current 200 and fixed 400, the top part is
 								// 300*200/600 = 100. The zero-sum guard keeps this division from
 								// dividing by zero.
-								intKin = (int)((double)_clsData.有利子負債合計 * (double)_clsData.流動負債 / (_clsData.流動負債 + _clsData.固定負債));
+								intKin = (int)((double)_clsData.有利子負債合計 * _clsData.流動負債 / (_clsData.流動負債 + _clsData.固定負債));
 							}
 							else
 							{
@@ -2117,7 +2112,7 @@ namespace Melvevio
 								// split. With the numbers above it is 300*400/600 = 200, and
 								// together the two shares give back the total apart from
 								// truncation.
-								intKin = (int)((double)_clsData.有利子負債合計 * (double)_clsData.固定負債 / (_clsData.流動負債 + _clsData.固定負債));
+								intKin = (int)((double)_clsData.有利子負債合計 * _clsData.固定負債 / (_clsData.流動負債 + _clsData.固定負債));
 							}
 							else
 							{
@@ -2131,7 +2126,7 @@ namespace Melvevio
 					if(pstrType == "SIZE")
 					{
 						int Y1, Y2;
-						Y1 = pclsYpos.Kin2Y((long) ((double)intKin * (double)_clsData.単位 / pintTanni));
+						Y1 = pclsYpos.Kin2Y((long) ((double)intKin * _clsData.単位 / pintTanni));
 						Y2 = mfintGetPosFromAC("固定負債", pclsYpos, "SIZE", pintTanni);
 						// This mirrors the Top case. The bottom is the current/fixed boundary plus
 						// the pixel height of the fixed-liability share, so the box spans both
@@ -2150,8 +2145,8 @@ namespace Melvevio
 			{
 				// In size mode the amount is converted from the data unit to the display unit
 				// before it is mapped to Y. For example, 12,000 with 単位 1,000 and pintTanni
-				// 1,000,000 gives 12. The (int) cast truncates toward zero.
-				return pclsYpos.Kin2Y((long) ((double)intKin * (double)_clsData.単位 / (double)pintTanni));
+				// 1,000,000 gives 12. The (long) cast truncates toward zero.
+				return pclsYpos.Kin2Y((long) ((double)intKin * _clsData.単位 / pintTanni));
 			}
 			else
 			{
@@ -2205,13 +2200,13 @@ namespace Melvevio
 		//
 		// 引　数　: pstrKingaku  - (STRING) 金額
 		//           pstrRitsu    - (STRING) 率   
-		//           pintWith     - (INT)    幅 
+		//           pintWidth    - (INT)    幅 
 		//
 		// 戻り値　: 収まる場合 true
 		//
 		// 備　考　: なし
 		//-----------------------------------------------------
-		private bool mfblnLine2Ok(string pstrKingaku, string pstrRitsu, int pintWith)
+		private bool mfblnLine2Ok(string pstrKingaku, string pstrRitsu, int pintWidth)
 		{
 			string S;
 			
@@ -2226,7 +2221,7 @@ namespace Melvevio
 			}
 			// The text must fit with one padding on each side. For example, text 80 wide with
 			// padding 2 needs a width of at least 84.
-			return msngXoff + clsGetStringRect.gfsngGetRectTextX(_Graphics, S, mfnt, null) + msngXoff <= pintWith;
+			return msngXoff + clsGetStringRect.gfsngGetRectTextX(_Graphics, S, mfnt, null) + msngXoff <= pintWidth;
 		}
 
 		//-----------------------------------------------------
@@ -2235,13 +2230,13 @@ namespace Melvevio
 		// 引　数　: pstrName    - 科目名
 		//           pstrKingaku - 金額
 		//           pstrRitsu   - 率
-		//           pintWith    - 幅
+		//           pintWidth   - 幅
 		//
 		// 戻り値　: 収まる場合 true
 		//
 		// 備　考　: なし
 		//-----------------------------------------------------
-		private bool mfblnLine1All(string pstrName, string pstrKingaku, string pstrRitsu, int pintWith)
+		private bool mfblnLine1All(string pstrName, string pstrKingaku, string pstrRitsu, int pintWidth)
 		{
 			string S;
 			
@@ -2255,7 +2250,7 @@ namespace Melvevio
 				S = pstrName + " " + pstrKingaku;
 			}
 			// This is the same rule applied to the whole single-line label.
-			return msngXoff + clsGetStringRect.gfsngGetRectTextX(_Graphics, S, mfnt, null) + msngXoff <= pintWith;
+			return msngXoff + clsGetStringRect.gfsngGetRectTextX(_Graphics, S, mfnt, null) + msngXoff <= pintWidth;
 		}
 		#endregion
 	}
