@@ -1202,7 +1202,7 @@ namespace Melvevio
 
 			// Any failure of the probe request counts as offline, and help then opens
 			// Operation.html from the help folder beside the executable.
-			if (!fncNetConect())
+			if (!fncNetConnect())
 			{
 
 				MessageBox.Show("ＷＥＢ上のＨＥＬＰとの接続に失敗しました。" + Environment.NewLine
@@ -1221,7 +1221,7 @@ namespace Melvevio
 		private void mainForm_Shown(object sender, System.EventArgs e)
 		{
 			//フォームロードが終わってからWebサーバー上のVersionを確認をする。
-			if (!fncNetConect()) return;	//ネット接続できなかった場合は、Return。
+			if (!fncNetConnect()) return;	//ネット接続できなかった場合は、Return。
 
 			System.Net.WebClient wc = new System.Net.WebClient();
 			Stream st = wc.OpenRead(Melvevio.Properties.Settings.Default.DownloadURL);
@@ -1278,7 +1278,7 @@ namespace Melvevio
 			}
 		}
 
-		private bool fncNetConect()
+		private bool fncNetConnect()
 		{
 			bool blnRtn = false;
 			string strURL = Melvevio.Properties.Settings.Default.HelpURL;
