@@ -280,7 +280,7 @@ namespace Melvevio
 				float pubDpi = (dpi / 96f);
 				// 画面処理範囲(幅1316,高850)
 				int intWidth = (int)(1316 * pubDpi);
-				int intHeigh = (int)(850 * pubDpi);
+				int intHeight = (int)(850 * pubDpi);
 
 				if (intWidth > x)
 				{
@@ -295,17 +295,17 @@ namespace Melvevio
 
 				}
 
-				if (intHeigh > y)
+				if (intHeight > y)
 				{
-					intHeigh = y;
+					intHeight = y;
 					this.Top = 0;
 				}
 				else
 				{
-					this.Top = (y - intHeigh) / 2;
+					this.Top = (y - intHeight) / 2;
 				}
 
-				this.Size = new Size(intWidth, intHeigh);
+				this.Size = new Size(intWidth, intHeight);
             }
 		}
 
