@@ -1078,7 +1078,7 @@ namespace Melvevio
 		/// <summary>
 		/// ページ設定可否制御
 		/// </summary>
-		private void editPageUpDown(int pageCnt)
+		private void editPageUpDown(int pintPage)
 		{
 			// The page label can only show numbers 0 to 10, so mintMaxPage and the current page
 			// must stay at or below 10 or this lookup throws.
@@ -1099,8 +1099,8 @@ namespace Melvevio
 			{
 				//ページ表示
 
-				lblPage.Text = "ページ：" + arrPageNum[pageCnt] + "／" + arrPageNum[this.mintMaxPage];
-				if (pageCnt > 1)
+				lblPage.Text = "ページ：" + arrPageNum[pintPage] + "／" + arrPageNum[this.mintMaxPage];
+				if (pintPage > 1)
 				{
 					btnBack.Enabled = true;
 				}
@@ -1109,7 +1109,7 @@ namespace Melvevio
 					btnBack.Enabled = false;
 				}
 
-				if (pageCnt < this.mintMaxPage)
+				if (pintPage < this.mintMaxPage)
 				{
 					btnFwd.Enabled = true;
 				}
