@@ -277,10 +277,10 @@ namespace Melvevio
 				// it is clipped to the working area.
 				float dpi = (int)g.DpiX;
 				g.Dispose();
-				float pubDpi = (dpi / 96f);
+				float sngDpiScale = (dpi / 96f);
 				// 画面処理範囲(幅1316,高850)
-				int intWidth = (int)(1316 * pubDpi);
-				int intHeight = (int)(850 * pubDpi);
+				int intWidth = (int)(1316 * sngDpiScale);
+				int intHeight = (int)(850 * sngDpiScale);
 
 				if (intWidth > x)
 				{
