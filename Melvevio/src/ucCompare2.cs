@@ -364,7 +364,7 @@ namespace Melvevio
 			this.msubSetRateVisible();
 		}
 
-		private void btnOk_Click(object sender, EventArgs e)
+		private void btnDraw_Click(object sender, EventArgs e)
 		{
 			// The 1/2 argument follows the comparison radio buttons: size gives 1, shape gives 2.
 			msubDraw(this, _oyamain, 2, optSize.Checked ? 1 : 2, marrData, cmbOutputUnit, txtRate);
@@ -1521,7 +1521,7 @@ namespace Melvevio
 			btnDraw.TabStop = false;
 			btnDraw.Text = "作図(&G)";
 			btnDraw.UseVisualStyleBackColor = true;
-			btnDraw.Click += new EventHandler(btnOk_Click);
+			btnDraw.Click += new EventHandler(btnDraw_Click);
 			// 
 			// lblTani20
 			// 

@@ -97,7 +97,7 @@ namespace Melvevio
 			this.msubSetRateVisible();
 		}
 
-		private void btnOk_Click(object sender, EventArgs e)
+		private void btnDraw_Click(object sender, EventArgs e)
 		{
 			// dispGraph converts the data it gets in place, so the chart gets its own copy read
 			// afresh from the file.
@@ -341,7 +341,7 @@ namespace Melvevio
 			btnDraw.TabStop = false;
 			btnDraw.Text = "作図(&G)";
 			btnDraw.UseVisualStyleBackColor = true;
-			btnDraw.Click += new EventHandler(btnOk_Click);
+			btnDraw.Click += new EventHandler(btnDraw_Click);
 			// 
 			// btnOpen1
 			// 

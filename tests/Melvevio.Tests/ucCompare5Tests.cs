@@ -55,7 +55,7 @@ public class ucCompare5Tests
         var f = BehindLicence.Open();
         var uc = FiveScreen(f);
         for (int n = 1; n <= 7; n++) Open(uc, n, DataFile("会社" + n, n * 1000));
-        BehindLicence.Click(uc, "btnOk_Click");
+        BehindLicence.Click(uc, "btnDraw_Click");
 
         var g = BehindLicence.Get<ucGraph5sha>(f, "uc_graph5sha");
         Assert.False(uc.Visible);

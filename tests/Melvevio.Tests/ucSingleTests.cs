@@ -30,7 +30,7 @@ public class ucSingleTests
             var uc = OpenYenFile(f);
             Unit(uc).SelectedIndex = 4;   // $ in millions
             Rate(uc).Text = "110";
-            BehindLicence.Click(uc, "btnOk_Click");
+            BehindLicence.Click(uc, "btnDraw_Click");
 
             var g = BehindLicence.Get<ucGraphSingle>(f, "uc_graphsingle");
             Assert.False(uc.Visible);
