@@ -284,10 +284,10 @@ namespace Melvevio
 			int iDataNo = int.Parse(sKeta) - 1;
 
             // An empty path means the dialog was cancelled, and the slot is then left untouched.
-            string strOutputPath = new clsFileDialog("DATA").ReadPath("開くファイルを選択してください", "XMLファイル(*.XML)|*.XML");
-			if (strOutputPath != "")
+            string strReadPath = new clsFileDialog("DATA").ReadPath("開くファイルを選択してください", "XMLファイル(*.XML)|*.XML");
+			if (strReadPath != "")
 			{
-				msubReadData(strOutputPath, iDataNo, marrData, lblName, lblNen, lblTani, cmbOutputUnit);
+				msubReadData(strReadPath, iDataNo, marrData, lblName, lblNen, lblTani, cmbOutputUnit);
 
 				// Recomputed after the slot is filled, so the new file's currency is counted.
 				msubSetRateVisible();
@@ -298,10 +298,10 @@ namespace Melvevio
 		/// Reads the file into slot iDataNo and shows it on that row, as the open button does
 		/// after its dialog; shared with ucSingle and ucCompare5.
 		/// </summary>
-		internal static void msubReadData(string strOutputPath, int iDataNo, clsData[] marrData, Label[] lblName, Label[] lblNen, Label[] lblTani, ComboBox cmbOutputUnit)
+		internal static void msubReadData(string strReadPath, int iDataNo, clsData[] marrData, Label[] lblName, Label[] lblNen, Label[] lblTani, ComboBox cmbOutputUnit)
 		{
 			clsData cDataInput = new clsData();
-                cDataInput.ReadXml(strOutputPath);
+                cDataInput.ReadXml(strReadPath);
 
 			marrData[iDataNo] = cDataInput;
 

@@ -80,12 +80,12 @@ namespace Melvevio
 		private void btnOpen_Click(object sender, EventArgs e)
 		{
 			// An empty path means the dialog was cancelled, and the row is then left untouched.
-			string strOutputPath = new clsData().GetReadPath();
-			if (strOutputPath != "")
+			string strReadPath = new clsData().GetReadPath();
+			if (strReadPath != "")
 			{
 				// The row, its unit and the default output unit as ucCompare2 sets them.
 				clsData[] arrData = new clsData[1];
-				ucCompare2.msubReadData(strOutputPath, 0, arrData, new Label[] { lblName1 }, new Label[] { lblNen1 }, new Label[] { lblTani1 }, cmbOutputUnit);
+				ucCompare2.msubReadData(strReadPath, 0, arrData, new Label[] { lblName1 }, new Label[] { lblNen1 }, new Label[] { lblTani1 }, cmbOutputUnit);
 				mclsData = arrData[0];
 
 				msubSetRateVisible();
