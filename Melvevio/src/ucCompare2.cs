@@ -468,28 +468,28 @@ namespace Melvevio
 		}
 
 		/// <summary>
-		/// Shows the exchange-rate fields only when a conversion is needed. b ends as "" when no
+		/// Shows the exchange-rate fields only when a conversion is needed. strCur ends as "" when no
 		/// slot is filled, as the shared currency code when all files agree, or as "MIX" when they
 		/// differ. Shared with ucSingle and ucCompare5.
 		/// </summary>
 		internal static void msubSetRateVisible(clsData[] marrData, ComboBox cmbOutputUnit, Control lblRateTitle1, Control lblRateTitle2, Control lblRateTitle3, TextBox txtRate)
 		{
-			string b = "";
+			string strCur = "";
 			for (int i = 0; i < marrData.Length; i++)
 			{
 				if (marrData[i] != null)
 				{
 					clsData clsInData = marrData[i];
-					if (b == "")
+					if (strCur == "")
 					{
 						
-						b = clsInData.通貨;
+						strCur = clsInData.通貨;
 					}
 					else
 					{
-						if (clsInData.通貨 != b)
+						if (clsInData.通貨 != strCur)
 						{
-							b = "MIX";
+							strCur = "MIX";
 						}
 					}
 				}
@@ -499,20 +499,20 @@ namespace Melvevio
 			// files in JPY with "$ in millions" selected still asks for a rate.
 			if (cmbOutputUnit.SelectedIndex != -1)
 			{
-				if (((clsTsuka)cmbOutputUnit.SelectedItem).Cur != b)
-					b = "MIX";
+				if (((clsTsuka)cmbOutputUnit.SelectedItem).Cur != strCur)
+					strCur = "MIX";
 			}
 
-			bool flg2 = b == "MIX";
+			bool blnMixFlg = strCur == "MIX";
 
-			lblRateTitle1.Visible = flg2;
-			lblRateTitle2.Visible = flg2;
-			lblRateTitle3.Visible = flg2;
-			txtRate.Visible = flg2;
+			lblRateTitle1.Visible = blnMixFlg;
+			lblRateTitle2.Visible = blnMixFlg;
+			lblRateTitle3.Visible = blnMixFlg;
+			txtRate.Visible = blnMixFlg;
 
 			// Hidden means no conversion, so a stale rate is dropped and cannot be passed on
 			// later.
-			if (! flg2) txtRate.Text = "";
+			if (! blnMixFlg) txtRate.Text = "";
 		}
 		#endregion
 
