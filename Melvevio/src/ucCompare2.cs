@@ -376,19 +376,19 @@ namespace Melvevio
 		/// </summary>
 		internal static void msubDraw(UserControl puc, mainForm pOya, int pintGraphType, int pintCompareType, clsData[] marrData, ComboBox cmbOutputUnit, TextBox txtRate)
 		{
-			bool blnFlg = false;
+			bool blnDataFlg = false;
 
 			for (int i = 0; i < marrData.Length; i++)
 			{
 				if (marrData[i] != null)
 				{
-					blnFlg = true;
+					blnDataFlg = true;
 					break;
 				}
 			}
 
 			// At least one filled slot is required before drawing.
-			if (! blnFlg)
+			if (! blnDataFlg)
 			{
 				MessageBox.Show("データを指定してください。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
