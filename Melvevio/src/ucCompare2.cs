@@ -436,9 +436,7 @@ namespace Melvevio
 			Bitmap clsImage = new Bitmap(100, 100);
 			Graphics clsG = Graphics.FromImage(clsImage);
 
-			float sngNameKoma = clsGetStringRect.gfsngGetRectTextX(clsG, "山本健太郎山本健太郎山", pfont, null);
-
-			float sngLabelWidth = sngNameKoma;
+			float sngLabelWidth = clsGetStringRect.gfsngGetRectTextX(clsG, "山本健太郎山本健太郎山", pfont, null);
 
 			if (clsGetStringRect.gfsngGetRectTextX(clsG, pstrIn, pfont, null) > sngLabelWidth)
 			{
