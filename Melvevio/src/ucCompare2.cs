@@ -298,12 +298,12 @@ namespace Melvevio
 		/// Reads the file into slot iDataNo and shows it on that row, as the open button does
 		/// after its dialog; shared with ucSingle and ucCompare5.
 		/// </summary>
-		internal static void msubReadData(string strReadPath, int iDataNo, clsData[] marrData, Label[] lblName, Label[] lblNen, Label[] lblTani, ComboBox cmbOutputUnit)
+		internal static void msubReadData(string strReadPath, int iDataNo, clsData[] parrData, Label[] lblName, Label[] lblNen, Label[] lblTani, ComboBox cmbOutputUnit)
 		{
 			clsData cDataInput = new clsData();
                 cDataInput.ReadXml(strReadPath);
 
-			marrData[iDataNo] = cDataInput;
+			parrData[iDataNo] = cDataInput;
 
 			lblName[iDataNo].Text = mfstrEditKaishaName(cDataInput.会社名, lblName[iDataNo].Font);
 			lblNen[iDataNo].Text = cDataInput.年度;
@@ -374,13 +374,13 @@ namespace Melvevio
 		/// 作図, shared with ucSingle and ucCompare5: pintGraphType and pintCompareType are the
 		/// mainForm.dispGraph mode (1, 2 or 5) and comparison (1 size, 2 shape).
 		/// </summary>
-		internal static void msubDraw(UserControl puc, mainForm pOya, int pintGraphType, int pintCompareType, clsData[] marrData, ComboBox cmbOutputUnit, TextBox txtRate)
+		internal static void msubDraw(UserControl puc, mainForm pOya, int pintGraphType, int pintCompareType, clsData[] parrData, ComboBox cmbOutputUnit, TextBox txtRate)
 		{
 			bool blnDataFlg = false;
 
-			for (int i = 0; i < marrData.Length; i++)
+			for (int i = 0; i < parrData.Length; i++)
 			{
-				if (marrData[i] != null)
+				if (parrData[i] != null)
 				{
 					blnDataFlg = true;
 					break;
@@ -420,7 +420,7 @@ namespace Melvevio
 
 				// The control is hidden before asking the main window to draw.
 				puc.Visible = false;
-				pOya.dispGraph(pintGraphType, pintCompareType, marrData, clsOutputUnit, sngRate);
+				pOya.dispGraph(pintGraphType, pintCompareType, parrData, clsOutputUnit, sngRate);
 			}
 		}
 
@@ -470,14 +470,14 @@ namespace Melvevio
 		/// slot is filled, as the shared currency code when all files agree, or as "MIX" when they
 		/// differ. Shared with ucSingle and ucCompare5.
 		/// </summary>
-		internal static void msubSetRateVisible(clsData[] marrData, ComboBox cmbOutputUnit, Control lblRateTitle1, Control lblRateTitle2, Control lblRateTitle3, TextBox txtRate)
+		internal static void msubSetRateVisible(clsData[] parrData, ComboBox cmbOutputUnit, Control lblRateTitle1, Control lblRateTitle2, Control lblRateTitle3, TextBox txtRate)
 		{
 			string strCur = "";
-			for (int i = 0; i < marrData.Length; i++)
+			for (int i = 0; i < parrData.Length; i++)
 			{
-				if (marrData[i] != null)
+				if (parrData[i] != null)
 				{
-					clsData clsInData = marrData[i];
+					clsData clsInData = parrData[i];
 					if (strCur == "")
 					{
 						
