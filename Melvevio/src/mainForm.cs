@@ -277,10 +277,10 @@ namespace Melvevio
 				// it is clipped to the working area.
 				float dpi = (int)g.DpiX;
 				g.Dispose();
-				float pubDpi = (dpi / 96f);
+				float sngDpiScale = (dpi / 96f);
 				// 画面処理範囲(幅1316,高850)
-				int intWidth = (int)(1316 * pubDpi);
-				int intHeigh = (int)(850 * pubDpi);
+				int intWidth = (int)(1316 * sngDpiScale);
+				int intHeight = (int)(850 * sngDpiScale);
 
 				if (intWidth > x)
 				{
@@ -295,17 +295,17 @@ namespace Melvevio
 
 				}
 
-				if (intHeigh > y)
+				if (intHeight > y)
 				{
-					intHeigh = y;
+					intHeight = y;
 					this.Top = 0;
 				}
 				else
 				{
-					this.Top = (y - intHeigh) / 2;
+					this.Top = (y - intHeight) / 2;
 				}
 
-				this.Size = new Size(intWidth, intHeigh);
+				this.Size = new Size(intWidth, intHeight);
             }
 		}
 
@@ -1078,7 +1078,7 @@ namespace Melvevio
 		/// <summary>
 		/// ページ設定可否制御
 		/// </summary>
-		private void editPageUpDown(int pageCnt)
+		private void editPageUpDown(int pintPage)
 		{
 			// The page label can only show numbers 0 to 10, so mintMaxPage and the current page
 			// must stay at or below 10 or this lookup throws.
@@ -1099,8 +1099,8 @@ namespace Melvevio
 			{
 				//ページ表示
 
-				lblPage.Text = "ページ：" + arrPageNum[pageCnt] + "／" + arrPageNum[this.mintMaxPage];
-				if (pageCnt > 1)
+				lblPage.Text = "ページ：" + arrPageNum[pintPage] + "／" + arrPageNum[this.mintMaxPage];
+				if (pintPage > 1)
 				{
 					btnBack.Enabled = true;
 				}
@@ -1109,7 +1109,7 @@ namespace Melvevio
 					btnBack.Enabled = false;
 				}
 
-				if (pageCnt < this.mintMaxPage)
+				if (pintPage < this.mintMaxPage)
 				{
 					btnFwd.Enabled = true;
 				}
@@ -1202,7 +1202,7 @@ namespace Melvevio
 
 			// Any failure of the probe request counts as offline, and help then opens
 			// Operation.html from the help folder beside the executable.
-			if (!fncNetConect())
+			if (!fncNetConnect())
 			{
 
 				MessageBox.Show("ＷＥＢ上のＨＥＬＰとの接続に失敗しました。" + Environment.NewLine
@@ -1221,7 +1221,7 @@ namespace Melvevio
 		private void mainForm_Shown(object sender, System.EventArgs e)
 		{
 			//フォームロードが終わってからWebサーバー上のVersionを確認をする。
-			if (!fncNetConect()) return;	//ネット接続できなかった場合は、Return。
+			if (!fncNetConnect()) return;	//ネット接続できなかった場合は、Return。
 
 			System.Net.WebClient wc = new System.Net.WebClient();
 			Stream st = wc.OpenRead(Melvevio.Properties.Settings.Default.DownloadURL);
@@ -1278,7 +1278,7 @@ namespace Melvevio
 			}
 		}
 
-		private bool fncNetConect()
+		private bool fncNetConnect()
 		{
 			bool blnRtn = false;
 			string strURL = Melvevio.Properties.Settings.Default.HelpURL;

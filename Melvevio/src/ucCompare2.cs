@@ -284,10 +284,10 @@ namespace Melvevio
 			int iDataNo = int.Parse(sKeta) - 1;
 
             // An empty path means the dialog was cancelled, and the slot is then left untouched.
-            string strOutputPath = new clsFileDialog("DATA").ReadPath("開くファイルを選択してください", "XMLファイル(*.XML)|*.XML");
-			if (strOutputPath != "")
+            string strReadPath = new clsFileDialog("DATA").ReadPath("開くファイルを選択してください", "XMLファイル(*.XML)|*.XML");
+			if (strReadPath != "")
 			{
-				msubReadData(strOutputPath, iDataNo, marrData, lblName, lblNen, lblTani, cmbOutputUnit);
+				msubReadData(strReadPath, iDataNo, marrData, lblName, lblNen, lblTani, cmbOutputUnit);
 
 				// Recomputed after the slot is filled, so the new file's currency is counted.
 				msubSetRateVisible();
@@ -298,12 +298,12 @@ namespace Melvevio
 		/// Reads the file into slot iDataNo and shows it on that row, as the open button does
 		/// after its dialog; shared with ucSingle and ucCompare5.
 		/// </summary>
-		internal static void msubReadData(string strOutputPath, int iDataNo, clsData[] marrData, Label[] lblName, Label[] lblNen, Label[] lblTani, ComboBox cmbOutputUnit)
+		internal static void msubReadData(string strReadPath, int iDataNo, clsData[] parrData, Label[] lblName, Label[] lblNen, Label[] lblTani, ComboBox cmbOutputUnit)
 		{
 			clsData cDataInput = new clsData();
-                cDataInput.ReadXml(strOutputPath);
+                cDataInput.ReadXml(strReadPath);
 
-			marrData[iDataNo] = cDataInput;
+			parrData[iDataNo] = cDataInput;
 
 			lblName[iDataNo].Text = mfstrEditKaishaName(cDataInput.会社名, lblName[iDataNo].Font);
 			lblNen[iDataNo].Text = cDataInput.年度;
@@ -364,7 +364,7 @@ namespace Melvevio
 			this.msubSetRateVisible();
 		}
 
-		private void btnOk_Click(object sender, EventArgs e)
+		private void btnDraw_Click(object sender, EventArgs e)
 		{
 			// The 1/2 argument follows the comparison radio buttons: size gives 1, shape gives 2.
 			msubDraw(this, _oyamain, 2, optSize.Checked ? 1 : 2, marrData, cmbOutputUnit, txtRate);
@@ -374,21 +374,21 @@ namespace Melvevio
 		/// 作図, shared with ucSingle and ucCompare5: pintGraphType and pintCompareType are the
 		/// mainForm.dispGraph mode (1, 2 or 5) and comparison (1 size, 2 shape).
 		/// </summary>
-		internal static void msubDraw(UserControl puc, mainForm pOya, int pintGraphType, int pintCompareType, clsData[] marrData, ComboBox cmbOutputUnit, TextBox txtRate)
+		internal static void msubDraw(UserControl puc, mainForm pOya, int pintGraphType, int pintCompareType, clsData[] parrData, ComboBox cmbOutputUnit, TextBox txtRate)
 		{
-			bool blnFlg = false;
+			bool blnDataFlg = false;
 
-			for (int i = 0; i < marrData.Length; i++)
+			for (int i = 0; i < parrData.Length; i++)
 			{
-				if (marrData[i] != null)
+				if (parrData[i] != null)
 				{
-					blnFlg = true;
+					blnDataFlg = true;
 					break;
 				}
 			}
 
 			// At least one filled slot is required before drawing.
-			if (! blnFlg)
+			if (! blnDataFlg)
 			{
 				MessageBox.Show("データを指定してください。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
@@ -420,7 +420,7 @@ namespace Melvevio
 
 				// The control is hidden before asking the main window to draw.
 				puc.Visible = false;
-				pOya.dispGraph(pintGraphType, pintCompareType, marrData, clsOutputUnit, sngRate);
+				pOya.dispGraph(pintGraphType, pintCompareType, parrData, clsOutputUnit, sngRate);
 			}
 		}
 
@@ -436,9 +436,7 @@ namespace Melvevio
 			Bitmap clsImage = new Bitmap(100, 100);
 			Graphics clsG = Graphics.FromImage(clsImage);
 
-			float sngNameKoma = clsGetStringRect.gfsngGetRectTextX(clsG, "山本健太郎山本健太郎山", pfont, null);
-
-			float sngLabelWidth = sngNameKoma;
+			float sngLabelWidth = clsGetStringRect.gfsngGetRectTextX(clsG, "山本健太郎山本健太郎山", pfont, null);
 
 			if (clsGetStringRect.gfsngGetRectTextX(clsG, pstrIn, pfont, null) > sngLabelWidth)
 			{
@@ -468,28 +466,28 @@ namespace Melvevio
 		}
 
 		/// <summary>
-		/// Shows the exchange-rate fields only when a conversion is needed. b ends as "" when no
+		/// Shows the exchange-rate fields only when a conversion is needed. strCur ends as "" when no
 		/// slot is filled, as the shared currency code when all files agree, or as "MIX" when they
 		/// differ. Shared with ucSingle and ucCompare5.
 		/// </summary>
-		internal static void msubSetRateVisible(clsData[] marrData, ComboBox cmbOutputUnit, Control lblRateTitle1, Control lblRateTitle2, Control lblRateTitle3, TextBox txtRate)
+		internal static void msubSetRateVisible(clsData[] parrData, ComboBox cmbOutputUnit, Control lblRateTitle1, Control lblRateTitle2, Control lblRateTitle3, TextBox txtRate)
 		{
-			string b = "";
-			for (int i = 0; i < marrData.Length; i++)
+			string strCur = "";
+			for (int i = 0; i < parrData.Length; i++)
 			{
-				if (marrData[i] != null)
+				if (parrData[i] != null)
 				{
-					clsData clsInData = marrData[i];
-					if (b == "")
+					clsData clsInData = parrData[i];
+					if (strCur == "")
 					{
 						
-						b = clsInData.通貨;
+						strCur = clsInData.通貨;
 					}
 					else
 					{
-						if (clsInData.通貨 != b)
+						if (clsInData.通貨 != strCur)
 						{
-							b = "MIX";
+							strCur = "MIX";
 						}
 					}
 				}
@@ -499,20 +497,20 @@ namespace Melvevio
 			// files in JPY with "$ in millions" selected still asks for a rate.
 			if (cmbOutputUnit.SelectedIndex != -1)
 			{
-				if (((clsTsuka)cmbOutputUnit.SelectedItem).Cur != b)
-					b = "MIX";
+				if (((clsTsuka)cmbOutputUnit.SelectedItem).Cur != strCur)
+					strCur = "MIX";
 			}
 
-			bool flg2 = b == "MIX";
+			bool blnMixFlg = strCur == "MIX";
 
-			lblRateTitle1.Visible = flg2;
-			lblRateTitle2.Visible = flg2;
-			lblRateTitle3.Visible = flg2;
-			txtRate.Visible = flg2;
+			lblRateTitle1.Visible = blnMixFlg;
+			lblRateTitle2.Visible = blnMixFlg;
+			lblRateTitle3.Visible = blnMixFlg;
+			txtRate.Visible = blnMixFlg;
 
 			// Hidden means no conversion, so a stale rate is dropped and cannot be passed on
 			// later.
-			if (! flg2) txtRate.Text = "";
+			if (! blnMixFlg) txtRate.Text = "";
 		}
 		#endregion
 
@@ -1521,7 +1519,7 @@ namespace Melvevio
 			btnDraw.TabStop = false;
 			btnDraw.Text = "作図(&G)";
 			btnDraw.UseVisualStyleBackColor = true;
-			btnDraw.Click += new EventHandler(btnOk_Click);
+			btnDraw.Click += new EventHandler(btnDraw_Click);
 			// 
 			// lblTani20
 			// 
