@@ -616,7 +616,7 @@ namespace Melvevio
             Name = "frmColor";
             ShowInTaskbar = false;
             Text = "グラフ色等設定";
-            Load += new EventHandler(Form1_Load);
+            Load += new EventHandler(frmColor_Load);
             mnuProperty.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)PictureBox99).EndInit();
             ((System.ComponentModel.ISupportInitialize)PictureBox13).EndInit();

@@ -10,7 +10,7 @@ namespace Melvevio
     public partial class frmColor : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Filled in Form1_Load so that pic[i] pairs with cls.mPaternProperty[i]; PictureBox99 is a
+        /// Filled in frmColor_Load so that pic[i] pairs with cls.mPaternProperty[i]; PictureBox99 is a
         /// divider and is left out.
         /// </summary>
         private PictureBox[] pic = new PictureBox[13];
@@ -34,7 +34,7 @@ namespace Melvevio
         }
 
         #endregion
-        private void Form1_Load(System.Object sender, System.EventArgs e)
+        private void frmColor_Load(System.Object sender, System.EventArgs e)
         {
             cls = new clsColor();
 
