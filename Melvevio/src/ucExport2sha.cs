@@ -380,16 +380,16 @@ namespace Melvevio
         /// hundredths of an inch. There is no lower bound, so text that never fits would keep
         /// shrinking.
         /// </summary>
-        private float mfsngGetFontSizeOfKaisha(Graphics pGrpics, int pintWidth, string pstrName, string pstrNando)
+        private float mfsngGetFontSizeOfKaisha(Graphics pGraphics, int pintWidth, string pstrName, string pstrNando)
         {
             float sngFontSize = 18.5f;
             int intDpiPoint;
-            if (pGrpics.PageUnit == GraphicsUnit.Document) { intDpiPoint = 300; } else { intDpiPoint = (int)pGrpics.DpiX; }
+            if (pGraphics.PageUnit == GraphicsUnit.Document) { intDpiPoint = 300; } else { intDpiPoint = (int)pGraphics.DpiX; }
             while (true)
             {
                 sngFontSize = sngFontSize - 0.5f;
                 using (Font ObjFont = new Font("MS Gothic", sngFontSize, FontStyle.Regular))
-                    if (clsGetStringRect.gfsngGetRectTextX(pGrpics, pstrName + " " + pstrNando, ObjFont, null) < (double)pintWidth * 0.01 * intDpiPoint) break;
+                    if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNando, ObjFont, null) < (double)pintWidth * 0.01 * intDpiPoint) break;
             }
             return sngFontSize;
         }

@@ -347,11 +347,11 @@ namespace Melvevio
         /// Steps down from 12 pt in 0.5 pt steps; below 10 pt it gives up and returns 10.5 pt with
         /// pblnMultiLine set, so the caller wraps the title.
         /// </summary>
-        private float mfsngGetFontSizeOfKaisha(Graphics pGrpics, int pintWidth, string pstrName, string pstrNando, out bool pblnMultiLine)
+        private float mfsngGetFontSizeOfKaisha(Graphics pGraphics, int pintWidth, string pstrName, string pstrNando, out bool pblnMultiLine)
         {
             float sngFontSize = 12f;
             int intDpiPoint;
-            if (pGrpics.PageUnit == GraphicsUnit.Document) { intDpiPoint = 300; } else { intDpiPoint = (int)pGrpics.DpiX; }
+            if (pGraphics.PageUnit == GraphicsUnit.Document) { intDpiPoint = 300; } else { intDpiPoint = (int)pGraphics.DpiX; }
             while (true)
             {
                 sngFontSize = sngFontSize - 0.5f;
@@ -363,7 +363,7 @@ namespace Melvevio
                 // The width is in hundredths of an inch, converted to device units via the DPI
                 // (300 for Document units).
                 using (Font ObjFont = new Font("MS Gothic", sngFontSize, FontStyle.Regular))
-                    if (clsGetStringRect.gfsngGetRectTextX(pGrpics, pstrName + " " + pstrNando, ObjFont, null) < (double)pintWidth * 0.01 * intDpiPoint) break;
+                    if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNando, ObjFont, null) < (double)pintWidth * 0.01 * intDpiPoint) break;
             }
             pblnMultiLine = false;
             return sngFontSize;

@@ -149,20 +149,20 @@ namespace Melvevio
 			g.Dispose();
 			bmap.Dispose();
 		}
-		private void msubMakeGraph(Graphics pGrpics , int pintPage)
+		private void msubMakeGraph(Graphics pGraphics , int pintPage)
 		{
 			Font fFontG = new Font("MS Gothic" , _fontSize , FontStyle.Regular);
 
 			//グラフの縦長
-			float sngheight = clsGetStringRect.gfsngGetRectTextY(pGrpics , "H" , fFontG , null);
+			float sngheight = clsGetStringRect.gfsngGetRectTextY(pGraphics , "H" , fFontG , null);
 			fFontG.Dispose();
-			if(pGrpics.PageUnit == GraphicsUnit.Document)
+			if(pGraphics.PageUnit == GraphicsUnit.Document)
 			{
 				sngheight = sngheight * 1.1f / 300f * 100f;  
 			}
 			else
 			{
-				sngheight = sngheight * 1.1f / pGrpics.DpiY * 100f;  
+				sngheight = sngheight * 1.1f / pGraphics.DpiY * 100f;  
 			}
 			// Constants.gintGraphH is shared and recomputed on every draw, so screen and printer
 			// may leave different values.
@@ -170,7 +170,7 @@ namespace Melvevio
 
 			//グラフの目盛り選択
 			clsGetPosY YPOS;
-			clsInch2Pixel i2p = new clsInch2Pixel(pGrpics);
+			clsInch2Pixel i2p = new clsInch2Pixel(pGraphics);
 			// "SIZE" scales to the absolute maxima; other types use a fixed top of 100 and the
 			// percentage minimum. The one YPOS serves both sides.
 			if(_Compare.GraphType == "SIZE")
@@ -192,10 +192,10 @@ namespace Melvevio
 				clsData clsDat = ((Constants.Compare2Page)_arrPage[pintPage - 1]).LeftData;
 				// Converted again on each draw with the current currency and rate.
 				clsDat.ConvertCurrency(_Cur,_rate);
-				clsDG = new clsDrawGraphSingle(pGrpics , clsDat,_Cur);
+				clsDG = new clsDrawGraphSingle(pGraphics , clsDat,_Cur);
 				// 会社名	
 				sngSize = mfsngGetFontSizeOfKaisha(
-					pGrpics , 
+					pGraphics , 
 					(int)(640 * sngRatio * 0.8125),
 					clsDat.会社名 , 
 					clsDat.年度);
@@ -214,10 +214,10 @@ namespace Melvevio
 			{
 				clsData clsDat = ((Constants.Compare2Page)_arrPage[pintPage - 1]).RightData;
 				clsDat.ConvertCurrency(_Cur,_rate);
-				clsDG = new clsDrawGraphSingle(pGrpics , clsDat , _Cur);
+				clsDG = new clsDrawGraphSingle(pGraphics , clsDat , _Cur);
 				// 会社名	
 				sngSize = mfsngGetFontSizeOfKaisha(
-					pGrpics , 
+					pGraphics , 
 					(int)(640 * sngRatio * 0.8125),
 					clsDat.会社名 , 
 					clsDat.年度);
@@ -272,24 +272,24 @@ namespace Melvevio
 		}
 
 		//会社名のフォントサイズをよる幅サイズを文字配列そって算定：　調査用
-		private float mfsngGetFontSizeOfKaisha(Graphics pGrpics , int pintWidth , string pstrName , string pstrNando)
+		private float mfsngGetFontSizeOfKaisha(Graphics pGraphics , int pintWidth , string pstrName , string pstrNando)
 		{
 			float sngStep;
 			sngStep  = 18.5f;
 			int dpi ;
-			if(pGrpics.PageUnit == GraphicsUnit.Document)
+			if(pGraphics.PageUnit == GraphicsUnit.Document)
 			{
 				dpi = 300;
 			}
 			else
 			{
-				dpi = (int)pGrpics.DpiX;
+				dpi = (int)pGraphics.DpiX;
 			}
 			while(true)
 			{
 				sngStep -= 0.5f;
 				using(Font fFont = new Font("MS Gothic" , sngStep , FontStyle.Regular))
-					if(clsGetStringRect.gfsngGetRectTextX(pGrpics , pstrName + " " + pstrNando , fFont , null) < pintWidth * 0.01 * dpi )break;
+					if(clsGetStringRect.gfsngGetRectTextX(pGraphics , pstrName + " " + pstrNando , fFont , null) < pintWidth * 0.01 * dpi )break;
 			}
 			return sngStep;
 		}

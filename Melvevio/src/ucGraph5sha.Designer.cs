@@ -179,23 +179,23 @@ namespace Melvevio {
 			g.Dispose();
 			picImage.Dispose();
 		}
-		private void msubMakeGraph(System.Drawing.Graphics pGrpics, int pintPage)
+		private void msubMakeGraph(System.Drawing.Graphics pGraphics, int pintPage)
 		{
 			Font fontTarget = new Font("MS Gothic", _fontSize, FontStyle.Regular);
 
-			float fsngTY = clsGetStringRect.gfsngGetRectTextY(pGrpics, "H", fontTarget, null);
+			float fsngTY = clsGetStringRect.gfsngGetRectTextY(pGraphics, "H", fontTarget, null);
 			fontTarget.Dispose();
-			if (pGrpics.PageUnit == GraphicsUnit.Document)
+			if (pGraphics.PageUnit == GraphicsUnit.Document)
 			{
 				fsngTY = fsngTY * 1.1f / 300 * 100;
 			}
 			else
 			{
-				fsngTY = fsngTY * 1.1f / pGrpics.DpiY * 100;
+				fsngTY = fsngTY * 1.1f / pGraphics.DpiY * 100;
 			}
 			Constants.gintGraphH = (int)(622 - fsngTY * 6);
 			clsGetPosY freeAxisPosY;
-			clsInch2Pixel conv = new clsInch2Pixel(pGrpics);
+			clsInch2Pixel conv = new clsInch2Pixel(pGraphics);
 			clsCompareCond freeCompCons = new clsCompareCond(); 
 
 			if (_Compare.GraphType == "SIZE")
@@ -235,9 +235,9 @@ namespace Melvevio {
 				if (dat != null)
 				{
 					dat.ConvertCurrency(_Cur, _rate);
-					Graph = new clsDrawGraphSingle(pGrpics,dat, _Cur);
+					Graph = new clsDrawGraphSingle(pGraphics,dat, _Cur);
 					bool blnMultiLine = false;
-					fsngRect = mfsngGetFontSizeOfKaisha(pGrpics, (int) (barWidth * 0.9), dat.会社名, dat.年度, ref blnMultiLine);
+					fsngRect = mfsngGetFontSizeOfKaisha(pGraphics, (int) (barWidth * 0.9), dat.会社名, dat.年度, ref blnMultiLine);
 					if (blnMultiLine)
 					{
 						Graph.DrawTitle2(70, (int) (barWidth * 0.9), fsngRect , 100, 64 + barWidth * i);
@@ -289,18 +289,18 @@ namespace Melvevio {
 			msubMakeGraph(e.Graphics, _intPage);
 			e.HasMorePages = false;
 		}
-		private float mfsngGetFontSizeOfKaisha(System.Drawing.Graphics pGrpics, int pintWidth, string pstrName, string pstrNando, ref bool pblnMultiLine)
+		private float mfsngGetFontSizeOfKaisha(System.Drawing.Graphics pGraphics, int pintWidth, string pstrName, string pstrNando, ref bool pblnMultiLine)
 		{
 			float fsng = (float) 12.5;
 			int lngDPIX;
 
-			if (pGrpics.PageUnit == GraphicsUnit.Document)
+			if (pGraphics.PageUnit == GraphicsUnit.Document)
 			{
 				lngDPIX = 300;
 			}
 			else
 			{
-				lngDPIX = (int) pGrpics.DpiX;
+				lngDPIX = (int) pGraphics.DpiX;
 			}
 
 			while (true)
@@ -312,7 +312,7 @@ namespace Melvevio {
 					return (float) 10.5;
 				}
 				using (Font fontTarget = new Font("MS Gothic", fsng, FontStyle.Regular))
-					if (clsGetStringRect.gfsngGetRectTextX(pGrpics, pstrName + " " + pstrNando, fontTarget, null) < pintWidth * 0.01 * lngDPIX)
+					if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNando, fontTarget, null) < pintWidth * 0.01 * lngDPIX)
 					{
 						break;
 					}

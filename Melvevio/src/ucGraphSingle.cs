@@ -97,17 +97,17 @@ namespace Melvevio
         }
 
         // グラフ描画
-        private void msubMakeGraph(Graphics pGrpics)
+        private void msubMakeGraph(Graphics pGraphics)
         {
             Font font = new Font("MS Gothic", this._fontSize, FontStyle.Regular);
 
             // hh is one text line in hundredths of an inch, with 10% added for spacing. Printing
             // uses Document units (1/300 inch), so 33 units give 33 × 1.1 / 300 × 100 = 12.1.
-            float hh = clsGetStringRect.gfsngGetRectTextY(pGrpics, "例", font, null);
-            if (pGrpics.PageUnit == GraphicsUnit.Document)
+            float hh = clsGetStringRect.gfsngGetRectTextY(pGraphics, "例", font, null);
+            if (pGraphics.PageUnit == GraphicsUnit.Document)
                 hh = hh * 1.1f / 300 * 100;
             else
-                hh = hh * 1.1f / pGrpics.DpiY * 100;
+                hh = hh * 1.1f / pGraphics.DpiY * 100;
             font.Dispose();
 
             // The graph height leaves room for six text lines. With hh = 12.1 it is 622 − 72.6,
@@ -116,7 +116,7 @@ namespace Melvevio
             Constants.gintGraphH = (int)(622 - hh * 6.0);
 
             clsDrawGraphSingle Draw = new clsDrawGraphSingle(
-                pGrpics, this._clsData, this._tsuka);
+                pGraphics, this._clsData, this._tsuka);
 
             // 年度、単位、決算短信
             Draw.DrawTitle(40, 1169, 18, 100, 0);
