@@ -380,7 +380,7 @@ namespace Melvevio
         /// hundredths of an inch. There is no lower bound, so text that never fits would keep
         /// shrinking.
         /// </summary>
-        private float mfsngGetFontSizeOfKaisha(Graphics pGraphics, int pintWidth, string pstrName, string pstrNando)
+        private float mfsngGetFontSizeOfKaisha(Graphics pGraphics, int pintWidth, string pstrName, string pstrNendo)
         {
             float sngFontSize = 18.5f;
             int intDpiPoint;
@@ -389,7 +389,7 @@ namespace Melvevio
             {
                 sngFontSize = sngFontSize - 0.5f;
                 using (Font ObjFont = new Font("MS Gothic", sngFontSize, FontStyle.Regular))
-                    if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNando, ObjFont, null) < (double)pintWidth * 0.01 * intDpiPoint) break;
+                    if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNendo, ObjFont, null) < (double)pintWidth * 0.01 * intDpiPoint) break;
             }
             return sngFontSize;
         }

@@ -347,7 +347,7 @@ namespace Melvevio
         /// Steps down from 12 pt in 0.5 pt steps; below 10 pt it gives up and returns 10.5 pt with
         /// pblnMultiLine set, so the caller wraps the title.
         /// </summary>
-        private float mfsngGetFontSizeOfKaisha(Graphics pGraphics, int pintWidth, string pstrName, string pstrNando, out bool pblnMultiLine)
+        private float mfsngGetFontSizeOfKaisha(Graphics pGraphics, int pintWidth, string pstrName, string pstrNendo, out bool pblnMultiLine)
         {
             float sngFontSize = 12f;
             int intDpiPoint;
@@ -363,7 +363,7 @@ namespace Melvevio
                 // The width is in hundredths of an inch, converted to device units via the DPI
                 // (300 for Document units).
                 using (Font ObjFont = new Font("MS Gothic", sngFontSize, FontStyle.Regular))
-                    if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNando, ObjFont, null) < (double)pintWidth * 0.01 * intDpiPoint) break;
+                    if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNendo, ObjFont, null) < (double)pintWidth * 0.01 * intDpiPoint) break;
             }
             pblnMultiLine = false;
             return sngFontSize;

@@ -348,7 +348,7 @@ namespace Melvevio
 			return clsBmapTrim.NewBitmap; 
 		}
 		//会社名のフォントサイズをよる幅サイズを文字配列そって算定：　調査用
-		private float mfsngGetFontSizeOfKaisha(Graphics pGraphics , int pintWidth , string pstrName , string pstrNando)
+		private float mfsngGetFontSizeOfKaisha(Graphics pGraphics , int pintWidth , string pstrName , string pstrNendo)
 		{
 			// Starts at 18 and steps down by 0.5 until "name year" fits pintWidth hundredths of an
 			// inch: 1100 at 96 dpi allows 1056 px. There is no lower bound, so text that never
@@ -368,7 +368,7 @@ namespace Melvevio
 			{
 				sngStep -= 0.5f;
 				using(Font fFont = new Font("MS Gothic" , sngStep , FontStyle.Regular))
-					if(clsGetStringRect.gfsngGetRectTextX(pGraphics , pstrName + " " + pstrNando , fFont , null) < pintWidth * 0.01 * dpi )break;
+					if(clsGetStringRect.gfsngGetRectTextX(pGraphics , pstrName + " " + pstrNendo , fFont , null) < pintWidth * 0.01 * dpi )break;
 			}
 			return sngStep;
 		}

@@ -272,7 +272,7 @@ namespace Melvevio
 		}
 
 		//会社名のフォントサイズをよる幅サイズを文字配列そって算定：　調査用
-		private float mfsngGetFontSizeOfKaisha(Graphics pGraphics , int pintWidth , string pstrName , string pstrNando)
+		private float mfsngGetFontSizeOfKaisha(Graphics pGraphics , int pintWidth , string pstrName , string pstrNendo)
 		{
 			float sngStep;
 			sngStep  = 18.5f;
@@ -289,7 +289,7 @@ namespace Melvevio
 			{
 				sngStep -= 0.5f;
 				using(Font fFont = new Font("MS Gothic" , sngStep , FontStyle.Regular))
-					if(clsGetStringRect.gfsngGetRectTextX(pGraphics , pstrName + " " + pstrNando , fFont , null) < pintWidth * 0.01 * dpi )break;
+					if(clsGetStringRect.gfsngGetRectTextX(pGraphics , pstrName + " " + pstrNendo , fFont , null) < pintWidth * 0.01 * dpi )break;
 			}
 			return sngStep;
 		}

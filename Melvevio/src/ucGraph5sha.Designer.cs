@@ -289,7 +289,7 @@ namespace Melvevio {
 			msubMakeGraph(e.Graphics, _intPage);
 			e.HasMorePages = false;
 		}
-		private float mfsngGetFontSizeOfKaisha(System.Drawing.Graphics pGraphics, int pintWidth, string pstrName, string pstrNando, ref bool pblnMultiLine)
+		private float mfsngGetFontSizeOfKaisha(System.Drawing.Graphics pGraphics, int pintWidth, string pstrName, string pstrNendo, ref bool pblnMultiLine)
 		{
 			float fsng = (float) 12.5;
 			int lngDPIX;
@@ -312,7 +312,7 @@ namespace Melvevio {
 					return (float) 10.5;
 				}
 				using (Font fontTarget = new Font("MS Gothic", fsng, FontStyle.Regular))
-					if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNando, fontTarget, null) < pintWidth * 0.01 * lngDPIX)
+					if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNendo, fontTarget, null) < pintWidth * 0.01 * lngDPIX)
 					{
 						break;
 					}
