@@ -826,7 +826,7 @@ namespace Melvevio
 				uc_graphsingle.Visible = false;
 				uc_exportsingle.AllClear();
 				uc_exportsingle.FileName = this.uc_graphsingle.clsDat.Path;
-				uc_exportsingle.clcDat = new clsData[] { this.uc_graphsingle.clsDat };
+				uc_exportsingle.clsDat = new clsData[] { this.uc_graphsingle.clsDat };
 				//フォントサイズ
 				uc_exportsingle.FontSizeofGraph = float.Parse(strSize);
 				uc_exportsingle.Visible = true;

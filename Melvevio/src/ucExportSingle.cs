@@ -71,7 +71,7 @@ namespace Melvevio
 			set {m_strFilePath = value;}
 		}
 		//元になるデータ
-		public clsData[] clcDat
+		public clsData[] clsDat
 		{
 			set {m_clsData = value;}
 		}

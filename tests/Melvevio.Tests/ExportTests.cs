@@ -44,7 +44,7 @@ public class ExportTests
         {
             g1.Visible = false;
             var e1 = Get<ucExportSingle>(f, "uc_exportsingle");
-            e1.AllClear(); e1.FileName = g1.clsDat.Path; e1.clcDat = new[] { g1.clsDat }; e1.FontSizeofGraph = size;
+            e1.AllClear(); e1.FileName = g1.clsDat.Path; e1.clsDat = new[] { g1.clsDat }; e1.FontSizeofGraph = size;
             e1.Visible = true; e1.Cur = Get<clsTsuka>(f, "_tsuka"); e = e1;
         }
         else if (g2.Visible)
