@@ -87,12 +87,12 @@ namespace Melvevio
             // The chart is drawn to an off-screen bitmap of picAll's size and then copied in a
             // single call.
             Bitmap image = new Bitmap(this.picAll.Width, this.picAll.Height);
-            Graphics targe = Graphics.FromImage(image);
+            Graphics graphics = Graphics.FromImage(image);
 
-            this.msubMakeGraph(targe);
+            this.msubMakeGraph(graphics);
 
             e.Graphics.DrawImage(image, new Point(0, 0));
-            targe.Dispose();
+            graphics.Dispose();
             image.Dispose();
         }
 
@@ -236,7 +236,6 @@ namespace Melvevio
         {
             //ドキュメントの解像度にしておく
             e.Graphics.PageUnit = GraphicsUnit.Document;
-            Graphics targe = e.Graphics;
 
             msubMakeGraph(e.Graphics);
             e.HasMorePages = false;
