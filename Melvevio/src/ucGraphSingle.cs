@@ -47,12 +47,8 @@ namespace Melvevio
             this.Visible = false;
 
             Graphics graphics = this.CreateGraphics();
-            float dpiX = graphics.DpiX;
-            float dpiY = graphics.DpiY;
             graphics.Dispose();
 
-            int w = this.picAll.Width;
-            int h = this.picAll.Height;
             Bitmap image = new Bitmap(100, 100);
             Graphics gx = Graphics.FromImage(image);
             clsInch2Pixel cip = new clsInch2Pixel(gx);
