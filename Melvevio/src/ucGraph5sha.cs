@@ -196,7 +196,6 @@ namespace Melvevio {
 			Constants.gintGraphH = (int)(622 - fsngTY * 6);
 			clsGetPosY freeAxisPosY;
 			clsInch2Pixel conv = new clsInch2Pixel(pGraphics);
-			clsCompareCond freeCompCons = new clsCompareCond(); 
 
 			if (_Compare.GraphType == "SIZE")
 			{
