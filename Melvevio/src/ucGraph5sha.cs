@@ -290,7 +290,7 @@ namespace Melvevio {
 		}
 		private float mfsngGetFontSizeOfKaisha(System.Drawing.Graphics pGraphics, int pintWidth, string pstrName, string pstrNendo, ref bool pblnMultiLine)
 		{
-			float fsng = (float) 12.5;
+			float fsng = 12.5f;
 			int lngDPIX;
 
 			if (pGraphics.PageUnit == GraphicsUnit.Document)
@@ -304,11 +304,11 @@ namespace Melvevio {
 
 			while (true)
 			{
-				fsng -= (float) 0.5;
+				fsng -= 0.5f;
 				if (fsng < 10)
 				{
 					pblnMultiLine = true;
-					return (float) 10.5;
+					return 10.5f;
 				}
 				using (Font fontTarget = new Font("MS Gothic", fsng, FontStyle.Regular))
 					if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNendo, fontTarget, null) < pintWidth * 0.01 * lngDPIX)
