@@ -291,15 +291,15 @@ namespace Melvevio {
 		private float mfsngGetFontSizeOfKaisha(System.Drawing.Graphics pGraphics, int pintWidth, string pstrName, string pstrNendo, ref bool pblnMultiLine)
 		{
 			float fsng = 12.5f;
-			int lngDPIX;
+			int intDPIX;
 
 			if (pGraphics.PageUnit == GraphicsUnit.Document)
 			{
-				lngDPIX = 300;
+				intDPIX = 300;
 			}
 			else
 			{
-				lngDPIX = (int) pGraphics.DpiX;
+				intDPIX = (int) pGraphics.DpiX;
 			}
 
 			while (true)
@@ -311,7 +311,7 @@ namespace Melvevio {
 					return 10.5f;
 				}
 				using (Font fontTarget = new Font("MS Gothic", fsng, FontStyle.Regular))
-					if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNendo, fontTarget, null) < pintWidth * 0.01 * lngDPIX)
+					if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNendo, fontTarget, null) < pintWidth * 0.01 * intDPIX)
 					{
 						break;
 					}
