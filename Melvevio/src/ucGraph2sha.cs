@@ -175,11 +175,11 @@ namespace Melvevio
 			// percentage minimum. The one YPOS serves both sides.
 			if(_Compare.GraphType == "SIZE")
 			{
-				YPOS = new clsGetPosY(i2p.I2P(clsInch2Pixel.XY.Y,(int)190),i2p.I2P(clsInch2Pixel.XY.Y,(int)(Constants.gintGraphH - 20)) , _Compare.MaxPlus , _Compare.MaxMinus);
+				YPOS = new clsGetPosY(i2p.I2P(clsInch2Pixel.XY.Y,190),i2p.I2P(clsInch2Pixel.XY.Y,Constants.gintGraphH - 20) , _Compare.MaxPlus , _Compare.MaxMinus);
 			}
 			else
 			{
-				YPOS = new clsGetPosY(i2p.I2P(clsInch2Pixel.XY.Y,(int)190),i2p.I2P(clsInch2Pixel.XY.Y,(int)(Constants.gintGraphH - 20)) , 100 , _Compare.MaxMinusPercent);
+				YPOS = new clsGetPosY(i2p.I2P(clsInch2Pixel.XY.Y,190),i2p.I2P(clsInch2Pixel.XY.Y,Constants.gintGraphH - 20) , 100 , _Compare.MaxMinusPercent);
 			}
 
 			clsDrawGraphSingle clsDG;
@@ -209,7 +209,7 @@ namespace Melvevio
 			float sngXline;
 			// The right half is offset by 490: its axis lands at 131 * 0.8 + 490 ≈ 594 and its
 			// graph at 166 * 0.8 + 490 ≈ 622.
-			sngXline = (float)(490);
+			sngXline = 490;
 			if(((Constants.Compare2Page)_arrPage[pintPage - 1]).RightData != null)
 			{
 				clsData clsDat = ((Constants.Compare2Page)_arrPage[pintPage - 1]).RightData;
