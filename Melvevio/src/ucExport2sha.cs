@@ -263,7 +263,7 @@ namespace Melvevio
         {
             // Coordinates below are hundredths of an inch at 100%, multiplied by this factor; for
             // example 170 at 150% becomes 255.
-            float sngPercent = (float)pintPercent * 0.01f;
+            float sngPercent = pintPercent * 0.01f;
             Bitmap BmapTemp = new Bitmap(300, 300);
             BmapTemp.SetResolution(pintDpi, pintDpi);
             Graphics grpGraph = Graphics.FromImage(BmapTemp);
@@ -309,7 +309,7 @@ namespace Melvevio
             }
             else
             {
-                ObjPosY = new clsGetPosY(objunit2Point.I2P(clsInch2Pixel.XY.Y, (int)(190f * sngPercent)), objunit2Point.I2P(clsInch2Pixel.XY.Y, PointGraphPosY - (int)(20f * sngPercent)), (long)Math.Abs(100f), this._Compare.MaxMinusPercent);
+                ObjPosY = new clsGetPosY(objunit2Point.I2P(clsInch2Pixel.XY.Y, (int)(190f * sngPercent)), objunit2Point.I2P(clsInch2Pixel.XY.Y, PointGraphPosY - (int)(20f * sngPercent)), 100, this._Compare.MaxMinusPercent);
             }
 
             clsDrawGraphSingle ObjDrawGraph;
@@ -389,7 +389,7 @@ namespace Melvevio
             {
                 sngFontSize = sngFontSize - 0.5f;
                 using (Font ObjFont = new Font("MS Gothic", sngFontSize, FontStyle.Regular))
-                    if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNendo, ObjFont, null) < (double)pintWidth * 0.01 * intDpiPoint) break;
+                    if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNendo, ObjFont, null) < pintWidth * 0.01 * intDpiPoint) break;
             }
             return sngFontSize;
         }

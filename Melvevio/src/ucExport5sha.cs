@@ -240,7 +240,7 @@ namespace Melvevio
         {
             // As in the two-company control, positions below are hundredths of an inch at 100%,
             // multiplied by sngPercent.
-            float sngPercent = (float)pintPercent * 0.01f;
+            float sngPercent = pintPercent * 0.01f;
             Bitmap BmapTemp = new Bitmap(300, 300);
             BmapTemp.SetResolution(pintDpi, pintDpi);
             Graphics grpGraph = Graphics.FromImage(BmapTemp);
@@ -280,7 +280,7 @@ namespace Melvevio
             }
             else
             {
-                ObjPosY = new clsGetPosY(objunit2Point.I2P(clsInch2Pixel.XY.Y, (int)(190f * sngPercent)), objunit2Point.I2P(clsInch2Pixel.XY.Y, PointGraphPosY - (int)(20f * sngPercent)), (long)Math.Abs(100f), this._Compare.MaxMinusPercent);
+                ObjPosY = new clsGetPosY(objunit2Point.I2P(clsInch2Pixel.XY.Y, (int)(190f * sngPercent)), objunit2Point.I2P(clsInch2Pixel.XY.Y, PointGraphPosY - (int)(20f * sngPercent)), 100, this._Compare.MaxMinusPercent);
             }
 
             clsDrawGraphSingle ObjDrawGraph;
@@ -329,10 +329,10 @@ namespace Melvevio
                     // scale.
                     if (L == 0)
                     {
-                        ObjDrawGraph.DrawAxis(new Point((int)(38 * sngPercent), (int)(170 * sngPercent)), new Size((int)(32), (int)(Constants.gintGraphH)), pintPercent, ObjPosY);
+                        ObjDrawGraph.DrawAxis(new Point((int)(38 * sngPercent), (int)(170 * sngPercent)), new Size(32, Constants.gintGraphH), pintPercent, ObjPosY);
                     }
 
-                    ObjDrawGraph.DrawGraph(new Point((int)(64 * sngPercent) + intWidth * L, (int)(170 * sngPercent)), new Size(intGraphWidth, (int)(Constants.gintGraphH)), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, true, ObjPosY, this._Compare.GraphType, this._Cur.Num);
+                    ObjDrawGraph.DrawGraph(new Point((int)(64 * sngPercent) + intWidth * L, (int)(170 * sngPercent)), new Size(intGraphWidth, Constants.gintGraphH), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, true, ObjPosY, this._Compare.GraphType, this._Cur.Num);
                 }
             }
             grpGraph.Dispose();
@@ -363,7 +363,7 @@ namespace Melvevio
                 // The width is in hundredths of an inch, converted to device units via the DPI
                 // (300 for Document units).
                 using (Font ObjFont = new Font("MS Gothic", sngFontSize, FontStyle.Regular))
-                    if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNendo, ObjFont, null) < (double)pintWidth * 0.01 * intDpiPoint) break;
+                    if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNendo, ObjFont, null) < pintWidth * 0.01 * intDpiPoint) break;
             }
             pblnMultiLine = false;
             return sngFontSize;
