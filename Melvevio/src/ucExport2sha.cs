@@ -316,7 +316,7 @@ namespace Melvevio
             float fltFontSizeofKaisha;
             float sngType = 0.8f;
 
-            float EtlMagni;
+            float sngXline;
             clsBmapTrim BmapTrim;
 
             //*****************
@@ -344,7 +344,7 @@ namespace Melvevio
                 ObjDrawGraph.DrawGraph(new Point((int)(83f * sngType * sngPercent), (int)(170f * sngPercent)), new Size((int)(640f * sngType * sngPercent), PointGraphPosY), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, false, ObjPosY, this._Compare.GraphType, this._Cur.Num);
             }
             // Horizontal offset of the right-hand chart in hundredths of an inch.
-            EtlMagni = 490f;
+            sngXline = 490f;
 
             if (((Constants.Compare2Page)this._arrPage[pintPage - 1]).RightData != null)
             {
@@ -354,17 +354,17 @@ namespace Melvevio
                 if (this._dispKaisha)
                 {
                     fltFontSizeofKaisha = mfsngGetFontSizeOfKaisha(grpGraph, (int)(640 * sngType * 0.8125), SetObjData.会社名, SetObjData.年度);
-                    ObjDrawGraph.DrawTitle((int)(40f * sngPercent), (int)(640f * sngType * 0.8125 * sngPercent), fltFontSizeofKaisha, pintPercent, (int)((166f * sngType + EtlMagni) * sngPercent));
+                    ObjDrawGraph.DrawTitle((int)(40f * sngPercent), (int)(640f * sngType * 0.8125 * sngPercent), fltFontSizeofKaisha, pintPercent, (int)((166f * sngType + sngXline) * sngPercent));
                 }
 
                 if (this._dispIndicator)
                 {
-                    ObjDrawGraph.DrawShihyo(new Point((int)((166f * sngType + EtlMagni) * sngPercent), (int)(70f * sngPercent)), pintPercent);
+                    ObjDrawGraph.DrawShihyo(new Point((int)((166f * sngType + sngXline) * sngPercent), (int)(70f * sngPercent)), pintPercent);
                 }
 
-                ObjDrawGraph.DrawAxis(new Point((int)((131f * sngType + EtlMagni) * sngPercent), (int)(170f * sngPercent)), new Size((int)(32f * sngPercent), (int)(Constants.gintGraphH * sngPercent)), pintPercent, ObjPosY);
+                ObjDrawGraph.DrawAxis(new Point((int)((131f * sngType + sngXline) * sngPercent), (int)(170f * sngPercent)), new Size((int)(32f * sngPercent), (int)(Constants.gintGraphH * sngPercent)), pintPercent, ObjPosY);
 
-                ObjDrawGraph.DrawGraph(new Point((int)((166f * sngType + EtlMagni) * sngPercent), (int)(170f * sngPercent)), new Size((int)(640f * sngType * sngPercent), PointGraphPosY), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, false, ObjPosY, this._Compare.GraphType, this._Cur.Num);
+                ObjDrawGraph.DrawGraph(new Point((int)((166f * sngType + sngXline) * sngPercent), (int)(170f * sngPercent)), new Size((int)(640f * sngType * sngPercent), PointGraphPosY), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, false, ObjPosY, this._Compare.GraphType, this._Cur.Num);
             }
             grpGraph.Dispose();
             ObjFont.Dispose();
