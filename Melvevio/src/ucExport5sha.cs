@@ -159,18 +159,18 @@ namespace Melvevio
         //*******************************************
         public void ExportImageFile(int pintDpi)
         {
-            string pstrFMTFile;
+            string strFMTFile;
 
             clsFileDialog objFData = new clsFileDialog("EXPORT");
 
-            pstrFMTFile = objFData.SavePath("", "Page-" + this._intPage.ToString(), "bmp(*.bmp)|*.bmp|jpeg(*.jpg,*.jpeg)|*.jpg|png(*.png)|*.png", true);
+            strFMTFile = objFData.SavePath("", "Page-" + this._intPage.ToString(), "bmp(*.bmp)|*.bmp|jpeg(*.jpg,*.jpeg)|*.jpg|png(*.png)|*.png", true);
 
             // An empty path means the user cancelled.
-            if (pstrFMTFile.Equals(""))
+            if (strFMTFile.Equals(""))
             {
                 return;
             }
-            ExportImageFile(pintDpi, pstrFMTFile);
+            ExportImageFile(pintDpi, strFMTFile);
         }
 
         /// <summary>
