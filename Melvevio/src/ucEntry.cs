@@ -293,14 +293,14 @@ namespace Melvevio {
         /// </summary>
         internal static string mfstrKingakuErr(string pstrText, bool pfMinus) {
 
-            string pstrPtn = "";
+            string lstrPtn = "";
 
             if (pstrText.IndexOf(",") == -1) {
 
                 // Without commas the value must be digits with one optional minus sign at the
                 // start or end. The limit is 9 digits, or 10 characters with the sign.
-                pstrPtn = @"(^-?\d*$)|(^\d*-?$)";
-                if (!Regex.IsMatch(pstrText, pstrPtn)) {
+                lstrPtn = @"(^-?\d*$)|(^\d*-?$)";
+                if (!Regex.IsMatch(pstrText, lstrPtn)) {
                     return "入力値が不正です。";
                 }
                 if ((pstrText.IndexOf("-") == -1 && pstrText.Length > 9) || (pstrText.IndexOf("-") != -1 && pstrText.Length > 10)) {
@@ -313,8 +313,8 @@ namespace Melvevio {
                 // With commas each group after the first must be exactly three digits. The
                 // length limits allow 9 digits plus two commas. For example, "123,456,789" is
                 // 11 characters, and 12 with a minus sign.
-                pstrPtn = @"(^-?\d{1,3}(,\d{3})*$)|(^\d{1,3}(,\d{3})*-?$)";
-                if (!Regex.IsMatch(pstrText, pstrPtn)) {
+                lstrPtn = @"(^-?\d{1,3}(,\d{3})*$)|(^\d{1,3}(,\d{3})*-?$)";
+                if (!Regex.IsMatch(pstrText, lstrPtn)) {
                     return "入力値が不正です。";
                 }
                 if ((pstrText.IndexOf("-") == -1 && pstrText.Length > 11) || (pstrText.IndexOf("-") != -1 && pstrText.Length > 12)) {
