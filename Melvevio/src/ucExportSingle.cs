@@ -329,16 +329,16 @@ namespace Melvevio
 			//単位表示
 			if(_dispIndicator == true)
 			{
-				clsDG.DrawShihyo(new Point((int)(83 * sngPercent) , (int)(70  * sngPercent)) , pintPercent);
+				clsDG.DrawShihyo(new Point((int)(Constants.CG_ShihyoX * sngPercent) , (int)(Constants.CG_ShihyoY  * sngPercent)) , pintPercent);
 			}
 
-			clsDG.DrawAxis(new Point((int)(48 * sngPercent)  , (int)(170 * sngPercent)) , new Size((int)(32 * sngPercent) , intGraphH) , pintPercent , null);
-			clsDG.DrawGraph(new Point((int)(83 * sngPercent) , (int)(170 * sngPercent)) , new Size((int)(640 * sngPercent) , intGraphH) , pintPercent , _dispCharactor , m_sngFontSizeofGraph , false , null , "SIZE" , clsDat.単位);
+			clsDG.DrawAxis(new Point((int)(Constants.CG_AxisX * sngPercent)  , (int)(Constants.CG_GraphY * sngPercent)) , new Size((int)(Constants.CG_AxisW * sngPercent) , intGraphH) , pintPercent , null);
+			clsDG.DrawGraph(new Point((int)(Constants.CG_GraphX * sngPercent) , (int)(Constants.CG_GraphY * sngPercent)) , new Size((int)(Constants.CG_GraphW * sngPercent) , intGraphH) , pintPercent , _dispCharactor , m_sngFontSizeofGraph , false , null , "SIZE" , clsDat.単位);
 
 			if(_bspl == true)
 			{
-				clsDG.DrawBS(new Point((int)(1119 * sngPercent)  , (int)(86 * sngPercent)) , pintPercent);
-				clsDG.DrawPL(new Point((int)(1119 * sngPercent)  , (int)(366 * sngPercent)) , pintPercent);
+				clsDG.DrawBS(new Point((int)(Constants.CG_BSX * sngPercent)  , (int)(Constants.CG_BSY * sngPercent)) , pintPercent);
+				clsDG.DrawPL(new Point((int)(Constants.CG_PLX * sngPercent)  , (int)(Constants.CG_PLY * sngPercent)) , pintPercent);
 			}
 
 			g.Dispose();
