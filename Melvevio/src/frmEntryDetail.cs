@@ -44,16 +44,16 @@ namespace Melvevio {
         /// Writes the ten boxes into pcls: a scratch object for the subtotals, or Data on OK.
         /// </summary>
         private void mfSetDetail(clsData pcls) {
-            pcls.流動負債_短期借入金 = ucEntry.mfintGetKingaku(txtR_Tanki.Text);
-            pcls.流動負債_コマーシャルペーパ = ucEntry.mfintGetKingaku(txtR_CP.Text);
-            pcls.流動負債_長期借入金 = ucEntry.mfintGetKingaku(txtR_Choki.Text);
-            pcls.流動負債_社債 = ucEntry.mfintGetKingaku(txtR_Shasai.Text);
-            pcls.流動負債_新株予約権付社債 = ucEntry.mfintGetKingaku(txtR_Shinkabu.Text);
-            pcls.流動負債_リース債務 = ucEntry.mfintGetKingaku(txtR_Lease.Text);
-            pcls.固定負債_長期借入金 = ucEntry.mfintGetKingaku(txtK_Choki.Text);
-            pcls.固定負債_社債 = ucEntry.mfintGetKingaku(txtK_Shasai.Text);
-            pcls.固定負債_新株予約権付社債 = ucEntry.mfintGetKingaku(txtK_Shinkabu.Text);
-            pcls.固定負債_リース債務 = ucEntry.mfintGetKingaku(txtK_Lease.Text);
+            pcls.流動負債_短期借入金 = ucEntry.mflngGetKingaku(txtR_Tanki.Text);
+            pcls.流動負債_コマーシャルペーパ = ucEntry.mflngGetKingaku(txtR_CP.Text);
+            pcls.流動負債_長期借入金 = ucEntry.mflngGetKingaku(txtR_Choki.Text);
+            pcls.流動負債_社債 = ucEntry.mflngGetKingaku(txtR_Shasai.Text);
+            pcls.流動負債_新株予約権付社債 = ucEntry.mflngGetKingaku(txtR_Shinkabu.Text);
+            pcls.流動負債_リース債務 = ucEntry.mflngGetKingaku(txtR_Lease.Text);
+            pcls.固定負債_長期借入金 = ucEntry.mflngGetKingaku(txtK_Choki.Text);
+            pcls.固定負債_社債 = ucEntry.mflngGetKingaku(txtK_Shasai.Text);
+            pcls.固定負債_新株予約権付社債 = ucEntry.mflngGetKingaku(txtK_Shinkabu.Text);
+            pcls.固定負債_リース債務 = ucEntry.mflngGetKingaku(txtK_Lease.Text);
         }
 
         private void mfDispTotal() {
@@ -78,7 +78,7 @@ namespace Melvevio {
                 return;
             }
 
-            ((TextBox)sender).Text = ucEntry.mfintGetKingaku(((TextBox)sender).Text).ToString("#,0");
+            ((TextBox)sender).Text = ucEntry.mflngGetKingaku(((TextBox)sender).Text).ToString("#,0");
             mfDispTotal();
         }
 

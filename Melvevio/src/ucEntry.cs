@@ -261,7 +261,7 @@ namespace Melvevio {
                     return;
                 }
 
-                ((TextBox)sender).Text = mfintGetKingaku(lstrText).ToString("#,0");
+                ((TextBox)sender).Text = mflngGetKingaku(lstrText).ToString("#,0");
 
                 if (sender.Equals(txtRyudoShisan) || sender.Equals(txtKoteiShisan)
                     || sender.Equals(txtSonotaShisan)) {
@@ -342,7 +342,7 @@ namespace Melvevio {
 
             for (int i = 0; i < ptxtBox.Length; i++) {
                 if (ptxtBox[i].Text != "") lfHaveData = true;
-                lintTotal += mfintGetKingaku(ptxtBox[i].Text);
+                lintTotal += mflngGetKingaku(ptxtBox[i].Text);
             }
 
             if (lfHaveData) {
@@ -358,7 +358,7 @@ namespace Melvevio {
         /// minus sign is read at either end, as txtNum_Validating accepts it, e.g. "80-" gives -80.
         /// Totals of nine-digit amounts can pass the int range, so the value is a long.
         /// </summary>
-        internal static long mfintGetKingaku(string pstr) {
+        internal static long mflngGetKingaku(string pstr) {
 
             string lstr = pstr.Replace(",", "");
             long lint;
@@ -397,36 +397,36 @@ namespace Melvevio {
         /// </summary>
         private void btnUpdate_Click(object sender, EventArgs e) {
 
-            if (mfintGetKingaku(lblSouShisan.Text)
-                != mfintGetKingaku(lblSouShihon.Text)) {
+            if (mflngGetKingaku(lblSouShisan.Text)
+                != mflngGetKingaku(lblSouShihon.Text)) {
                 MessageBox.Show("総資産と総資本の金額が一致しません。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            if (mfintGetKingaku(lblSouShisan.Text) == 0) {
+            if (mflngGetKingaku(lblSouShisan.Text) == 0) {
                 MessageBox.Show("資産項目が未入力です。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            string lstrMsg = mfstrYurishiErr(mfintGetKingaku(txtR_Yurishi.Text), mfintGetKingaku(txtRyudouFusai.Text),
-                mfintGetKingaku(txtK_Yurishi.Text), mfintGetKingaku(txtKoteiFusai.Text));
+            string lstrMsg = mfstrYurishiErr(mflngGetKingaku(txtR_Yurishi.Text), mflngGetKingaku(txtRyudouFusai.Text),
+                mflngGetKingaku(txtK_Yurishi.Text), mflngGetKingaku(txtKoteiFusai.Text));
             if (lstrMsg != "") {
                 MessageBox.Show(lstrMsg, "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            if (mfintGetKingaku(txtYurishiTotal.Text) >
-                mfintGetKingaku(txtRyudouFusai.Text)
-                + mfintGetKingaku(txtKoteiFusai.Text)) {
+            if (mflngGetKingaku(txtYurishiTotal.Text) >
+                mflngGetKingaku(txtRyudouFusai.Text)
+                + mflngGetKingaku(txtKoteiFusai.Text)) {
                 MessageBox.Show("『有利子負債合計』が　『負債合計』を超えています。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            if (mfintGetKingaku(txtUriage.Text) == 0) {
+            if (mflngGetKingaku(txtUriage.Text) == 0) {
                 if (MessageBox.Show("売上高がゼロです。このまま登録しますか", "入力エラー", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
             }
 
-            if (mfintGetKingaku(txtUriage.Text) < 0) {
+            if (mflngGetKingaku(txtUriage.Text) < 0) {
                 if (MessageBox.Show("売上高がマイナスです。このまま登録しますか", "入力エラー", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
             }
 
@@ -499,20 +499,20 @@ namespace Melvevio {
                     break;
             }
 
-            lcls.流動資産 = mfintGetKingaku(txtRyudoShisan.Text);
-            lcls.固定資産 = mfintGetKingaku(txtKoteiShisan.Text);
-            lcls.その他資産 = mfintGetKingaku(txtSonotaShisan.Text);
-            lcls.流動負債 = mfintGetKingaku(txtRyudouFusai.Text);
-            lcls.固定負債 = mfintGetKingaku(txtKoteiFusai.Text);
-            lcls.純資産合計 = mfintGetKingaku(txtJunshisan.Text);
-            lcls.利益剰余金 = mfintGetKingaku(txtRiekiJyouyo.Text);
+            lcls.流動資産 = mflngGetKingaku(txtRyudoShisan.Text);
+            lcls.固定資産 = mflngGetKingaku(txtKoteiShisan.Text);
+            lcls.その他資産 = mflngGetKingaku(txtSonotaShisan.Text);
+            lcls.流動負債 = mflngGetKingaku(txtRyudouFusai.Text);
+            lcls.固定負債 = mflngGetKingaku(txtKoteiFusai.Text);
+            lcls.純資産合計 = mflngGetKingaku(txtJunshisan.Text);
+            lcls.利益剰余金 = mflngGetKingaku(txtRiekiJyouyo.Text);
 
             // ここで有利子負債
             if (rdoThisForm.Checked) {
                 if (txtR_Yurishi.Text != "" || txtK_Yurishi.Text != "") {
                     lcls.有利子負債_入力パターン = 0;
-                    lcls.流動負債_有利子負債 = mfintGetKingaku(txtR_Yurishi.Text);
-                    lcls.固定負債_有利子負債 = mfintGetKingaku(txtK_Yurishi.Text);
+                    lcls.流動負債_有利子負債 = mflngGetKingaku(txtR_Yurishi.Text);
+                    lcls.固定負債_有利子負債 = mflngGetKingaku(txtK_Yurishi.Text);
                     lcls.有利子負債合計 = lcls.流動負債_有利子負債
                         + lcls.固定負債_有利子負債;
                 }
@@ -520,7 +520,7 @@ namespace Melvevio {
                     lcls.有利子負債_入力パターン = 1;
                     lcls.流動負債_有利子負債 = 0;
                     lcls.固定負債_有利子負債 = 0;
-                    lcls.有利子負債合計 = mfintGetKingaku(txtYurishiTotal.Text);
+                    lcls.有利子負債合計 = mflngGetKingaku(txtYurishiTotal.Text);
                 }
             }
             else {
@@ -538,15 +538,15 @@ namespace Melvevio {
                 lcls.固定負債_社債 = mclsData.固定負債_社債;
                 lcls.固定負債_新株予約権付社債 = mclsData.固定負債_新株予約権付社債;
                 lcls.固定負債_リース債務 = mclsData.固定負債_リース債務;
-                lcls.流動負債_有利子負債 = mfintGetKingaku(txtR_Yurishi.Text);
-                lcls.固定負債_有利子負債 = mfintGetKingaku(txtK_Yurishi.Text);
+                lcls.流動負債_有利子負債 = mflngGetKingaku(txtR_Yurishi.Text);
+                lcls.固定負債_有利子負債 = mflngGetKingaku(txtK_Yurishi.Text);
                 lcls.有利子負債合計 = lcls.流動負債_有利子負債
                     + lcls.固定負債_有利子負債;
             }
-            lcls.売上高 = mfintGetKingaku(txtUriage.Text);
-            lcls.売上総利益 = mfintGetKingaku(txtArari.Text);
-            lcls.営業利益 = mfintGetKingaku(txtEigyoRieki.Text);
-            lcls.当期純利益 = mfintGetKingaku(txtJunrieki.Text);
+            lcls.売上高 = mflngGetKingaku(txtUriage.Text);
+            lcls.売上総利益 = mflngGetKingaku(txtArari.Text);
+            lcls.営業利益 = mflngGetKingaku(txtEigyoRieki.Text);
+            lcls.当期純利益 = mflngGetKingaku(txtJunrieki.Text);
 
             return lcls;
         }
@@ -668,8 +668,8 @@ namespace Melvevio {
                     mclsData.通貨 = "USD";
                     break;
             }
-            mclsData.流動負債 = mfintGetKingaku(txtRyudouFusai.Text);
-            mclsData.固定負債 = mfintGetKingaku(txtKoteiFusai.Text);
+            mclsData.流動負債 = mflngGetKingaku(txtRyudouFusai.Text);
+            mclsData.固定負債 = mflngGetKingaku(txtKoteiFusai.Text);
             frmEntryDetail lfrm = new frmEntryDetail();
             // Places the dialog just below the debt total box, offset from the parent window.
             lfrm.Top = _oyamain.Top + this.Top + txtYurishiTotal.Top + 32;
