@@ -337,16 +337,16 @@ namespace Melvevio {
         /// </summary>
         private string mfstrCalcTotal(TextBox[] ptxtBox) {
 
-            long lintTotal = 0;
+            long llngTotal = 0;
             bool lfHaveData = false;
 
             for (int i = 0; i < ptxtBox.Length; i++) {
                 if (ptxtBox[i].Text != "") lfHaveData = true;
-                lintTotal += mflngGetKingaku(ptxtBox[i].Text);
+                llngTotal += mflngGetKingaku(ptxtBox[i].Text);
             }
 
             if (lfHaveData) {
-                return lintTotal.ToString("#,0");
+                return llngTotal.ToString("#,0");
             }
             else {
                 return "";
@@ -361,10 +361,10 @@ namespace Melvevio {
         internal static long mflngGetKingaku(string pstr) {
 
             string lstr = pstr.Replace(",", "");
-            long lint;
+            long llng;
 
-            if (long.TryParse(lstr, System.Globalization.NumberStyles.Integer | System.Globalization.NumberStyles.AllowTrailingSign, null, out lint)) {
-                return lint;
+            if (long.TryParse(lstr, System.Globalization.NumberStyles.Integer | System.Globalization.NumberStyles.AllowTrailingSign, null, out llng)) {
+                return llng;
             }
             else {
                 return 0;
