@@ -317,7 +317,6 @@ namespace Melvevio
             float sngType = 0.8f;
 
             float sngXline;
-            clsBmapTrim BmapTrim;
 
             //*****************
 
@@ -369,9 +368,7 @@ namespace Melvevio
             grpGraph.Dispose();
             ObjFont.Dispose();
             // The trim yields the returned bitmap; NewBitmap disposes the untrimmed BmapGraph.
-            BmapTrim = new clsBmapTrim(BmapGraph, pintDpi);
-
-            return BmapTrim.NewBitmap;
+            return new clsBmapTrim(BmapGraph, pintDpi).NewBitmap;
         }
 
 

@@ -296,8 +296,6 @@ namespace Melvevio
 
             Constants.Compare5Page objPageInfo = (Constants.Compare5Page)(this._arrPage[pintPage - 1]);
 
-            clsBmapTrim BmapTrim;
-
             // Slots Data1..Data5 map to columns 0..4; null slots leave their column blank.
             for (int L = 0; L < 5; L++)
             {
@@ -338,9 +336,7 @@ namespace Melvevio
             grpGraph.Dispose();
             ObjFont.Dispose();
             // NewBitmap disposes the untrimmed BmapGraph.
-            BmapTrim = new clsBmapTrim(BmapGraph, pintDpi);
-
-            return BmapTrim.NewBitmap;
+            return new clsBmapTrim(BmapGraph, pintDpi).NewBitmap;
         }
 
         /// <summary>

@@ -344,8 +344,7 @@ namespace Melvevio
 			g.Dispose();
 			fFontG.Dispose();
 			//右下のはみ出ている部分をトリム
-			clsBmapTrim clsBmapTrim = new clsBmapTrim(bmp , pintDpi);
-			return clsBmapTrim.NewBitmap; 
+			return new clsBmapTrim(bmp , pintDpi).NewBitmap;
 		}
 		//会社名のフォントサイズをよる幅サイズを文字配列そって算定：　調査用
 		private float mfsngGetFontSizeOfKaisha(Graphics pGraphics , int pintWidth , string pstrName , string pstrNendo)
