@@ -212,15 +212,9 @@ namespace Melvevio
         private void mnuHatchstyle_paint(object sender, PaintEventArgs e)
         {
             var v_sender = (ToolStripMenuItem)sender;
-            try
-            {
-                // Builds the bitmap on the first paint of the menu item only: setting Image
-                // repaints the item.
-                if (v_sender.Image == null) v_sender.Image = mfobjMakePatern(v_sender.Tag.ToString());
-            }
-            finally
-            {
-            }
+            // Builds the bitmap on the first paint of the menu item only: setting Image
+            // repaints the item.
+            if (v_sender.Image == null) v_sender.Image = mfobjMakePatern(v_sender.Tag.ToString());
         }
 
         private Image mfobjMakePatern(string pstrPaternName)
