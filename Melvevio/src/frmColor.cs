@@ -156,10 +156,8 @@ namespace Melvevio
             // the box's BackColor and leave it stale.
             Color col = mfGetColor(Color.FromArgb(cls.mPaternProperty[mindex].BackColor));
 
-            {
-                cls.mPaternProperty[mindex].BackColor = col.ToArgb();
-                pic[mindex].Refresh();
-            }
+            cls.mPaternProperty[mindex].BackColor = col.ToArgb();
+            pic[mindex].Refresh();
         }
 
         private void BoldToolStripMenuItem_Click(object sender, EventArgs e)
