@@ -211,7 +211,7 @@ namespace Melvevio {
 			}
 
 			clsDrawGraphSingle Graph;
-			float fsngRect;
+			float fsngSize;
 			int barWidth = 213;
 			int graphWidth = (int)(barWidth*640.0/520.0 * 0.9) ;
 
@@ -236,14 +236,14 @@ namespace Melvevio {
 					dat.ConvertCurrency(_Cur, _rate);
 					Graph = new clsDrawGraphSingle(pGraphics,dat, _Cur);
 					bool blnMultiLine = false;
-					fsngRect = mfsngGetFontSizeOfKaisha(pGraphics, (int) (barWidth * 0.9), dat.会社名, dat.年度, ref blnMultiLine);
+					fsngSize = mfsngGetFontSizeOfKaisha(pGraphics, (int) (barWidth * 0.9), dat.会社名, dat.年度, ref blnMultiLine);
 					if (blnMultiLine)
 					{
-						Graph.DrawTitle2(70, (int) (barWidth * 0.9), fsngRect , 100, 64 + barWidth * i);
+						Graph.DrawTitle2(70, (int) (barWidth * 0.9), fsngSize , 100, 64 + barWidth * i);
 					}
 					else
 					{
-						Graph.DrawTitle(70, (int) (barWidth * 0.9), fsngRect, 100, 64 + barWidth * i);
+						Graph.DrawTitle(70, (int) (barWidth * 0.9), fsngSize, 100, 64 + barWidth * i);
 					}
 					if (i == 0)
 					{
