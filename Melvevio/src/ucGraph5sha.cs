@@ -194,18 +194,18 @@ namespace Melvevio {
 				fsngTY = fsngTY * 1.1f / pGraphics.DpiY * 100;
 			}
 			Constants.gintGraphH = (int)(622 - fsngTY * 6);
-			clsGetPosY freeAxisPosY;
+			clsGetPosY axisPosY;
 			clsInch2Pixel conv = new clsInch2Pixel(pGraphics);
 
 			if (_Compare.GraphType == "SIZE")
 			{
-                freeAxisPosY = new clsGetPosY(conv.I2P(clsInch2Pixel.XY.Y, 190), 
+                axisPosY = new clsGetPosY(conv.I2P(clsInch2Pixel.XY.Y, 190), 
                     conv.I2P(clsInch2Pixel.XY.Y, Constants.gintGraphH - 20), 
                     _Compare.MaxPlus, _Compare.MaxMinus);
 			}
 			else
 			{
-                freeAxisPosY = new clsGetPosY(conv.I2P(clsInch2Pixel.XY.Y, 190), 
+                axisPosY = new clsGetPosY(conv.I2P(clsInch2Pixel.XY.Y, 190), 
                     conv.I2P(clsInch2Pixel.XY.Y, Constants.gintGraphH - 20), 100, 
                     _Compare.MaxMinusPercent);
 			}
@@ -247,9 +247,9 @@ namespace Melvevio {
 					}
 					if (i == 0)
 					{
-						Graph.DrawAxis(new Point(38, 170), new Size(32, Constants.gintGraphH), 100, freeAxisPosY);
+						Graph.DrawAxis(new Point(38, 170), new Size(32, Constants.gintGraphH), 100, axisPosY);
 					}
-					Graph.DrawGraph(new Point(64 + barWidth * i, 170), new Size(graphWidth, Constants.gintGraphH), 100, true, _fontSize, true, freeAxisPosY, _Compare.GraphType, _Cur.Num);
+					Graph.DrawGraph(new Point(64 + barWidth * i, 170), new Size(graphWidth, Constants.gintGraphH), 100, true, _fontSize, true, axisPosY, _Compare.GraphType, _Cur.Num);
 					
 				}
 			}
