@@ -10,7 +10,7 @@ namespace Melvevio
     public partial class frmColor : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Filled in Form1_Load so that pic[i] pairs with cls.mPaternProperty[i]; PictureBox99 is a
+        /// Filled in frmColor_Load so that pic[i] pairs with cls.mPaternProperty[i]; PictureBox99 is a
         /// divider and is left out.
         /// </summary>
         private PictureBox[] pic = new PictureBox[13];
@@ -34,7 +34,7 @@ namespace Melvevio
         }
 
         #endregion
-        private void Form1_Load(System.Object sender, System.EventArgs e)
+        private void frmColor_Load(System.Object sender, System.EventArgs e)
         {
             cls = new clsColor();
 
@@ -156,10 +156,8 @@ namespace Melvevio
             // the box's BackColor and leave it stale.
             Color col = mfGetColor(Color.FromArgb(cls.mPaternProperty[mindex].BackColor));
 
-            {
-                cls.mPaternProperty[mindex].BackColor = col.ToArgb();
-                pic[mindex].Refresh();
-            }
+            cls.mPaternProperty[mindex].BackColor = col.ToArgb();
+            pic[mindex].Refresh();
         }
 
         private void BoldToolStripMenuItem_Click(object sender, EventArgs e)
@@ -212,15 +210,9 @@ namespace Melvevio
         private void mnuHatchstyle_paint(object sender, PaintEventArgs e)
         {
             var v_sender = (ToolStripMenuItem)sender;
-            try
-            {
-                // Builds the bitmap on the first paint of the menu item only: setting Image
-                // repaints the item.
-                if (v_sender.Image == null) v_sender.Image = mfobjMakePatern(v_sender.Tag.ToString());
-            }
-            finally
-            {
-            }
+            // Builds the bitmap on the first paint of the menu item only: setting Image
+            // repaints the item.
+            if (v_sender.Image == null) v_sender.Image = mfobjMakePatern(v_sender.Tag.ToString());
         }
 
         private Image mfobjMakePatern(string pstrPaternName)

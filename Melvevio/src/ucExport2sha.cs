@@ -179,18 +179,18 @@ namespace Melvevio
         //*******************************************
         public void ExportImageFile(int pintDpi)
         {
-            string pstrFMTFile;
+            string strFMTFile;
 
             clsFileDialog objFData = new clsFileDialog("EXPORT");
 
-            pstrFMTFile = objFData.SavePath("", "Page-" + this._intPage.ToString(), "bmp(*.bmp)|*.bmp|jpeg(*.jpg,*.jpeg)|*.jpg|png(*.png)|*.png", true);
+            strFMTFile = objFData.SavePath("", "Page-" + this._intPage.ToString(), "bmp(*.bmp)|*.bmp|jpeg(*.jpg,*.jpeg)|*.jpg|png(*.png)|*.png", true);
 
             // An empty path means the user cancelled the dialog, so nothing is rendered or shown.
-            if (pstrFMTFile.Equals(""))
+            if (strFMTFile.Equals(""))
             {
                 return;
             }
-            ExportImageFile(pintDpi, pstrFMTFile);
+            ExportImageFile(pintDpi, strFMTFile);
         }
 
         /// <summary>
@@ -263,7 +263,7 @@ namespace Melvevio
         {
             // Coordinates below are hundredths of an inch at 100%, multiplied by this factor; for
             // example 170 at 150% becomes 255.
-            float sngPercent = (float)pintPercent * 0.01f;
+            float sngPercent = pintPercent * 0.01f;
             Bitmap BmapTemp = new Bitmap(300, 300);
             BmapTemp.SetResolution(pintDpi, pintDpi);
             Graphics grpGraph = Graphics.FromImage(BmapTemp);
@@ -309,15 +309,14 @@ namespace Melvevio
             }
             else
             {
-                ObjPosY = new clsGetPosY(objunit2Point.I2P(clsInch2Pixel.XY.Y, (int)(190f * sngPercent)), objunit2Point.I2P(clsInch2Pixel.XY.Y, PointGraphPosY - (int)(20f * sngPercent)), (long)Math.Abs(100f), this._Compare.MaxMinusPercent);
+                ObjPosY = new clsGetPosY(objunit2Point.I2P(clsInch2Pixel.XY.Y, (int)(190f * sngPercent)), objunit2Point.I2P(clsInch2Pixel.XY.Y, PointGraphPosY - (int)(20f * sngPercent)), 100, this._Compare.MaxMinusPercent);
             }
 
             clsDrawGraphSingle ObjDrawGraph;
             float fltFontSizeofKaisha;
             float sngType = 0.8f;
 
-            float EtlMagni;
-            clsBmapTrim BmapTrim;
+            float sngXline;
 
             //*****************
 
@@ -344,7 +343,7 @@ namespace Melvevio
                 ObjDrawGraph.DrawGraph(new Point((int)(83f * sngType * sngPercent), (int)(170f * sngPercent)), new Size((int)(640f * sngType * sngPercent), PointGraphPosY), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, false, ObjPosY, this._Compare.GraphType, this._Cur.Num);
             }
             // Horizontal offset of the right-hand chart in hundredths of an inch.
-            EtlMagni = 490f;
+            sngXline = 490f;
 
             if (((Constants.Compare2Page)this._arrPage[pintPage - 1]).RightData != null)
             {
@@ -354,24 +353,22 @@ namespace Melvevio
                 if (this._dispKaisha)
                 {
                     fltFontSizeofKaisha = mfsngGetFontSizeOfKaisha(grpGraph, (int)(640 * sngType * 0.8125), SetObjData.会社名, SetObjData.年度);
-                    ObjDrawGraph.DrawTitle((int)(40f * sngPercent), (int)(640f * sngType * 0.8125 * sngPercent), fltFontSizeofKaisha, pintPercent, (int)((166f * sngType + EtlMagni) * sngPercent));
+                    ObjDrawGraph.DrawTitle((int)(40f * sngPercent), (int)(640f * sngType * 0.8125 * sngPercent), fltFontSizeofKaisha, pintPercent, (int)((166f * sngType + sngXline) * sngPercent));
                 }
 
                 if (this._dispIndicator)
                 {
-                    ObjDrawGraph.DrawShihyo(new Point((int)((166f * sngType + EtlMagni) * sngPercent), (int)(70f * sngPercent)), pintPercent);
+                    ObjDrawGraph.DrawShihyo(new Point((int)((166f * sngType + sngXline) * sngPercent), (int)(70f * sngPercent)), pintPercent);
                 }
 
-                ObjDrawGraph.DrawAxis(new Point((int)((131f * sngType + EtlMagni) * sngPercent), (int)(170f * sngPercent)), new Size((int)(32f * sngPercent), (int)(Constants.gintGraphH * sngPercent)), pintPercent, ObjPosY);
+                ObjDrawGraph.DrawAxis(new Point((int)((131f * sngType + sngXline) * sngPercent), (int)(170f * sngPercent)), new Size((int)(32f * sngPercent), (int)(Constants.gintGraphH * sngPercent)), pintPercent, ObjPosY);
 
-                ObjDrawGraph.DrawGraph(new Point((int)((166f * sngType + EtlMagni) * sngPercent), (int)(170f * sngPercent)), new Size((int)(640f * sngType * sngPercent), PointGraphPosY), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, false, ObjPosY, this._Compare.GraphType, this._Cur.Num);
+                ObjDrawGraph.DrawGraph(new Point((int)((166f * sngType + sngXline) * sngPercent), (int)(170f * sngPercent)), new Size((int)(640f * sngType * sngPercent), PointGraphPosY), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, false, ObjPosY, this._Compare.GraphType, this._Cur.Num);
             }
             grpGraph.Dispose();
             ObjFont.Dispose();
             // The trim yields the returned bitmap; NewBitmap disposes the untrimmed BmapGraph.
-            BmapTrim = new clsBmapTrim(BmapGraph, pintDpi);
-
-            return BmapTrim.NewBitmap;
+            return new clsBmapTrim(BmapGraph, pintDpi).NewBitmap;
         }
 
 
@@ -380,16 +377,16 @@ namespace Melvevio
         /// hundredths of an inch. There is no lower bound, so text that never fits would keep
         /// shrinking.
         /// </summary>
-        private float mfsngGetFontSizeOfKaisha(Graphics pGrpics, int pintWidth, string pstrName, string pstrNando)
+        private float mfsngGetFontSizeOfKaisha(Graphics pGraphics, int pintWidth, string pstrName, string pstrNendo)
         {
             float sngFontSize = 18.5f;
             int intDpiPoint;
-            if (pGrpics.PageUnit == GraphicsUnit.Document) { intDpiPoint = 300; } else { intDpiPoint = (int)pGrpics.DpiX; }
+            if (pGraphics.PageUnit == GraphicsUnit.Document) { intDpiPoint = 300; } else { intDpiPoint = (int)pGraphics.DpiX; }
             while (true)
             {
                 sngFontSize = sngFontSize - 0.5f;
                 using (Font ObjFont = new Font("MS Gothic", sngFontSize, FontStyle.Regular))
-                    if (clsGetStringRect.gfsngGetRectTextX(pGrpics, pstrName + " " + pstrNando, ObjFont, null) < (double)pintWidth * 0.01 * intDpiPoint) break;
+                    if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNendo, ObjFont, null) < pintWidth * 0.01 * intDpiPoint) break;
             }
             return sngFontSize;
         }

@@ -159,18 +159,18 @@ namespace Melvevio
         //*******************************************
         public void ExportImageFile(int pintDpi)
         {
-            string pstrFMTFile;
+            string strFMTFile;
 
             clsFileDialog objFData = new clsFileDialog("EXPORT");
 
-            pstrFMTFile = objFData.SavePath("", "Page-" + this._intPage.ToString(), "bmp(*.bmp)|*.bmp|jpeg(*.jpg,*.jpeg)|*.jpg|png(*.png)|*.png", true);
+            strFMTFile = objFData.SavePath("", "Page-" + this._intPage.ToString(), "bmp(*.bmp)|*.bmp|jpeg(*.jpg,*.jpeg)|*.jpg|png(*.png)|*.png", true);
 
             // An empty path means the user cancelled.
-            if (pstrFMTFile.Equals(""))
+            if (strFMTFile.Equals(""))
             {
                 return;
             }
-            ExportImageFile(pintDpi, pstrFMTFile);
+            ExportImageFile(pintDpi, strFMTFile);
         }
 
         /// <summary>
@@ -240,7 +240,7 @@ namespace Melvevio
         {
             // As in the two-company control, positions below are hundredths of an inch at 100%,
             // multiplied by sngPercent.
-            float sngPercent = (float)pintPercent * 0.01f;
+            float sngPercent = pintPercent * 0.01f;
             Bitmap BmapTemp = new Bitmap(300, 300);
             BmapTemp.SetResolution(pintDpi, pintDpi);
             Graphics grpGraph = Graphics.FromImage(BmapTemp);
@@ -280,7 +280,7 @@ namespace Melvevio
             }
             else
             {
-                ObjPosY = new clsGetPosY(objunit2Point.I2P(clsInch2Pixel.XY.Y, (int)(190f * sngPercent)), objunit2Point.I2P(clsInch2Pixel.XY.Y, PointGraphPosY - (int)(20f * sngPercent)), (long)Math.Abs(100f), this._Compare.MaxMinusPercent);
+                ObjPosY = new clsGetPosY(objunit2Point.I2P(clsInch2Pixel.XY.Y, (int)(190f * sngPercent)), objunit2Point.I2P(clsInch2Pixel.XY.Y, PointGraphPosY - (int)(20f * sngPercent)), 100, this._Compare.MaxMinusPercent);
             }
 
             clsDrawGraphSingle ObjDrawGraph;
@@ -295,8 +295,6 @@ namespace Melvevio
             int intGraphWidth = (int)(intWidth * 640.0 / 520.0 * 0.9);
 
             Constants.Compare5Page objPageInfo = (Constants.Compare5Page)(this._arrPage[pintPage - 1]);
-
-            clsBmapTrim BmapTrim;
 
             // Slots Data1..Data5 map to columns 0..4; null slots leave their column blank.
             for (int L = 0; L < 5; L++)
@@ -329,29 +327,27 @@ namespace Melvevio
                     // scale.
                     if (L == 0)
                     {
-                        ObjDrawGraph.DrawAxis(new Point((int)(38 * sngPercent), (int)(170 * sngPercent)), new Size((int)(32), (int)(Constants.gintGraphH)), pintPercent, ObjPosY);
+                        ObjDrawGraph.DrawAxis(new Point((int)(38 * sngPercent), (int)(170 * sngPercent)), new Size(32, Constants.gintGraphH), pintPercent, ObjPosY);
                     }
 
-                    ObjDrawGraph.DrawGraph(new Point((int)(64 * sngPercent) + intWidth * L, (int)(170 * sngPercent)), new Size(intGraphWidth, (int)(Constants.gintGraphH)), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, true, ObjPosY, this._Compare.GraphType, this._Cur.Num);
+                    ObjDrawGraph.DrawGraph(new Point((int)(64 * sngPercent) + intWidth * L, (int)(170 * sngPercent)), new Size(intGraphWidth, Constants.gintGraphH), pintPercent, this._dispCharactor, this._sngFontSizeofGraph, true, ObjPosY, this._Compare.GraphType, this._Cur.Num);
                 }
             }
             grpGraph.Dispose();
             ObjFont.Dispose();
             // NewBitmap disposes the untrimmed BmapGraph.
-            BmapTrim = new clsBmapTrim(BmapGraph, pintDpi);
-
-            return BmapTrim.NewBitmap;
+            return new clsBmapTrim(BmapGraph, pintDpi).NewBitmap;
         }
 
         /// <summary>
         /// Steps down from 12 pt in 0.5 pt steps; below 10 pt it gives up and returns 10.5 pt with
         /// pblnMultiLine set, so the caller wraps the title.
         /// </summary>
-        private float mfsngGetFontSizeOfKaisha(Graphics pGrpics, int pintWidth, string pstrName, string pstrNando, out bool pblnMultiLine)
+        private float mfsngGetFontSizeOfKaisha(Graphics pGraphics, int pintWidth, string pstrName, string pstrNendo, out bool pblnMultiLine)
         {
             float sngFontSize = 12f;
             int intDpiPoint;
-            if (pGrpics.PageUnit == GraphicsUnit.Document) { intDpiPoint = 300; } else { intDpiPoint = (int)pGrpics.DpiX; }
+            if (pGraphics.PageUnit == GraphicsUnit.Document) { intDpiPoint = 300; } else { intDpiPoint = (int)pGraphics.DpiX; }
             while (true)
             {
                 sngFontSize = sngFontSize - 0.5f;
@@ -363,7 +359,7 @@ namespace Melvevio
                 // The width is in hundredths of an inch, converted to device units via the DPI
                 // (300 for Document units).
                 using (Font ObjFont = new Font("MS Gothic", sngFontSize, FontStyle.Regular))
-                    if (clsGetStringRect.gfsngGetRectTextX(pGrpics, pstrName + " " + pstrNando, ObjFont, null) < (double)pintWidth * 0.01 * intDpiPoint) break;
+                    if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNendo, ObjFont, null) < pintWidth * 0.01 * intDpiPoint) break;
             }
             pblnMultiLine = false;
             return sngFontSize;

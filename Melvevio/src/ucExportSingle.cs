@@ -71,7 +71,7 @@ namespace Melvevio
 			set {m_strFilePath = value;}
 		}
 		//元になるデータ
-		public clsData[] clcDat
+		public clsData[] clsDat
 		{
 			set {m_clsData = value;}
 		}
@@ -329,26 +329,25 @@ namespace Melvevio
 			//単位表示
 			if(_dispIndicator == true)
 			{
-				clsDG.DrawShihyo(new Point((int)(83 * sngPercent) , (int)(70  * sngPercent)) , pintPercent);
+				clsDG.DrawShihyo(new Point((int)(Constants.CG_ShihyoX * sngPercent) , (int)(Constants.CG_ShihyoY  * sngPercent)) , pintPercent);
 			}
 
-			clsDG.DrawAxis(new Point((int)(48 * sngPercent)  , (int)(170 * sngPercent)) , new Size((int)(32 * sngPercent) , intGraphH) , pintPercent , null);
-			clsDG.DrawGraph(new Point((int)(83 * sngPercent) , (int)(170 * sngPercent)) , new Size((int)(640 * sngPercent) , intGraphH) , pintPercent , _dispCharactor , m_sngFontSizeofGraph , false , null , "SIZE" , clsDat.単位);
+			clsDG.DrawAxis(new Point((int)(Constants.CG_AxisX * sngPercent)  , (int)(Constants.CG_GraphY * sngPercent)) , new Size((int)(Constants.CG_AxisW * sngPercent) , intGraphH) , pintPercent , null);
+			clsDG.DrawGraph(new Point((int)(Constants.CG_GraphX * sngPercent) , (int)(Constants.CG_GraphY * sngPercent)) , new Size((int)(Constants.CG_GraphW * sngPercent) , intGraphH) , pintPercent , _dispCharactor , m_sngFontSizeofGraph , false , null , "SIZE" , clsDat.単位);
 
 			if(_bspl == true)
 			{
-				clsDG.DrawBS(new Point((int)(1119 * sngPercent)  , (int)(86 * sngPercent)) , pintPercent);
-				clsDG.DrawPL(new Point((int)(1119 * sngPercent)  , (int)(366 * sngPercent)) , pintPercent);
+				clsDG.DrawBS(new Point((int)(Constants.CG_BSX * sngPercent)  , (int)(Constants.CG_BSY * sngPercent)) , pintPercent);
+				clsDG.DrawPL(new Point((int)(Constants.CG_PLX * sngPercent)  , (int)(Constants.CG_PLY * sngPercent)) , pintPercent);
 			}
 
 			g.Dispose();
 			fFontG.Dispose();
 			//右下のはみ出ている部分をトリム
-			clsBmapTrim clsBmapTrim = new clsBmapTrim(bmp , pintDpi);
-			return clsBmapTrim.NewBitmap; 
+			return new clsBmapTrim(bmp , pintDpi).NewBitmap;
 		}
 		//会社名のフォントサイズをよる幅サイズを文字配列そって算定：　調査用
-		private float mfsngGetFontSizeOfKaisha(Graphics pGrpics , int pintWidth , string pstrName , string pstrNando)
+		private float mfsngGetFontSizeOfKaisha(Graphics pGraphics , int pintWidth , string pstrName , string pstrNendo)
 		{
 			// Starts at 18 and steps down by 0.5 until "name year" fits pintWidth hundredths of an
 			// inch: 1100 at 96 dpi allows 1056 px. There is no lower bound, so text that never
@@ -356,19 +355,19 @@ namespace Melvevio
 			float sngStep;
 			sngStep  = 18.5f;
 			int dpi ;
-			if(pGrpics.PageUnit == GraphicsUnit.Document)
+			if(pGraphics.PageUnit == GraphicsUnit.Document)
 			{
 				dpi = 300;
 			}
 			else
 			{
-				dpi = (int)pGrpics.DpiX;
+				dpi = (int)pGraphics.DpiX;
 			}
 			while(true)
 			{
 				sngStep -= 0.5f;
 				using(Font fFont = new Font("MS Gothic" , sngStep , FontStyle.Regular))
-					if(clsGetStringRect.gfsngGetRectTextX(pGrpics , pstrName + " " + pstrNando , fFont , null) < pintWidth * 0.01 * dpi )break;
+					if(clsGetStringRect.gfsngGetRectTextX(pGraphics , pstrName + " " + pstrNendo , fFont , null) < pintWidth * 0.01 * dpi )break;
 			}
 			return sngStep;
 		}

@@ -179,40 +179,39 @@ namespace Melvevio {
 			g.Dispose();
 			picImage.Dispose();
 		}
-		private void msubMakeGraph(System.Drawing.Graphics pGrpics, int pintPage)
+		private void msubMakeGraph(System.Drawing.Graphics pGraphics, int pintPage)
 		{
 			Font fontTarget = new Font("MS Gothic", _fontSize, FontStyle.Regular);
 
-			float fsngTY = clsGetStringRect.gfsngGetRectTextY(pGrpics, "H", fontTarget, null);
+			float fsngTY = clsGetStringRect.gfsngGetRectTextY(pGraphics, "H", fontTarget, null);
 			fontTarget.Dispose();
-			if (pGrpics.PageUnit == GraphicsUnit.Document)
+			if (pGraphics.PageUnit == GraphicsUnit.Document)
 			{
 				fsngTY = fsngTY * 1.1f / 300 * 100;
 			}
 			else
 			{
-				fsngTY = fsngTY * 1.1f / pGrpics.DpiY * 100;
+				fsngTY = fsngTY * 1.1f / pGraphics.DpiY * 100;
 			}
 			Constants.gintGraphH = (int)(622 - fsngTY * 6);
-			clsGetPosY freeAxisPosY;
-			clsInch2Pixel conv = new clsInch2Pixel(pGrpics);
-			clsCompareCond freeCompCons = new clsCompareCond(); 
+			clsGetPosY axisPosY;
+			clsInch2Pixel conv = new clsInch2Pixel(pGraphics);
 
 			if (_Compare.GraphType == "SIZE")
 			{
-                freeAxisPosY = new clsGetPosY(conv.I2P(clsInch2Pixel.XY.Y, 190), 
+                axisPosY = new clsGetPosY(conv.I2P(clsInch2Pixel.XY.Y, 190), 
                     conv.I2P(clsInch2Pixel.XY.Y, Constants.gintGraphH - 20), 
                     _Compare.MaxPlus, _Compare.MaxMinus);
 			}
 			else
 			{
-                freeAxisPosY = new clsGetPosY(conv.I2P(clsInch2Pixel.XY.Y, 190), 
+                axisPosY = new clsGetPosY(conv.I2P(clsInch2Pixel.XY.Y, 190), 
                     conv.I2P(clsInch2Pixel.XY.Y, Constants.gintGraphH - 20), 100, 
                     _Compare.MaxMinusPercent);
 			}
 
 			clsDrawGraphSingle Graph;
-			float fsngRect;
+			float fsngSize;
 			int barWidth = 213;
 			int graphWidth = (int)(barWidth*640.0/520.0 * 0.9) ;
 
@@ -235,22 +234,22 @@ namespace Melvevio {
 				if (dat != null)
 				{
 					dat.ConvertCurrency(_Cur, _rate);
-					Graph = new clsDrawGraphSingle(pGrpics,dat, _Cur);
+					Graph = new clsDrawGraphSingle(pGraphics,dat, _Cur);
 					bool blnMultiLine = false;
-					fsngRect = mfsngGetFontSizeOfKaisha(pGrpics, (int) (barWidth * 0.9), dat.会社名, dat.年度, ref blnMultiLine);
+					fsngSize = mfsngGetFontSizeOfKaisha(pGraphics, (int) (barWidth * 0.9), dat.会社名, dat.年度, ref blnMultiLine);
 					if (blnMultiLine)
 					{
-						Graph.DrawTitle2(70, (int) (barWidth * 0.9), fsngRect , 100, 64 + barWidth * i);
+						Graph.DrawTitle2(70, (int) (barWidth * 0.9), fsngSize , 100, 64 + barWidth * i);
 					}
 					else
 					{
-						Graph.DrawTitle(70, (int) (barWidth * 0.9), fsngRect, 100, 64 + barWidth * i);
+						Graph.DrawTitle(70, (int) (barWidth * 0.9), fsngSize, 100, 64 + barWidth * i);
 					}
 					if (i == 0)
 					{
-						Graph.DrawAxis(new Point(38, 170), new Size(32, Constants.gintGraphH), 100, freeAxisPosY);
+						Graph.DrawAxis(new Point(38, 170), new Size(32, Constants.gintGraphH), 100, axisPosY);
 					}
-					Graph.DrawGraph(new Point(64 + barWidth * i, 170), new Size(graphWidth, Constants.gintGraphH), 100, true, _fontSize, true, freeAxisPosY, _Compare.GraphType, _Cur.Num);
+					Graph.DrawGraph(new Point(64 + barWidth * i, 170), new Size(graphWidth, Constants.gintGraphH), 100, true, _fontSize, true, axisPosY, _Compare.GraphType, _Cur.Num);
 					
 				}
 			}
@@ -289,30 +288,30 @@ namespace Melvevio {
 			msubMakeGraph(e.Graphics, _intPage);
 			e.HasMorePages = false;
 		}
-		private float mfsngGetFontSizeOfKaisha(System.Drawing.Graphics pGrpics, int pintWidth, string pstrName, string pstrNando, ref bool pblnMultiLine)
+		private float mfsngGetFontSizeOfKaisha(System.Drawing.Graphics pGraphics, int pintWidth, string pstrName, string pstrNendo, ref bool pblnMultiLine)
 		{
-			float fsng = (float) 12.5;
-			int lngDPIX;
+			float fsng = 12.5f;
+			int intDPIX;
 
-			if (pGrpics.PageUnit == GraphicsUnit.Document)
+			if (pGraphics.PageUnit == GraphicsUnit.Document)
 			{
-				lngDPIX = 300;
+				intDPIX = 300;
 			}
 			else
 			{
-				lngDPIX = (int) pGrpics.DpiX;
+				intDPIX = (int) pGraphics.DpiX;
 			}
 
 			while (true)
 			{
-				fsng -= (float) 0.5;
+				fsng -= 0.5f;
 				if (fsng < 10)
 				{
 					pblnMultiLine = true;
-					return (float) 10.5;
+					return 10.5f;
 				}
 				using (Font fontTarget = new Font("MS Gothic", fsng, FontStyle.Regular))
-					if (clsGetStringRect.gfsngGetRectTextX(pGrpics, pstrName + " " + pstrNando, fontTarget, null) < pintWidth * 0.01 * lngDPIX)
+					if (clsGetStringRect.gfsngGetRectTextX(pGraphics, pstrName + " " + pstrNendo, fontTarget, null) < pintWidth * 0.01 * intDPIX)
 					{
 						break;
 					}
