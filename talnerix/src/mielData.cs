@@ -45,6 +45,7 @@ namespace talnerix
         /// <summary>
         /// mielデータクラス：mielACに転送する財務諸表データ
         /// EDINET / TDnetの財務諸表から作成する
+        /// </summary>
         public mielData(string ExtractPath, clsData cls, uri_List urilist)
         {
             #region << cls （EDINETから）
