@@ -1444,7 +1444,6 @@ namespace Melvevio
 											//
 											// はみ出してでもよい場合
 											// 上
-											Console.WriteLine(pstrKamokuMei1);
 											intLines = bln1LineOk ? 2 : 3;
 											if(intLines == 2)
 											{
